@@ -1,0 +1,125 @@
+using System;
+using System.Runtime.Serialization;
+using KernelDev.DataAccess;
+using KernelDev.Utils.DataRelated;
+
+namespace DBComTables.Common
+{
+    /// <summary>
+    /// 地方要闻
+    /// </summary>
+    [System.Serializable]
+    public class TbCommonAreaInfo : ExtensibleObjectBase
+    {
+        #region 构造函数
+        public TbCommonAreaInfo() { }
+
+        public TbCommonAreaInfo(SerializationInfo info, StreamingContext context)
+        {
+            Deserialize(info, context);
+        }
+
+        #endregion 
+
+        #region 属性
+
+        public long IID
+        {
+            get 
+            {
+                if (GetValue("IID") != null && GetValue("IID") != "")
+                    return System.Convert.ToInt64(GetValue("IID").ToString());
+                else
+                    return 0; 
+            }
+            set { SetValue("IID", value.ToString()); }
+        }
+
+        public string CorpCode
+        {
+            get 
+            {
+                if (GetValue("CorpCode") != null && GetValue("CorpCode") != "")
+                    return GetValue("CorpCode");
+                else
+                    return null; 
+            }
+            set { SetValue("CorpCode", value); }
+        }
+
+        public string TypeCode
+        {
+            get 
+            {
+                if (GetValue("TypeCode") != null && GetValue("TypeCode") != "")
+                    return GetValue("TypeCode");
+                else
+                    return null; 
+            }
+            set { SetValue("TypeCode", value); }
+        }
+
+        public string Title
+        {
+            get 
+            {
+                if (GetValue("Title") != null && GetValue("Title") != "")
+                    return GetValue("Title");
+                else
+                    return null; 
+            }
+            set { SetValue("Title", value); }
+        }
+
+        public string Content
+        {
+            get 
+            {
+                if (GetValue("Content") != null && GetValue("Content") != "")
+                    return GetValue("Content");
+                else
+                    return null; 
+            }
+            set { SetValue("Content", value.ToString()); }
+        }
+
+        public string UserName
+        {
+            get 
+            {
+                if (GetValue("UserName") != null && GetValue("UserName") != "")
+                    return GetValue("UserName");
+                else
+                    return null; 
+            }
+            set { SetValue("UserName", value); }
+        }
+
+        public string IssueDate
+        {
+            get 
+            {
+                if (GetValue("IssueDate") != null && GetValue("IssueDate") != "")
+                    return GetValue("IssueDate");
+                else
+                    return null; 
+            }
+            set { SetValue("IssueDate", value.ToString()); }
+        }
+
+        /// <summary>
+        /// 扩展SQL字段，不存储，用于逻辑扩展
+        /// </summary>
+        public string SQLEx
+        {
+            get { if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
+                   return   GetValue("SQLEx"); 
+                   else
+                   return null;
+             }
+            set { SetValue("SQLEx", value); }
+        }
+
+        #endregion//属性
+    }
+}

@@ -1,0 +1,149 @@
+using System;
+using System.Runtime.Serialization;
+using KernelDev.DataAccess;
+using KernelDev.Utils.DataRelated;
+
+namespace DBComTables.Common
+{
+    /// <summary>
+    /// 社会服务
+    /// </summary>
+    [System.Serializable]
+    public class TbCommonCommunityService : ExtensibleObjectBase
+    {
+        #region 构造函数
+        public TbCommonCommunityService() { }
+
+        public TbCommonCommunityService(SerializationInfo info, StreamingContext context)
+        {
+            Deserialize(info, context);
+        }
+
+        #endregion 
+
+        #region 属性
+
+        public long InfoId
+        {
+            get 
+            {
+                if (GetValue("InfoId") != null && GetValue("InfoId") != "")
+                    return System.Convert.ToInt64(GetValue("InfoId").ToString());
+                else
+                    return 0; 
+            }
+            set { SetValue("InfoId", value.ToString()); }
+        }
+
+        public string OrganCode
+        {
+            get 
+            {
+                if (GetValue("OrganCode") != null && GetValue("OrganCode") != "")
+                    return GetValue("OrganCode");
+                else
+                    return null; 
+            }
+            set { SetValue("OrganCode", value); }
+        }
+
+        public string DepCode
+        {
+            get 
+            {
+                if (GetValue("DepCode") != null && GetValue("DepCode") != "")
+                    return GetValue("DepCode");
+                else
+                    return null; 
+            }
+            set { SetValue("DepCode", value); }
+        }
+
+        public string Title
+        {
+            get 
+            {
+                if (GetValue("Title") != null && GetValue("Title") != "")
+                    return GetValue("Title");
+                else
+                    return null; 
+            }
+            set { SetValue("Title", value); }
+        }
+
+        public string Content
+        {
+            get 
+            {
+                if (GetValue("Content") != null && GetValue("Content") != "")
+                    return GetValue("Content");
+                else
+                    return null; 
+            }
+            set { SetValue("Content", value.ToString()); }
+        }
+
+        public string UserCode
+        {
+            get 
+            {
+                if (GetValue("UserCode") != null && GetValue("UserCode") != "")
+                    return GetValue("UserCode");
+                else
+                    return null; 
+            }
+            set { SetValue("UserCode", value); }
+        }
+
+        public string IssueDate
+        {
+            get 
+            {
+                if (GetValue("IssueDate") != null && GetValue("IssueDate") != "")
+                    return GetValue("IssueDate");
+                else
+                    return null; 
+            }
+            set { SetValue("IssueDate", value.ToString()); }
+        }
+
+        public string InfoTypeName
+        {
+            get 
+            {
+                if (GetValue("InfoTypeName") != null && GetValue("InfoTypeName") != "")
+                    return GetValue("InfoTypeName");
+                else
+                    return null; 
+            }
+            set { SetValue("InfoTypeName", value); }
+        }
+
+        public string Type
+        {
+            get 
+            {
+                if (GetValue("Type") != null && GetValue("Type") != "")
+                    return GetValue("Type");
+                else
+                    return null; 
+            }
+            set { SetValue("Type", value); }
+        }
+
+        /// <summary>
+        /// 扩展SQL字段，不存储，用于逻辑扩展
+        /// </summary>
+        public string SQLEx
+        {
+            get { if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
+                   return   GetValue("SQLEx"); 
+                   else
+                   return null;
+             }
+            set { SetValue("SQLEx", value); }
+        }
+
+        #endregion//属性
+    }
+}

@@ -1,0 +1,131 @@
+using System;
+using KernelDev.DataAccess;
+using System.Runtime.Serialization;
+using System.Data.SqlClient;
+
+namespace DBComTables.Personnel
+{
+    [Serializable]
+	public class TbPersonnelReimbursement:ExtensibleObjectBase
+    {
+        #region 构造函数
+
+        public TbPersonnelReimbursement() { }
+
+        public TbPersonnelReimbursement(SerializationInfo info, StreamingContext context)
+        {
+            base.Deserialize(info, context);
+        }
+        #endregion
+
+
+        #region 自动生成对象属性的代码
+
+        public int InfoId
+        {
+            get
+            {
+                if (GetValue("InfoId") != null && GetValue("InfoId") != "")
+                    return Convert.ToInt32(GetValue("InfoId").ToString());
+                else
+                    return 0;
+            }
+            set
+            {
+                SetValue("InfoId", value.ToString());
+            }
+        }
+
+        public string UserFilesCode
+        {
+            get
+            {
+                if (GetValue("UserFilesCode") != null && GetValue("UserFilesCode") != "")
+                    return GetValue("UserFilesCode");
+                else
+                    return null;
+            }
+            set
+            {
+                SetValue("UserFilesCode", value);
+            }
+        }
+
+        public string StartTime
+        {
+            get
+            {
+                if (GetValue("StartTime") != null && GetValue("StartTime") != "")
+                    return GetValue("StartTime");
+                else
+                    return null;
+            }
+            set
+            {
+                SetValue("StartTime", value.ToString());
+            }
+        }
+
+        public string EndTime
+        {
+            get
+            {
+                if (GetValue("EndTime") != null && GetValue("EndTime") != "")
+                    return GetValue("EndTime");
+                else
+                    return null;
+            }
+            set
+            {
+                SetValue("EndTime", value.ToString());
+            }
+        }
+
+        public string Money
+        {
+            get
+            {
+                if (GetValue("Money") != null && GetValue("Money") != "")
+                    return GetValue("Money");
+                else
+                    return null;
+            }
+            set
+            {
+                SetValue("Money", value.ToString());
+            }
+        }
+
+        public string ReimbursementDate
+        {
+            get
+            {
+                if (GetValue("ReimbursementDate") != null && GetValue("ReimbursementDate") != "")
+                    return GetValue("ReimbursementDate");
+                else
+                    return null;
+            }
+            set
+            {
+                SetValue("ReimbursementDate", value.ToString());
+            }
+        }
+
+        public string SQLEx
+        {
+            get
+            {
+                if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
+                    return GetValue("SQLEx");
+                else
+                    return null;
+            }
+            set
+            {
+                SetValue("SQLEx", value);
+            }
+        }
+
+        #endregion
+    }
+}

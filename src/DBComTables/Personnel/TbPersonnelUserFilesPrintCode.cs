@@ -1,0 +1,146 @@
+using System;
+using KernelDev.DataAccess;
+using System.Runtime.Serialization;
+using System.Data.SqlClient;
+
+namespace DBComTables.Personnel
+{
+    [Serializable]
+	public class TbPersonnelUserFilesPrintCode:ExtensibleObjectBase
+    {
+        #region 构造函数
+
+        public TbPersonnelUserFilesPrintCode() { }
+
+        public TbPersonnelUserFilesPrintCode(SerializationInfo info, StreamingContext context)
+        {
+            base.Deserialize(info, context);
+        }
+        #endregion
+
+
+        #region 自动生成对象属性的代码
+
+        public string UserFilesPrintCode
+        {
+            get
+            {
+                if (GetValue("UserFilesPrintCode") != null && GetValue("UserFilesPrintCode") != "")
+                    return GetValue("UserFilesPrintCode");
+                else
+                    return null;
+            }
+            set
+            {
+                SetValue("UserFilesPrintCode", value);
+            }
+        }
+
+        public string UserFilesPrintName
+        {
+            get
+            {
+                if (GetValue("UserFilesPrintName") != null && GetValue("UserFilesPrintName") != "")
+                    return GetValue("UserFilesPrintName");
+                else
+                    return null;
+            }
+            set
+            {
+                SetValue("UserFilesPrintName", value);
+            }
+        }
+
+        public int UserFilesPrintNum
+        {
+            get
+            {
+                if (GetValue("UserFilesPrintNum") != null && GetValue("UserFilesPrintNum") != "")
+                    return Convert.ToInt32(GetValue("UserFilesPrintNum").ToString());
+                else
+                    return 0;
+            }
+            set
+            {
+                SetValue("UserFilesPrintNum", value.ToString());
+            }
+        }
+
+        public string UserFilesPrintDate
+        {
+            get
+            {
+                if (GetValue("UserFilesPrintDate") != null && GetValue("UserFilesPrintDate") != "")
+                    return GetValue("UserFilesPrintDate");
+                else
+                    return null;
+            }
+            set
+            {
+                SetValue("UserFilesPrintDate", value.ToString());
+            }
+        }
+
+        public string UserFilesPrintUser
+        {
+            get
+            {
+                if (GetValue("UserFilesPrintUser") != null && GetValue("UserFilesPrintUser") != "")
+                    return GetValue("UserFilesPrintUser");
+                else
+                    return null;
+            }
+            set
+            {
+                SetValue("UserFilesPrintUser", value);
+            }
+        }
+
+        public string UserFilesPrintUserCode
+        {
+            get
+            {
+                if (GetValue("UserFilesPrintUserCode") != null && GetValue("UserFilesPrintUserCode") != "")
+                    return GetValue("UserFilesPrintUserCode");
+                else
+                    return null;
+            }
+            set
+            {
+                SetValue("UserFilesPrintUserCode", value);
+            }
+        }
+
+        public string UserFilesPrintType
+        {
+            get
+            {
+                if (GetValue("UserFilesPrintType") != null && GetValue("UserFilesPrintType") != "")
+                    return GetValue("UserFilesPrintType");
+                else
+                    return null;
+            }
+            set
+            {
+                SetValue("UserFilesPrintType", value);
+            }
+        }
+
+        public string SQLEx
+        {
+            get
+            {
+                if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
+                    return GetValue("SQLEx");
+                else
+                    return null;
+            }
+            set
+            {
+                SetValue("SQLEx", value);
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,135 @@
+using System;
+using KernelDev;
+using KernelDev.DataAccess;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+
+namespace DBComTables.WorkPlan
+{
+    [Serializable]
+    public class TbWorkPlanWorkPlanList : ExtensibleObjectBase
+    {
+        public TbWorkPlanWorkPlanList() { }
+        public TbWorkPlanWorkPlanList(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+            this.Deserialize(info, context);
+        }
+
+
+        public System.Int64 InfoId
+        {
+            get
+            {
+                if (GetValue("InfoId") != null && GetValue("InfoId") != "")
+                    return Convert.ToInt64(GetValue("InfoId").ToString());
+                else
+                    return 0;
+            }
+            set { SetValue("InfoId", value.ToString()); }
+        }
+
+
+        public string WorkPlanUser
+        {
+            get
+            {
+                if (GetValue("WorkPlanUser") != null && GetValue("WorkPlanUser") != "")
+                    return GetValue("WorkPlanUser");
+                else
+                    return null;
+            }
+            set { SetValue("WorkPlanUser", value); }
+        }
+
+
+        public string WorkPlanMonth
+        {
+            get
+            {
+                if (GetValue("WorkPlanMonth") != null && GetValue("WorkPlanMonth") != "")
+                    return Convert.ToString(GetValue("WorkPlanMonth").ToString());
+                else
+                    return null;
+            }
+            set { SetValue("WorkPlanMonth", value.ToString()); }
+        }
+
+        public string WorkPlanDepart
+        {
+            get
+            {
+                if (GetValue("WorkPlanDepart") != null && GetValue("WorkPlanDepart") != "")
+                    return GetValue("WorkPlanDepart");
+                else
+                    return null;
+            }
+            set { SetValue("WorkPlanDepart", value); }
+        }
+
+        public string WorkPlanName
+        {
+            get
+            {
+                if (GetValue("WorkPlanName") != null && GetValue("WorkPlanName") != "")
+                    return GetValue("WorkPlanName");
+                else
+                    return null;
+            }
+            set { SetValue("WorkPlanName", value); }
+        }
+
+        public string WorkStartDate
+        {
+            get
+            {
+                if (GetValue("WorkStartDate") != null && GetValue("WorkStartDate") != "")
+                    return GetValue("WorkStartDate");
+                else
+                    return null;
+            }
+            set { SetValue("WorkStartDate", value.ToString()); }
+        }
+        public string WorkEndDate { get {
+                if (GetValue("WorkEndDate") != null && GetValue("WorkEndDate") != "")
+                    return GetValue("WorkEndDate");
+                else
+                    return null;
+            }
+            set { SetValue("WorkEndDate", value.ToString()); }
+        }
+        public string WorkEndImportant
+        {
+            get
+            {
+                if (GetValue("WorkEndImportant") != null && GetValue("WorkEndImportant") != "")
+                    return GetValue("WorkEndImportant");
+                else
+                    return null;
+            }
+            set { SetValue("WorkEndImportant", value); }
+        }
+        public string WorkTypeName
+        {
+            get
+            {
+                if (GetValue("WorkTypeName") != null && GetValue("WorkTypeName") != "")
+                    return GetValue("WorkTypeName");
+                else
+                    return null;
+            }
+            set { SetValue("WorkTypeName", value); }
+        }
+        public string SQLEx
+        {
+            get
+            {
+                if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
+                    return GetValue("SQLEx");
+                else
+                    return null;
+            }
+            set { SetValue("SQLEx", value); }
+        }
+    }
+
+}

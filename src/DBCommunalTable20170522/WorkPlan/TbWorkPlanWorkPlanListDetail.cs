@@ -1,0 +1,181 @@
+using System;
+using KernelDev;
+using KernelDev.DataAccess;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+
+namespace DBComTables.WorkPlan
+{
+    [Serializable]
+    public class TbWorkPlanWorkPlanListDetail : ExtensibleObjectBase
+    {
+        public TbWorkPlanWorkPlanListDetail() { }
+        public TbWorkPlanWorkPlanListDetail(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+            this.Deserialize(info, context);
+        }
+
+
+        public System.Int64 DetailInfoId
+        {
+            get
+            {
+                if (GetValue("DetailInfoId") != null && GetValue("DetailInfoId") != "")
+                    return Convert.ToInt64(GetValue("DetailInfoId").ToString());
+                else
+                    return 0;
+            }
+            set { SetValue("DetailInfoId", value.ToString()); }
+        }
+
+
+        public System.Int64 PlanInfoId
+        {
+            get
+            {
+                if (GetValue("PlanInfoId") != null && GetValue("PlanInfoId") != "")
+                    return Convert.ToInt64(GetValue("PlanInfoId").ToString());
+                else
+                    return 0;
+            }
+            set { SetValue("PlanInfoId", value.ToString()); }
+        }
+
+        public System.Int32 Sort
+        {
+            get
+            {
+                if (GetValue("Sort") != null && GetValue("Sort") != "")
+                    return Convert.ToInt32(GetValue("Sort").ToString());
+                else
+                    return 0;
+            }
+            set { SetValue("Sort", value.ToString()); }
+        }
+
+        public string WorkPlanContent
+        {
+            get
+            {
+                if (GetValue("WorkPlanContent") != null && GetValue("WorkPlanContent") != "")
+                    return GetValue("WorkPlanContent");
+                else
+                    return null;
+            }
+            set { SetValue("WorkPlanContent", value); }
+        }
+
+        public string CompleteGoal
+        {
+            get
+            {
+                if (GetValue("CompleteGoal") != null && GetValue("CompleteGoal") != "")
+                    return GetValue("CompleteGoal");
+                else
+                    return null;
+            }
+            set { SetValue("CompleteGoal", value); }
+        }
+
+        public string StartDate
+        {
+            get
+            {
+                if (GetValue("StartDate") != null && GetValue("StartDate") != "")
+                    return GetValue("StartDate");
+                else
+                    return null;
+            }
+            set { SetValue("StartDate", value.ToString()); }
+        }
+        public string EndDate
+        {
+            get
+            {
+                if (GetValue("EndDate") != null && GetValue("EndDate") != "")
+                    return GetValue("EndDate");
+                else
+                    return null;
+            }
+            set { SetValue("EndDate", value.ToString()); }
+        }
+        public string LiabilityMan
+        {
+            get
+            {
+                if (GetValue("LiabilityMan") != null && GetValue("LiabilityMan") != "")
+                    return GetValue("LiabilityMan");
+                else
+                    return null;
+            }
+            set { SetValue("LiabilityMan", value); }
+        }
+        public string WorkPlanResult
+        {
+            get
+            {
+                if (GetValue("WorkPlanResult") != null && GetValue("WorkPlanResult") != "")
+                    return GetValue("WorkPlanResult");
+                else
+                    return null;
+            }
+            set { SetValue("WorkPlanResult", value); }
+        }
+        public string WorkPlanResultDate
+        {
+            get
+            {
+                if (GetValue("WorkPlanResultDate") != null && GetValue("WorkPlanResultDate") != "")
+                    return GetValue("WorkPlanResultDate");
+                else
+                    return null;
+            }
+            set { SetValue("WorkPlanResultDate", value.ToString()); }
+        }
+        public string VerificationDate
+        {
+            get
+            {
+                if (GetValue("VerificationDate") != null && GetValue("VerificationDate") != "")
+                    return GetValue("VerificationDate");
+                else
+                    return null;
+            }
+            set { SetValue("VerificationDate", value.ToString()); }
+        }
+        public string VerificationResult
+        {
+            get
+            {
+                if (GetValue("VerificationResult") != null && GetValue("VerificationResult") != "")
+                    return GetValue("VerificationResult");
+                else
+                    return null;
+            }
+            set { SetValue("VerificationResult", value.ToString()); }
+        }
+        public string LiabilityManCode
+        {
+            get
+            {
+                if (GetValue("LiabilityManCode") != null && GetValue("LiabilityManCode") != "")
+                    return GetValue("LiabilityManCode");
+                else
+                    return null;
+            }
+            set { SetValue("LiabilityManCode", value.ToString()); }
+        }
+        public string SQLEx
+        {
+            get
+            {
+                if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
+                    return GetValue("SQLEx");
+                else
+                    return null;
+            }
+            set { SetValue("SQLEx", value); }
+        }
+    }
+
+}

@@ -1,0 +1,662 @@
+using System;
+using System.Web;
+using KernelDev.DataAccess;
+using System.Runtime.Serialization;
+
+namespace DBComTables.Personnel
+{
+    /// <summary>
+    /// 考勤统计实现类
+    /// </summary>
+    [Serializable]
+    public class TbPersonnelCheckOnStatistics : ExtensibleObjectBase
+    {
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        public TbPersonnelCheckOnStatistics()
+        {
+        }
+
+        /// <summary>
+        /// 反序列化
+        /// </summary>
+        /// <param name="info"></param>
+        /// <param name="context"></param>
+        public TbPersonnelCheckOnStatistics(SerializationInfo info, StreamingContext context)
+        {
+            Deserialize(info, context);
+        }
+
+        public Int64 IID
+        {
+            get
+            {
+                if (GetValue("IID") != null && GetValue("IID") != "")
+                {
+                    return Convert.ToInt64(GetValue("IID").ToString());
+                }
+                return 0;
+            }
+            set
+            {
+                SetValue("IID", value.ToString());
+            }
+        }
+
+        public Int32 CommID
+        {
+            get
+            {
+                if (GetValue("CommID") != null && GetValue("CommID") != "")
+                {
+                    return Convert.ToInt32(GetValue("CommID").ToString());
+                }
+                return 0;
+            }
+            set
+            {
+                SetValue("CommID", value.ToString());
+            }
+        }
+
+        public Int32 StatisticsYear
+        {
+            get
+            {
+                if (GetValue("StatisticsYear") != null && GetValue("StatisticsYear") != "")
+                {
+                    return Convert.ToInt32(GetValue("StatisticsYear").ToString());
+                }
+                return 0;
+            }
+            set
+            {
+                SetValue("StatisticsYear", value.ToString());
+            }
+        }
+
+        public Int32 StatisticsMonth
+        {
+            get
+            {
+                if (GetValue("StatisticsMonth") != null && GetValue("StatisticsMonth") != "")
+                {
+                    return Convert.ToInt32(GetValue("StatisticsMonth").ToString());
+                }
+                return 0;
+            }
+            set
+            {
+                SetValue("StatisticsMonth", value.ToString());
+            }
+        }
+
+        public string StatisticsUserCode
+        {
+            get
+            {
+                if (GetValue("StatisticsUserCode") != null && GetValue("StatisticsUserCode") != "")
+                {
+                    return GetValue("StatisticsUserCode");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("StatisticsUserCode", value);
+            }
+        }
+
+        /// <summary>
+        /// 部门编号
+        /// </summary>
+        public string DepCode
+        {
+            get
+            {
+                if (GetValue("DepCode") != null && GetValue("DepCode") != "")
+                {
+                    return GetValue("DepCode");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("DepCode", value);
+            }
+        }
+
+        public string UserCode
+        {
+            get
+            {
+                if (GetValue("UserCode") != null && GetValue("UserCode") != "")
+                {
+                    return GetValue("UserCode");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("UserCode", value);
+            }
+        }
+
+        public string a1
+        {
+            get
+            {
+                if (GetValue("a1") != null && GetValue("a1") != "")
+                {
+                    return GetValue("a1");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a1", value.ToString());
+            }
+        }
+
+        public string a2
+        {
+            get
+            {
+                if (GetValue("a2") != null && GetValue("a2") != "")
+                {
+                    return GetValue("a2");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a2", value.ToString());
+            }
+        }
+
+        public string a3
+        {
+            get
+            {
+                if (GetValue("a3") != null && GetValue("a3") != "")
+                {
+                    return GetValue("a3");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a3", value.ToString());
+            }
+        }
+
+        public string a4
+        {
+            get
+            {
+                if (GetValue("a4") != null && GetValue("a4") != "")
+                {
+                    return GetValue("a4");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a4", value.ToString());
+            }
+        }
+
+        public string a5
+        {
+            get
+            {
+                if (GetValue("a5") != null && GetValue("a5") != "")
+                {
+                    return GetValue("a5");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a5", value.ToString());
+            }
+        }
+
+        public string a6
+        {
+            get
+            {
+                if (GetValue("a6") != null && GetValue("a6") != "")
+                {
+                    return GetValue("a6");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a6", value.ToString());
+            }
+        }
+
+        public string a7
+        {
+            get
+            {
+                if (GetValue("a7") != null && GetValue("a7") != "")
+                {
+                    return GetValue("a7");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a7", value.ToString());
+            }
+        }
+
+        public string a8
+        {
+            get
+            {
+                if (GetValue("a8") != null && GetValue("a8") != "")
+                {
+                    return GetValue("a8");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a8", value.ToString());
+            }
+        }
+
+        public string a9
+        {
+            get
+            {
+                if (GetValue("a9") != null && GetValue("a9") != "")
+                {
+                    return GetValue("a9");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a9", value.ToString());
+            }
+        }
+
+        public string a10
+        {
+            get
+            {
+                if (GetValue("a10") != null && GetValue("a10") != "")
+                {
+                    return GetValue("a10");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a10", value.ToString());
+            }
+        }
+
+        public string a11
+        {
+            get
+            {
+                if (GetValue("a11") != null && GetValue("a11") != "")
+                {
+                    return GetValue("a11");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a11", value.ToString());
+            }
+        }
+
+        public string a12
+        {
+            get
+            {
+                if (GetValue("a12") != null && GetValue("a12") != "")
+                {
+                    return GetValue("a12");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a12", value.ToString());
+            }
+        }
+
+        public string a13
+        {
+            get
+            {
+                if (GetValue("a13") != null && GetValue("a13") != "")
+                {
+                    return GetValue("a13");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a13", value.ToString());
+            }
+        }
+
+        public string a14
+        {
+            get
+            {
+                if (GetValue("a14") != null && GetValue("a14") != "")
+                {
+                    return GetValue("a14");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a14", value.ToString());
+            }
+        }
+
+        public string a15
+        {
+            get
+            {
+                if (GetValue("a15") != null && GetValue("a15") != "")
+                {
+                    return GetValue("a15");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a15", value.ToString());
+            }
+        }
+
+        public string a16
+        {
+            get
+            {
+                if (GetValue("a16") != null && GetValue("a16") != "")
+                {
+                    return GetValue("a16");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a16", value.ToString());
+            }
+        }
+
+        public string a17
+        {
+            get
+            {
+                if (GetValue("a17") != null && GetValue("a17") != "")
+                {
+                    return GetValue("a17");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a17", value.ToString());
+            }
+        }
+
+        public string a18
+        {
+            get
+            {
+                if (GetValue("a18") != null && GetValue("a18") != "")
+                {
+                    return GetValue("a18");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a18", value.ToString());
+            }
+        }
+
+        public string a19
+        {
+            get
+            {
+                if (GetValue("a19") != null && GetValue("a19") != "")
+                {
+                    return GetValue("a19");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a19", value.ToString());
+            }
+        }
+
+        public string a20
+        {
+            get
+            {
+                if (GetValue("a20") != null && GetValue("a20") != "")
+                {
+                    return GetValue("a20");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a20", value.ToString());
+            }
+        }
+
+        public string a21
+        {
+            get
+            {
+                if (GetValue("a21") != null && GetValue("a21") != "")
+                {
+                    return GetValue("a21");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a21", value.ToString());
+            }
+        }
+
+        public string a22
+        {
+            get
+            {
+                if (GetValue("a22") != null && GetValue("a22") != "")
+                {
+                    return GetValue("a22");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a22", value.ToString());
+            }
+        }
+
+        public string a23
+        {
+            get
+            {
+                if (GetValue("a23") != null && GetValue("a23") != "")
+                {
+                    return GetValue("a23");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a23", value.ToString());
+            }
+        }
+
+        public string a24
+        {
+            get
+            {
+                if (GetValue("a24") != null && GetValue("a24") != "")
+                {
+                    return GetValue("a24");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a24", value.ToString());
+            }
+        }
+
+        public string a25
+        {
+            get
+            {
+                if (GetValue("a25") != null && GetValue("a25") != "")
+                {
+                    return GetValue("a25");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a25", value.ToString());
+            }
+        }
+
+        public string a26
+        {
+            get
+            {
+                if (GetValue("a26") != null && GetValue("a26") != "")
+                {
+                    return GetValue("a26");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a26", value.ToString());
+            }
+        }
+
+        public string a27
+        {
+            get
+            {
+                if (GetValue("a27") != null && GetValue("a27") != "")
+                {
+                    return GetValue("a27");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a27", value.ToString());
+            }
+        }
+
+        public string a28
+        {
+            get
+            {
+                if (GetValue("a28") != null && GetValue("a28") != "")
+                {
+                    return GetValue("a28");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a28", value.ToString());
+            }
+        }
+
+        public string a29
+        {
+            get
+            {
+                if (GetValue("a29") != null && GetValue("a29") != "")
+                {
+                    return GetValue("a29");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a29", value.ToString());
+            }
+        }
+
+        public string a30
+        {
+            get
+            {
+                if (GetValue("a30") != null && GetValue("a30") != "")
+                {
+                    return GetValue("a30");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a30", value.ToString());
+            }
+        }
+
+        public string a31
+        {
+            get
+            {
+                if (GetValue("a31") != null && GetValue("a31") != "")
+                {
+                    return GetValue("a31");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("a31", value.ToString());
+            }
+        }
+
+        /// <summary>
+        /// SQLEx
+        /// </summary>
+        public string SQLEx
+        {
+            get
+            {
+                if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
+                {
+                    return GetValue("SQLEx");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("SQLEx", value);
+            }
+        }
+
+    }
+}

@@ -1,0 +1,131 @@
+using System;
+using KernelDev.DataAccess;
+
+namespace DBComTables.Charges
+{
+	 /// <summary>
+    /// TbUFFitem
+    ///  表(辅助项)
+    /// </summary>
+    [Serializable]
+    public class TbUFFitem : ExtensibleObjectBase
+    {
+		 #region 构造函数
+        public TbUFFitem() {}
+
+		public TbUFFitem(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+            base.Deserialize(info, context);
+        }
+		 #endregion
+
+		 #region 属性获取与设置
+        /// <summary>
+		/// IID
+		/// 全局ID
+		/// </summary>
+		public Int64 IID
+        {
+            get
+            {
+                if (GetValue("IID") != null && GetValue("IID") != "")
+                {
+                   return Convert.ToInt64(GetValue("IID").ToString());
+                }
+                else
+                    return 0;
+            }
+            set
+            {
+                SetValue("IID", value.ToString());
+            }
+        }
+        /// <summary>
+		/// CommID
+		/// 个体ID
+		/// </summary>
+		public Int32 CommID
+        {
+            get
+            {
+                if (GetValue("CommID") != null && GetValue("CommID") != "")
+                {
+                   return Convert.ToInt32(GetValue("CommID").ToString());
+                }
+                else
+                    return 0;
+            }
+            set
+            {
+                SetValue("CommID", value.ToString());
+            }
+        }
+        /// <summary>
+		/// FitemCode
+		/// 辅助项的编码
+		/// </summary>
+		public String FitemCode
+        {
+            get
+            {
+                if (GetValue("FitemCode") != null && GetValue("FitemCode") != "")
+                {
+                string researchcode = GetValue("FitemCode");
+                return researchcode;
+                }
+                else
+                    return null;
+            }
+            set
+            {
+                string researchcode = value;
+                SetValue("FitemCode", researchcode);
+            }
+        }
+        /// <summary>
+		/// FitemName
+		/// 辅助项的名称
+		/// </summary>
+		public String FitemName
+        {
+            get
+            {
+                if (GetValue("FitemName") != null && GetValue("FitemName") != "")
+                {
+                string researchcode = GetValue("FitemName");
+                return researchcode;
+                }
+                else
+                    return null;
+            }
+            set
+            {
+                string researchcode = value;
+                SetValue("FitemName", researchcode);
+            }
+        }
+        /// <summary>
+		/// SQLEx
+		/// 其他SQL
+		/// </summary>
+		public String SQLEx
+        {
+            get
+            {
+                if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
+                {
+                string researchcode = GetValue("SQLEx");
+                return researchcode;
+                }
+                else
+                    return null;
+            }
+            set
+            {
+                string researchcode = value;
+                SetValue("SQLEx", researchcode);
+            }
+        }
+		 #endregion
+	}
+}

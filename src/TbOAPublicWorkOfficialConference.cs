@@ -1,0 +1,310 @@
+using System;
+using KernelDev.DataAccess;
+using System.Data.SqlClient;
+using System.Runtime.Serialization;
+using System.Web;
+
+namespace DBComTables.OAPublicWork
+{
+	/// <summary>
+	///Tb_OAPublicWork_OfficialConference:实体类(属性说明自动提取数据库字段的描述信息)
+	/// </summary>
+    [Serializable]
+    public class TbOAPublicWorkOfficialConference : ExtensibleObjectBase
+    {
+        public TbOAPublicWorkOfficialConference()
+		{}
+        public TbOAPublicWorkOfficialConference(SerializationInfo info, StreamingContext context)
+		{
+			Deserialize(info, context);
+		}
+		#region Model
+		public Int32 InfoId
+		{
+			get
+			{
+					if(GetValue("InfoId")!=null && GetValue("InfoId")!="")
+						return Convert.ToInt32(GetValue("InfoId").ToString());
+					else
+						return 0;
+			}
+			
+			set
+			{
+					SetValue("InfoId", value.ToString());
+			}
+		}
+		public Int32 Tb_WorkFlow_FlowSort_InfoId
+		{
+			get
+			{
+					if(GetValue("Tb_WorkFlow_FlowSort_InfoId")!=null && GetValue("Tb_WorkFlow_FlowSort_InfoId")!="")
+						return Convert.ToInt32(GetValue("Tb_WorkFlow_FlowSort_InfoId").ToString());
+					else
+						return 0;
+			}
+			
+			set
+			{
+					SetValue("Tb_WorkFlow_FlowSort_InfoId", value.ToString());
+			}
+		}
+		public string ConferenceName
+		{
+			get
+			{
+					if(GetValue("ConferenceName")!=null && GetValue("ConferenceName")!="")
+						return GetValue("ConferenceName");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("ConferenceName", value.ToString());
+			}
+		}
+		public string UserCode
+		{
+			get
+			{
+					if(GetValue("UserCode")!=null && GetValue("UserCode")!="")
+						return GetValue("UserCode");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("UserCode", value );
+			}
+		}
+		public string ConferenceCode
+		{
+			get
+			{
+					if(GetValue("ConferenceCode")!=null && GetValue("ConferenceCode")!="")
+						return GetValue("ConferenceCode");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("ConferenceCode", value.ToString());
+			}
+		}
+		public string ConferenceTitle
+		{
+			get
+			{
+					if(GetValue("ConferenceTitle")!=null && GetValue("ConferenceTitle")!="")
+						return GetValue("ConferenceTitle");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("ConferenceTitle", value.ToString());
+			}
+		}
+		public string ConferenceExplain
+		{
+			get
+			{
+					if(GetValue("ConferenceExplain")!=null && GetValue("ConferenceExplain")!="")
+						return GetValue("ConferenceExplain");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("ConferenceExplain", value.ToString());
+			}
+		}
+		public string StartDate
+		{
+			get
+			{
+					if(GetValue("StartDate")!=null && GetValue("StartDate")!="")
+						return GetValue("StartDate");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("StartDate", value.ToString());
+			}
+		}
+		public string EndDate
+		{
+			get
+			{
+					if(GetValue("EndDate")!=null && GetValue("EndDate")!="")
+						return GetValue("EndDate");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("EndDate", value.ToString());
+			}
+		}
+		public string Moderator
+		{
+			get
+			{
+					if(GetValue("Moderator")!=null && GetValue("Moderator")!="")
+						return GetValue("Moderator");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("Moderator", value.ToString());
+			}
+		}
+		public string Convenor
+		{
+			get
+			{
+					if(GetValue("Convenor")!=null && GetValue("Convenor")!="")
+						return GetValue("Convenor");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("Convenor", value.ToString());
+			}
+		}
+		public string ConferenceList
+		{
+			get
+			{
+					if(GetValue("ConferenceList")!=null && GetValue("ConferenceList")!="")
+						return GetValue("ConferenceList");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("ConferenceList", value.ToString());
+			}
+		}
+		public string DraftingUser
+		{
+			get
+			{
+					if(GetValue("DraftingUser")!=null && GetValue("DraftingUser")!="")
+						return GetValue("DraftingUser");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("DraftingUser", value.ToString());
+			}
+		}
+		public string DocumentUrl
+		{
+			get
+			{
+					if(GetValue("DocumentUrl")!=null && GetValue("DocumentUrl")!="")
+						return GetValue("DocumentUrl");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("DocumentUrl", value.ToString());
+			}
+		}
+		public string ConferenceContent
+		{
+			get
+			{
+					if(GetValue("ConferenceContent")!=null && GetValue("ConferenceContent")!="")
+						return GetValue("ConferenceContent");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("ConferenceContent", value.ToString());
+			}
+		}
+		public string ConferenceAsk
+		{
+			get
+			{
+					if(GetValue("ConferenceAsk")!=null && GetValue("ConferenceAsk")!="")
+						return GetValue("ConferenceAsk");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("ConferenceAsk", value.ToString());
+			}
+		}
+		public string ConferenceDepart
+		{
+			get
+			{
+					if(GetValue("ConferenceDepart")!=null && GetValue("ConferenceDepart")!="")
+						return GetValue("ConferenceDepart");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("ConferenceDepart", value.ToString());
+			}
+		}
+		public string ConferencePlace
+		{
+			get
+			{
+					if(GetValue("ConferencePlace")!=null && GetValue("ConferencePlace")!="")
+						return GetValue("ConferencePlace");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("ConferencePlace", value.ToString());
+			}
+		}
+		public string SQLEx
+		{
+			get
+			{
+					if(GetValue("SQLEx")!=null && GetValue("SQLEx").Trim()!="")
+						return GetValue("SQLEx");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("SQLEx", value );
+			}
+		}
+			#endregion
+
+    }
+}

@@ -1,0 +1,265 @@
+using System;
+using KernelDev.DataAccess;
+using System.Data.SqlClient;
+using System.Runtime.Serialization;
+using System.Web;
+
+namespace DBComTables.OAPublicWork
+{
+	/// <summary>
+	///Tb_OAPublicWork_OfficialDocument:实体类(属性说明自动提取数据库字段的描述信息)
+	/// </summary>
+    [Serializable]
+    public class TbOAPublicWorkOfficialDocument : ExtensibleObjectBase
+    {
+        public TbOAPublicWorkOfficialDocument()
+		{}
+        public TbOAPublicWorkOfficialDocument(SerializationInfo info, StreamingContext context)
+		{
+			Deserialize(info, context);
+		}
+		#region Model
+		public Int32 InfoId
+		{
+			get
+			{
+					if(GetValue("InfoId")!=null && GetValue("InfoId")!="")
+						return Convert.ToInt32(GetValue("InfoId").ToString());
+					else
+						return 0;
+			}
+			
+			set
+			{
+					SetValue("InfoId", value.ToString());
+			}
+		}
+		public Int32 Tb_WorkFlow_FlowSort_InfoId
+		{
+			get
+			{
+					if(GetValue("Tb_WorkFlow_FlowSort_InfoId")!=null && GetValue("Tb_WorkFlow_FlowSort_InfoId")!="")
+						return Convert.ToInt32(GetValue("Tb_WorkFlow_FlowSort_InfoId").ToString());
+					else
+						return 0;
+			}
+			
+			set
+			{
+					SetValue("Tb_WorkFlow_FlowSort_InfoId", value.ToString());
+			}
+		}
+		public string UserName
+		{
+			get
+			{
+					if(GetValue("UserName")!=null && GetValue("UserName")!="")
+						return GetValue("UserName");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("UserName", value );
+			}
+		}
+		public string FileCode
+		{
+			get
+			{
+					if(GetValue("FileCode")!=null && GetValue("FileCode")!="")
+						return GetValue("FileCode");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("FileCode", value.ToString());
+			}
+		}
+		public string FileTitle
+		{
+			get
+			{
+					if(GetValue("FileTitle")!=null && GetValue("FileTitle")!="")
+						return GetValue("FileTitle");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("FileTitle", value.ToString());
+			}
+		}
+		public string DispatchUnits
+		{
+			get
+			{
+					if(GetValue("DispatchUnits")!=null && GetValue("DispatchUnits")!="")
+						return GetValue("DispatchUnits");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("DispatchUnits", value.ToString());
+			}
+		}
+		public string Writer
+		{
+			get
+			{
+					if(GetValue("Writer")!=null && GetValue("Writer")!="")
+						return GetValue("Writer");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("Writer", value.ToString());
+			}
+		}
+		public string WriteDate
+		{
+			get
+			{
+					if(GetValue("WriteDate")!=null && GetValue("WriteDate")!="")
+						return GetValue("WriteDate");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("WriteDate", value.ToString());
+			}
+		}
+		public string ReciveUnits
+		{
+			get
+			{
+					if(GetValue("ReciveUnits")!=null && GetValue("ReciveUnits")!="")
+						return GetValue("ReciveUnits");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("ReciveUnits", value.ToString());
+			}
+		}
+		public string FileSecret
+		{
+			get
+			{
+					if(GetValue("FileSecret")!=null && GetValue("FileSecret")!="")
+						return GetValue("FileSecret");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("FileSecret", value );
+			}
+		}
+		public string Nervous
+		{
+			get
+			{
+					if(GetValue("Nervous")!=null && GetValue("Nervous")!="")
+						return GetValue("Nervous");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("Nervous", value );
+			}
+		}
+		public string KeyWords
+		{
+			get
+			{
+					if(GetValue("KeyWords")!=null && GetValue("KeyWords")!="")
+						return GetValue("KeyWords");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("KeyWords", value.ToString());
+			}
+		}
+		public string InfoContent
+		{
+			get
+			{
+					if(GetValue("InfoContent")!=null && GetValue("InfoContent")!="")
+						return GetValue("InfoContent");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("InfoContent", value.ToString());
+			}
+		}
+		public string DocumentUrl
+		{
+			get
+			{
+					if(GetValue("DocumentUrl")!=null && GetValue("DocumentUrl")!="")
+						return GetValue("DocumentUrl");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("DocumentUrl", value.ToString());
+			}
+		}
+		public string StampQuantity
+		{
+			get
+			{
+					if(GetValue("StampQuantity")!=null && GetValue("StampQuantity")!="")
+						return GetValue("StampQuantity");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("StampQuantity", value.ToString());
+			}
+		}
+		public string SQLEx
+		{
+			get
+			{
+					if(GetValue("SQLEx")!=null && GetValue("SQLEx").Trim()!="")
+						return GetValue("SQLEx");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("SQLEx", value );
+			}
+		}
+			#endregion
+
+    }
+}

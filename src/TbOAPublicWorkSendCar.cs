@@ -1,0 +1,265 @@
+using System;
+using KernelDev.DataAccess;
+using System.Data.SqlClient;
+using System.Runtime.Serialization;
+using System.Web;
+
+namespace DBComTables.OAPublicWork
+{
+	/// <summary>
+	///Tb_OAPublicWork_SendCar:实体类(属性说明自动提取数据库字段的描述信息)
+	/// </summary>
+    [Serializable]
+    public class TbOAPublicWorkSendCar : ExtensibleObjectBase
+    {
+        public TbOAPublicWorkSendCar()
+		{}
+        public TbOAPublicWorkSendCar(SerializationInfo info, StreamingContext context)
+		{
+			Deserialize(info, context);
+		}
+		#region Model
+		public Int32 InfoId
+		{
+			get
+			{
+					if(GetValue("InfoId")!=null && GetValue("InfoId")!="")
+						return Convert.ToInt32(GetValue("InfoId").ToString());
+					else
+						return 0;
+			}
+			
+			set
+			{
+					SetValue("InfoId", value.ToString());
+			}
+		}
+		public Int32 Tb_WorkFlow_FlowSort_InfoId
+		{
+			get
+			{
+					if(GetValue("Tb_WorkFlow_FlowSort_InfoId")!=null && GetValue("Tb_WorkFlow_FlowSort_InfoId")!="")
+						return Convert.ToInt32(GetValue("Tb_WorkFlow_FlowSort_InfoId").ToString());
+					else
+						return 0;
+			}
+			
+			set
+			{
+					SetValue("Tb_WorkFlow_FlowSort_InfoId", value.ToString());
+			}
+		}
+		public string UserCode
+		{
+			get
+			{
+					if(GetValue("UserCode")!=null && GetValue("UserCode")!="")
+						return GetValue("UserCode");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("UserCode", value );
+			}
+		}
+		public string UseCarMan
+		{
+			get
+			{
+					if(GetValue("UseCarMan")!=null && GetValue("UseCarMan")!="")
+						return GetValue("UseCarMan");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("UseCarMan", value.ToString());
+			}
+		}
+		public string UseMark
+		{
+			get
+			{
+					if(GetValue("UseMark")!=null && GetValue("UseMark")!="")
+						return GetValue("UseMark");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("UseMark", value.ToString());
+			}
+		}
+		public string StartDate
+		{
+			get
+			{
+					if(GetValue("StartDate")!=null && GetValue("StartDate")!="")
+						return GetValue("StartDate");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("StartDate", value.ToString());
+			}
+		}
+		public string EndDate
+		{
+			get
+			{
+					if(GetValue("EndDate")!=null && GetValue("EndDate")!="")
+						return GetValue("EndDate");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("EndDate", value.ToString());
+			}
+		}
+		public string OprUser
+		{
+			get
+			{
+					if(GetValue("OprUser")!=null && GetValue("OprUser")!="")
+						return GetValue("OprUser");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("OprUser", value.ToString());
+			}
+		}
+		public string Place
+		{
+			get
+			{
+					if(GetValue("Place")!=null && GetValue("Place")!="")
+						return GetValue("Place");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("Place", value.ToString());
+			}
+		}
+		public string CarNum
+		{
+			get
+			{
+					if(GetValue("CarNum")!=null && GetValue("CarNum")!="")
+						return GetValue("CarNum");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("CarNum", value.ToString());
+			}
+		}
+		public string InfoContent
+		{
+			get
+			{
+					if(GetValue("InfoContent")!=null && GetValue("InfoContent")!="")
+						return GetValue("InfoContent");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("InfoContent", value.ToString());
+			}
+		}
+		public string UseDepart
+		{
+			get
+			{
+					if(GetValue("UseDepart")!=null && GetValue("UseDepart")!="")
+						return GetValue("UseDepart");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("UseDepart", value.ToString());
+			}
+		}
+		public string Mileage
+		{
+			get
+			{
+					if(GetValue("Mileage")!=null && GetValue("Mileage")!="")
+						return GetValue("Mileage");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("Mileage", value.ToString());
+			}
+		}
+		public string Quantity
+		{
+			get
+			{
+					if(GetValue("Quantity")!=null && GetValue("Quantity")!="")
+						return GetValue("Quantity");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("Quantity", value.ToString());
+			}
+		}
+		public string DocumentUrl
+		{
+			get
+			{
+					if(GetValue("DocumentUrl")!=null && GetValue("DocumentUrl")!="")
+						return GetValue("DocumentUrl");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("DocumentUrl", value.ToString());
+			}
+		}
+		public string SQLEx
+		{
+			get
+			{
+					if(GetValue("SQLEx")!=null && GetValue("SQLEx").Trim()!="")
+						return GetValue("SQLEx");
+					else
+						return null;
+			}
+			
+			set
+			{
+					SetValue("SQLEx", value );
+			}
+		}
+			#endregion
+
+    }
+}

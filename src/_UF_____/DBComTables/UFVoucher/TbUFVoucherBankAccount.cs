@@ -1,0 +1,157 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace DBComTables.UFVoucher
+{
+    [Serializable]
+    public class TbUFVoucherBankAccount : KernelDev.DataAccess.ExtensibleObjectBase
+    {
+        public TbUFVoucherBankAccount()
+            : base()
+        {
+        }
+        public TbUFVoucherBankAccount(SerializationInfo info, StreamingContext context)
+            : base()
+        {
+            this.Deserialize(info, context);
+        }
+
+
+        public string BankAccountID
+        {
+            get
+            {
+                if (GetValue("BankAccountID") != null && GetValue("BankAccountID") != "")
+                {
+                    return GetValue("BankAccountID");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("BankAccountID", value);
+            }
+        }
+        public string OrganCode
+        {
+            get
+            {
+                if (GetValue("OrganCode") != null && GetValue("OrganCode") != "")
+                {
+                    return GetValue("OrganCode");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("OrganCode", value);
+            }
+        }
+        public string BankAccountCode
+        {
+            get
+            {
+                if (GetValue("BankAccountCode") != null && GetValue("BankAccountCode") != "")
+                {
+                    return GetValue("BankAccountCode");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("BankAccountCode", value);
+            }
+        }
+        public string BankAccountName
+        {
+            get
+            {
+                if (GetValue("BankAccountName") != null && GetValue("BankAccountName") != "")
+                {
+                    return GetValue("BankAccountName");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("BankAccountName", value);
+            }
+        }
+        public string BankAccountPID
+        {
+            get
+            {
+                if (GetValue("BankAccountPID") != null && GetValue("BankAccountPID") != "")
+                {
+                    return GetValue("BankAccountPID");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("BankAccountPID", value);
+            }
+        }
+        public int CommID
+        {
+            get
+            {
+                if (GetValue("CommID") != null && GetValue("CommID") != "")
+                {
+                    return Convert.ToInt32(GetValue("CommID").ToString());
+                }
+                return 0;
+            }
+            set
+            {
+                SetValue("CommID", value.ToString());
+            }
+        }
+        public int IsDirty
+        {
+            get
+            {
+                if (GetValue("IsDirty") != null && GetValue("IsDirty") != "")
+                {
+                    return Convert.ToInt32(GetValue("IsDirty").ToString());
+                }
+                return 0;
+            }
+            set
+            {
+                SetValue("IsDirty", value.ToString());
+            }
+        }
+        public string UpTimes
+        {
+            get
+            {
+                if (GetValue("UpTimes") != null && GetValue("UpTimes") != "")
+                {
+                    return GetValue("UpTimes");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("UpTimes", value);
+            }
+        }
+        public string SQLEx
+        {
+            get
+            {
+                if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
+                {
+                    return GetValue("SQLEx");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("SQLEx", value);
+            }
+        }
+    }
+}

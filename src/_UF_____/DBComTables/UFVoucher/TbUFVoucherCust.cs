@@ -1,0 +1,232 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace DBComTables.UFVoucher
+{
+    [Serializable]
+    public class TbUFVoucherCust : KernelDev.DataAccess.ExtensibleObjectBase
+    {
+        public TbUFVoucherCust()
+            : base()
+        {
+        }
+        public TbUFVoucherCust(SerializationInfo info, StreamingContext context)
+            : base()
+        {
+            this.Deserialize(info, context);
+        }
+
+
+        public long IID
+        {
+            get
+            {
+                if (GetValue("IID") != null && GetValue("IID") != "")
+                {
+                    return Convert.ToInt64(GetValue("IID").ToString());
+                }
+                return 0;
+            }
+            set
+            {
+                SetValue("IID", value.ToString());
+            }
+        }
+        public string OrganCode
+        {
+            get
+            {
+                if (GetValue("OrganCode") != null && GetValue("OrganCode") != "")
+                {
+                    return GetValue("OrganCode");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("OrganCode", value);
+            }
+        }
+        public string AreaCode
+        {
+            get
+            {
+                if (GetValue("AreaCode") != null && GetValue("AreaCode") != "")
+                {
+                    return GetValue("AreaCode");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("AreaCode", value);
+            }
+        }
+        public string AreaName
+        {
+            get
+            {
+                if (GetValue("AreaName") != null && GetValue("AreaName") != "")
+                {
+                    return GetValue("AreaName");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("AreaName", value);
+            }
+        }
+        public string CustCode
+        {
+            get
+            {
+                if (GetValue("CustCode") != null && GetValue("CustCode") != "")
+                {
+                    return GetValue("CustCode");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("CustCode", value);
+            }
+        }
+        public string CustName
+        {
+            get
+            {
+                if (GetValue("CustName") != null && GetValue("CustName") != "")
+                {
+                    return GetValue("CustName");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("CustName", value);
+            }
+        }
+        public string CustShortName
+        {
+            get
+            {
+                if (GetValue("CustShortName") != null && GetValue("CustShortName") != "")
+                {
+                    return GetValue("CustShortName");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("CustShortName", value);
+            }
+        }
+        public int CommID
+        {
+            get
+            {
+                if (GetValue("CommID") != null && GetValue("CommID") != "")
+                {
+                    return Convert.ToInt32(GetValue("CommID").ToString());
+                }
+                return 0;
+            }
+            set
+            {
+                SetValue("CommID", value.ToString());
+            }
+        }
+        public string UFCorpID
+        {
+            get
+            {
+                if (GetValue("UFCorpID") != null && GetValue("UFCorpID") != "")
+                {
+                    return GetValue("UFCorpID");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("UFCorpID", value);
+            }
+        }
+        public string CustTypeID
+        {
+            get
+            {
+                if (GetValue("CustTypeID") != null && GetValue("CustTypeID") != "")
+                {
+                    return GetValue("CustTypeID");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("CustTypeID", value);
+            }
+        }
+        public string CustID
+        {
+            get
+            {
+                if (GetValue("CustID") != null && GetValue("CustID") != "")
+                {
+                    return GetValue("CustID");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("CustID", value);
+            }
+        }
+        public int IsDirty
+        {
+            get
+            {
+                if (GetValue("IsDirty") != null && GetValue("IsDirty") != "")
+                {
+                    return Convert.ToInt32(GetValue("IsDirty").ToString());
+                }
+                return 0;
+            }
+            set
+            {
+                SetValue("IsDirty", value.ToString());
+            }
+        }
+        public string UpTimes
+        {
+            get
+            {
+                if (GetValue("UpTimes") != null && GetValue("UpTimes") != "")
+                {
+                    return GetValue("UpTimes");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("UpTimes", value);
+            }
+        }
+        public string SQLEx
+        {
+            get
+            {
+                if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
+                {
+                    return GetValue("SQLEx");
+                }
+                return null;
+            }
+            set
+            {
+                SetValue("SQLEx", value);
+            }
+        }
+    }
+}

@@ -1,0 +1,319 @@
+using System;
+using System.Runtime.Serialization;
+using KernelDev.Data;
+using KernelDev.DataAccess;
+namespace DBComTables.Incident
+{
+	[Serializable()]
+	public  class TbIncidentCompensate : ExtensibleObjectBase
+	{
+		public TbIncidentCompensate()
+		{
+		}
+		public TbIncidentCompensate(SerializationInfo info, StreamingContext context)
+		{
+			base.Deserialize(info, context);
+		}
+
+		public string CompensateCode
+		{
+			get
+			{
+				if (GetValue("CompensateCode") != null && GetValue("CompensateCode") != "")
+					return  GetValue("CompensateCode");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("CompensateCode",  value.ToString());
+			}
+		}
+
+		public string Num
+		{
+			get
+			{
+				if (GetValue("Num") != null && GetValue("Num") != "")
+					return  GetValue("Num");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("Num",  value.ToString());
+			}
+		}
+
+		public long CommID
+		{
+			get
+			{
+				if (GetValue("CommID") != null && GetValue("CommID") != "")
+					return Convert.ToInt64(GetValue("CommID").ToString());
+				else
+					return 0;
+			}
+			set
+			{
+				SetValue("CommID", value.ToString());
+			}
+		}
+
+		public string CompensateReason
+		{
+			get
+			{
+				if (GetValue("CompensateReason") != null && GetValue("CompensateReason") != "")
+					return  GetValue("CompensateReason");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("CompensateReason",  value.ToString());
+			}
+		}
+
+		public string ExpertsView
+		{
+			get
+			{
+				if (GetValue("ExpertsView") != null && GetValue("ExpertsView") != "")
+					return  GetValue("ExpertsView");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("ExpertsView",  value.ToString());
+			}
+		}
+
+		public string ReasonAnalysis
+		{
+			get
+			{
+				if (GetValue("ReasonAnalysis") != null && GetValue("ReasonAnalysis") != "")
+					return  GetValue("ReasonAnalysis");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("ReasonAnalysis",  value.ToString());
+			}
+		}
+
+		public string Result
+		{
+			get
+			{
+				if (GetValue("Result") != null && GetValue("Result") != "")
+					return  GetValue("Result");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("Result",  value.ToString());
+			}
+		}
+
+		public string Calculate
+		{
+			get
+			{
+				if (GetValue("Calculate") != null && GetValue("Calculate") != "")
+					return  GetValue("Calculate");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("Calculate",  value.ToString());
+			}
+		}
+
+		public string BigReasonCode
+		{
+			get
+			{
+				if (GetValue("BigReasonCode") != null && GetValue("BigReasonCode") != "")
+					return  GetValue("BigReasonCode");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("BigReasonCode",  value.ToString());
+			}
+		}
+
+		public string Money
+		{
+			get
+			{
+				if (GetValue("Money") != null && GetValue("Money") != "")
+					return  GetValue("Money");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("Money",  value.ToString());
+			}
+		}
+
+		public string IsDesign
+		{
+			get
+			{
+				if (GetValue("IsDesign") != null && GetValue("IsDesign") != "")
+					return  GetValue("IsDesign");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("IsDesign",  value.ToString());
+			}
+		}
+
+		public string Operator
+		{
+			get
+			{
+				if (GetValue("Operator") != null && GetValue("Operator") != "")
+					return  GetValue("Operator");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("Operator",  value.ToString());
+			}
+		}
+
+		public string SubmitDate
+		{
+			get
+			{
+				if (GetValue("SubmitDate") != null && GetValue("SubmitDate") != "")
+					return  GetValue("SubmitDate");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("SubmitDate",  value.ToString());
+			}
+		}
+
+		public string Docs
+		{
+			get
+			{
+				if (GetValue("Docs") != null && GetValue("Docs") != "")
+					return  GetValue("Docs");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("Docs",  value.ToString());
+			}
+		}
+
+		public string CostNum
+		{
+			get
+			{
+				if (GetValue("CostNum") != null && GetValue("CostNum") != "")
+					return  GetValue("CostNum");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("CostNum",  value.ToString());
+			}
+		}
+
+		public string CostState
+		{
+			get
+			{
+				if (GetValue("CostState") != null && GetValue("CostState") != "")
+					return  GetValue("CostState");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("CostState",  value.ToString());
+			}
+		}
+
+		public string CostOverDate
+		{
+			get
+			{
+				if (GetValue("CostOverDate") != null && GetValue("CostOverDate") != "")
+					return  GetValue("CostOverDate");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("CostOverDate",  value.ToString());
+			}
+		}
+
+		public string CostPayDate
+		{
+			get
+			{
+				if (GetValue("CostPayDate") != null && GetValue("CostPayDate") != "")
+					return  GetValue("CostPayDate");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("CostPayDate",  value.ToString());
+			}
+		}
+
+		public int IsDelete
+		{
+			get
+			{
+				if (GetValue("IsDelete") != null && GetValue("IsDelete") != "")
+					return Convert.ToInt32(GetValue("IsDelete").ToString());
+				else
+					return 0;
+			}
+			set
+			{
+				SetValue("IsDelete", value.ToString());
+			}
+		}
+
+		public string SQLEx
+		{
+			get
+			{
+				if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
+					return  GetValue("SQLEx");
+				else
+					return null;
+			}
+			set
+			{
+				SetValue("SQLEx",  value);
+			}
+		}
+
+	}
+}
