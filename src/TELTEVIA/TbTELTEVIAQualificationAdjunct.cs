@@ -5,6 +5,7 @@ namespace DBComTables.TELTEVIA
 	/// <summary>
 	/// 资质证件明细表
 	/// </summary>
+	[Serializable]
 	public class TbTELTEVIAQualificationAdjunct : KernelDev.DataAccess.ExtensibleObjectBase
 	{
 		public TbTELTEVIAQualificationAdjunct()

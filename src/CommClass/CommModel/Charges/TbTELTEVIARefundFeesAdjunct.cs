@@ -3,6 +3,7 @@ namespace DBComTables.Charges
     using System;
     using System.Runtime.Serialization;
     using KernelDev.DataAccess;
+    [Serializable]
     public class TbTELTEVIARefundFeesAdjunct : ExtensibleObjectBase
     {
         public TbTELTEVIARefundFeesAdjunct()

@@ -7,6 +7,7 @@ namespace DBComTables.OAPublicWork
     /// <summary>
     /// MeetingReservation 的摘要说明
     /// </summary>
+    [Serializable]
     public class TbOAPublicWorkMeetingReservation : KernelDev.DataAccess.ExtensibleObjectBase
     {
         public TbOAPublicWorkMeetingReservation()

@@ -8,6 +8,7 @@ namespace DBComTables.TELTEVIA
     /// <summary>
     ///TbTELTEVIACommSocialScope-datatable
     /// </summary>
+    [Serializable]
     public class TbTELTEVIACommSocialScope : ExtensibleObjectBase
     {
         public TbTELTEVIACommSocialScope()
