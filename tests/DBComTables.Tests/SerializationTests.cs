@@ -17,20 +17,6 @@ namespace DBComTables.Tests
     public class SerializationTests
     {
         /// <summary>
-        /// Sends an object through BinaryFormatter and back.
-        /// </summary>
-        private static T BinaryRoundTrip<T>(T table)
-        {
-            BinaryFormatter formatter = new BinaryFormatter();
-            using (MemoryStream stream = new MemoryStream())
-            {
-                formatter.Serialize(stream, table);
-                stream.Position = 0;
-                return (T)formatter.Deserialize(stream);
-            }
-        }
-
-        /// <summary>
         /// Fields set come back; a field never set stays unset.
         /// </summary>
         [Fact]
@@ -39,8 +25,12 @@ namespace DBComTables.Tests
             TbUFDepartment department = new TbUFDepartment();
             department.IID = 7L;
             department.DepCode = "D01";
+            BinaryFormatter formatter = new BinaryFormatter();
+            MemoryStream stream = new MemoryStream();
+            formatter.Serialize(stream, department);
+            stream.Position = 0;
 
-            TbUFDepartment copy = BinaryRoundTrip(department);
+            TbUFDepartment copy = (TbUFDepartment)formatter.Deserialize(stream);
 
             Assert.Equal(7L, copy.IID);
             Assert.Equal("D01", copy.DepCode);
