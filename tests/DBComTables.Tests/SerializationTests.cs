@@ -9,6 +9,8 @@ using DBComTables.Personnel;
 using KernelDev.DataAccess;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DBComTables.Tests
 {
     /// <summary>
