@@ -182,7 +182,7 @@ namespace DBComTables.Sys
                     return null;
                 }
             }
-            set { SetValue("PostDate", value.ToString()); }
+            set { SetValue("PostDate", value); }
         }
 
         public Int64 ReadCustID
@@ -230,7 +230,7 @@ namespace DBComTables.Sys
                     return null;
                 }
             }
-            set { SetValue("ReadDate", value.ToString()); }
+            set { SetValue("ReadDate", value); }
         }
 
         public string IPAddress
