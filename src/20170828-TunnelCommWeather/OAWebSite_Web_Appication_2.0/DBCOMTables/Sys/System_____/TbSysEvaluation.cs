@@ -166,7 +166,7 @@ namespace DBComTables.Sys
                     return null;
                 }
             }
-            set { SetValue("DepartmentScores", value.ToString()); }
+            set { SetValue("DepartmentScores", value); }
         }
 
         public string CompanyScore
@@ -182,7 +182,7 @@ namespace DBComTables.Sys
                     return null;
                 }
             }
-            set { SetValue("CompanyScore", value.ToString()); }
+            set { SetValue("CompanyScore", value); }
         }
 
         public string DepartmentUserCode
