@@ -41,7 +41,7 @@ namespace DBComTables.Sys
                     return null;
                 }
             }
-            set { SetValue("ID", value.ToString()); }
+            set { SetValue("ID", value); }
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace DBComTables.Sys
                     return null;
                 }
             }
-            set { SetValue("UserCode", value.ToString()); }
+            set { SetValue("UserCode", value); }
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace DBComTables.Sys
                     return null;
                 }
             }
-            set { SetValue("FiledsName", value.ToString()); }
+            set { SetValue("FiledsName", value); }
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace DBComTables.Sys
                     return null;
                 }
             }
-            set { SetValue("FiledsCode", value.ToString()); }
+            set { SetValue("FiledsCode", value); }
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace DBComTables.Sys
                     return null;
                 }
             }
-            set { SetValue("TypeCode", value.ToString()); }
+            set { SetValue("TypeCode", value); }
         }
 
         /// <summary>
