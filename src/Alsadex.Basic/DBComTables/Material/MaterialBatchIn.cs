@@ -128,7 +128,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("InTotalAmout", value.ToString());
+                this.SetValue("InTotalAmout", value);
             }
         }
         /// <summary>总金额
@@ -145,7 +145,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("InTotalMoney", value.ToString());
+                this.SetValue("InTotalMoney", value);
             }
         }
         /// <summary>单据制作人
