@@ -146,7 +146,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("OutTotalAmount", value.ToString());
+                this.SetValue("OutTotalAmount", value);
             }
         }
         /// <summary>总金额
@@ -163,7 +163,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("OutTotalMoney", value.ToString());
+                this.SetValue("OutTotalMoney", value);
             }
         }
         /// <summary>单据制作人
@@ -216,7 +216,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("OutDate", value.ToString());
+                this.SetValue("OutDate", value);
             }
         }
         /// <summary>
