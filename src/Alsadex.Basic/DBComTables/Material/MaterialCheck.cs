@@ -75,7 +75,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("Amount", value.ToString());
+                this.SetValue("Amount", value);
             }
         }
         /// <summary>
@@ -93,7 +93,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("UnitPrice", value.ToString());
+                this.SetValue("UnitPrice", value);
             }
         }
         /// <summary>
