@@ -165,7 +165,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("Production", value.ToString());
+                this.SetValue("Production", value);
             }
         }
         /// <summary>
@@ -183,7 +183,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("Appraise", value.ToString());
+                this.SetValue("Appraise", value);
             }
         }
         /// <summary>
@@ -201,7 +201,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("Memo", value.ToString());
+                this.SetValue("Memo", value);
             }
         }
         /// <summary>
