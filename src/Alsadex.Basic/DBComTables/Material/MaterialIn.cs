@@ -93,7 +93,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("InTime", value.ToString());
+                this.SetValue("InTime", value);
             }
         }
         /// <summary>
@@ -111,7 +111,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("InAmount", value.ToString());
+                this.SetValue("InAmount", value);
             }
         }
         /// <summary>
@@ -129,7 +129,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("InUnitPrice", value.ToString());
+                this.SetValue("InUnitPrice", value);
             }
         }
         /// <summary>
