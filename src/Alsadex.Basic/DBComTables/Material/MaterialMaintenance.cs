@@ -201,7 +201,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("WorkContent", value.ToString());
+                this.SetValue("WorkContent", value);
             }
         }
         /// <summary>
