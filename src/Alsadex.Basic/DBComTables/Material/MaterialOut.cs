@@ -93,7 +93,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("OutTime", value.ToString());
+                this.SetValue("OutTime", value);
             }
         }
         /// <summary>
