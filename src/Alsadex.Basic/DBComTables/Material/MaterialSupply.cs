@@ -201,7 +201,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("Appraise", value.ToString());
+                this.SetValue("Appraise", value);
             }
         }
         /// <summary>
@@ -219,7 +219,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("Memo", value.ToString());
+                this.SetValue("Memo", value);
             }
         }
         /// <summary>
