@@ -194,7 +194,7 @@ namespace DBComTables.House
             }
             set
             {
-                this.SetValue("StatStartDate", value.ToString());
+                this.SetValue("StatStartDate", value);
             }
         }
         
@@ -217,7 +217,7 @@ namespace DBComTables.House
             }
             set
             {
-                this.SetValue("StatEndDate", value.ToString());
+                this.SetValue("StatEndDate", value);
             }
         }
         
