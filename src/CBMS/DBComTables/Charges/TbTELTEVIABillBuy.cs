@@ -171,7 +171,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("BillAmount", value.ToString());
+                SetValue("BillAmount", value);
             }
         }
         
@@ -259,7 +259,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("BillBuyDate", value.ToString());
+                SetValue("BillBuyDate", value);
             }
         }
         
