@@ -260,7 +260,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("DelDateTime", value.ToString());
+                SetValue("DelDateTime", value);
             }
         }
         
@@ -304,7 +304,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("SuccessionDateTime", value.ToString());
+                SetValue("SuccessionDateTime", value);
             }
         }
         
