@@ -289,7 +289,7 @@ namespace DBComTables.Charges
         public string ReferDate
         {
             get { return ((GetValue("ReferDate") != null) && (GetValue("ReferDate") != "")) ? GetValue("ReferDate") : null; }
-            set { SetValue("ReferDate", value.ToString()); }
+            set { SetValue("ReferDate", value); }
         }
 
         /// <summary>
