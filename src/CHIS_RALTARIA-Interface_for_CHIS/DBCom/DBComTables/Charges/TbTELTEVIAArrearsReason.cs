@@ -46,7 +46,7 @@ namespace DBComTables.Charges
         public string FeesStartDate
         {
             get { return ((GetValue("FeesStartDate") != null) && (GetValue("FeesStartDate") != "")) ? GetValue("FeesStartDate") : null; }
-            set { SetValue("FeesStartDate", value.ToString()); }
+            set { SetValue("FeesStartDate", value); }
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace DBComTables.Charges
         public string FeesEndDate
         {
             get { return ((GetValue("FeesEndDate") != null) && (GetValue("FeesEndDate") != "")) ? GetValue("FeesEndDate") : null; }
-            set { SetValue("FeesEndDate", value.ToString()); }
+            set { SetValue("FeesEndDate", value); }
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace DBComTables.Charges
         public string ChargeCutDate
         {
             get { return ((GetValue("ChargeCutDate") != null) && (GetValue("ChargeCutDate") != "")) ? GetValue("ChargeCutDate") : null; }
-            set { SetValue("ChargeCutDate", value.ToString()); }
+            set { SetValue("ChargeCutDate", value); }
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace DBComTables.Charges
         public string CreDate
         {
             get { return ((GetValue("CreDate") != null) && (GetValue("CreDate") != "")) ? GetValue("CreDate") : null; }
-            set { SetValue("CreDate", value.ToString()); }
+            set { SetValue("CreDate", value); }
         }
         /// <summary>
         /// 自定义SQL（扩展属性设置查询条件）
