@@ -112,7 +112,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("PrintDate", value.ToString());
+                SetValue("PrintDate", value);
             }
         }
 
