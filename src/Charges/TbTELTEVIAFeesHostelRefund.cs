@@ -118,7 +118,7 @@ namespace DBComTables.Charges
         else
           return null; 
       }
-      set { this.SetValue("BillsDate", value.ToString()); }
+      set { this.SetValue("BillsDate", value); }
     }
     public string UserCode
     {
@@ -176,7 +176,7 @@ namespace DBComTables.Charges
         else
           return null; 
       }
-      set { this.SetValue("PerSurplus", value.ToString()); }
+      set { this.SetValue("PerSurplus", value); }
     }
     public string SurplusAmount
     {
@@ -187,7 +187,7 @@ namespace DBComTables.Charges
         else
           return null; 
       }
-      set { this.SetValue("SurplusAmount", value.ToString()); }
+      set { this.SetValue("SurplusAmount", value); }
     }
     public string PrecAmount
     {
@@ -198,7 +198,7 @@ namespace DBComTables.Charges
         else
           return null; 
       }
-      set { this.SetValue("PrecAmount", value.ToString()); }
+      set { this.SetValue("PrecAmount", value); }
     }
     public string PaidAmount
     {
@@ -209,7 +209,7 @@ namespace DBComTables.Charges
         else
           return null; 
       }
-      set { this.SetValue("PaidAmount", value.ToString()); }
+      set { this.SetValue("PaidAmount", value); }
     }
 		/// <summary>
     /// 作废标识
