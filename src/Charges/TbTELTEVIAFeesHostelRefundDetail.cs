@@ -142,7 +142,7 @@ namespace DBComTables.Charges
         else
           return null; 
       }
-      set { this.SetValue("ChargeAmount", value.ToString()); }
+      set { this.SetValue("ChargeAmount", value); }
     }
     public string LateFeeAmount
     {
@@ -153,7 +153,7 @@ namespace DBComTables.Charges
         else
           return null; 
       }
-      set { this.SetValue("LateFeeAmount", value.ToString()); }
+      set { this.SetValue("LateFeeAmount", value); }
     }
     public string ChargeDate
     {
@@ -164,7 +164,7 @@ namespace DBComTables.Charges
         else
           return null; 
       }
-      set { this.SetValue("ChargeDate", value.ToString()); }
+      set { this.SetValue("ChargeDate", value); }
     }
     public string FeesMemo
     {
