@@ -76,7 +76,7 @@ namespace DBComTables.Charges
         else
           return null; 
       }
-      set { this.SetValue("BillsDate", value.ToString()); }
+      set { this.SetValue("BillsDate", value); }
     }
 		/// <summary>
     /// 同日 SignSeq+DsignSeq+BillCount = bankCama+MarkenId
@@ -168,7 +168,7 @@ namespace DBComTables.Charges
         else
           return null; 
       }
-      set { this.SetValue("Debit", value.ToString()); }
+      set { this.SetValue("Debit", value); }
     }
 		/// <summary>
     /// 贷方金额
@@ -182,7 +182,7 @@ namespace DBComTables.Charges
         else
           return null; 
       }
-      set { this.SetValue("Lender", value.ToString()); }
+      set { this.SetValue("Lender", value); }
     }
     public string ChargeMode
     {
@@ -218,7 +218,7 @@ namespace DBComTables.Charges
         else
           return null; 
       }
-      set { this.SetValue("ChargeDate", value.ToString()); }
+      set { this.SetValue("ChargeDate", value); }
     }
 		/// <summary>
     /// 部门代码
