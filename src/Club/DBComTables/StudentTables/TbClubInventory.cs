@@ -170,7 +170,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("InventoryDate", value.ToString());
+				SetValue("InventoryDate", value);
 			}
 		}
         /// <summary>
@@ -188,7 +188,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("RegDate", value.ToString());
+				SetValue("RegDate", value);
 			}
 		}
         /// <summary>
