@@ -116,7 +116,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("AccountMoney", value.ToString());
+				SetValue("AccountMoney", value);
 			}
 		}
         /// <summary>
@@ -152,7 +152,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("CtAccountMoney", value.ToString());
+				SetValue("CtAccountMoney", value);
 			}
 		}
         /// <summary>
@@ -188,7 +188,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("DifferenceMoney", value.ToString());
+				SetValue("DifferenceMoney", value);
 			}
 		}
         /// <summary>
