@@ -134,7 +134,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("DelDate", value.ToString());
+				SetValue("DelDate", value);
 			}
 		}
         /// <summary>
