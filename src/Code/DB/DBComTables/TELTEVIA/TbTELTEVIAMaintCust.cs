@@ -84,7 +84,7 @@ namespace DBComTables.TELTEVIA
             public String RepairDate
         {
             get { return GetValue("RepairDate") != null && GetValue("RepairDate") != "" ? GetValue("RepairDate") : null; }
-            set { SetValue("RepairDate", value.ToString()); }
+            set { SetValue("RepairDate", value); }
         }
             public String InfoSource
         {
@@ -104,7 +104,7 @@ namespace DBComTables.TELTEVIA
             public String AppoRepDate
         {
             get { return GetValue("AppoRepDate") != null && GetValue("AppoRepDate") != "" ? GetValue("AppoRepDate") : null; }
-            set { SetValue("AppoRepDate", value.ToString()); }
+            set { SetValue("AppoRepDate", value); }
         }
             public String AdmiMan
         {
@@ -114,7 +114,7 @@ namespace DBComTables.TELTEVIA
             public String AdmiDate
         {
             get { return GetValue("AdmiDate") != null && GetValue("AdmiDate") != "" ? GetValue("AdmiDate") : null; }
-            set { SetValue("AdmiDate", value.ToString()); }
+            set { SetValue("AdmiDate", value); }
         }
             public String DispMan
         {
@@ -124,7 +124,7 @@ namespace DBComTables.TELTEVIA
             public String DispDate
         {
             get { return GetValue("DispDate") != null && GetValue("DispDate") != "" ? GetValue("DispDate") : null; }
-            set { SetValue("DispDate", value.ToString()); }
+            set { SetValue("DispDate", value); }
         }
             public String MainMan
         {
@@ -134,12 +134,12 @@ namespace DBComTables.TELTEVIA
             public String MainStartDate
         {
             get { return GetValue("MainStartDate") != null && GetValue("MainStartDate") != "" ? GetValue("MainStartDate") : null; }
-            set { SetValue("MainStartDate", value.ToString()); }
+            set { SetValue("MainStartDate", value); }
         }
             public String MainEndDate
         {
             get { return GetValue("MainEndDate") != null && GetValue("MainEndDate") != "" ? GetValue("MainEndDate") : null; }
-            set { SetValue("MainEndDate", value.ToString()); }
+            set { SetValue("MainEndDate", value); }
         }
             public String CustComments
         {
