@@ -75,7 +75,7 @@ namespace DBComTables.TELTEVIA
             public String DealDate
         {
             get { return GetValue("DealDate") != null && GetValue("DealDate") != "" ? GetValue("DealDate") : null; }
-            set { SetValue("DealDate", value.ToString()); }
+            set { SetValue("DealDate", value); }
         }
         
             public Decimal DealHour
