@@ -56,7 +56,7 @@ namespace DBComTables.TELTEVIA
             public String RepDate
         {
             get { return GetValue("RepDate") != null && GetValue("RepDate") != "" ? GetValue("RepDate") : null; }
-            set { SetValue("RepDate", value.ToString()); }
+            set { SetValue("RepDate", value); }
         }
             public String SatisState
         {
