@@ -61,7 +61,7 @@ namespace DBComTables.TELTEVIA
             public String WatchDate
         {
             get { return GetValue("WatchDate") != null && GetValue("WatchDate") != "" ? GetValue("WatchDate") : null; }
-            set { SetValue("WatchDate", value.ToString()); }
+            set { SetValue("WatchDate", value); }
         }
             public String WatchStartTime
         {
