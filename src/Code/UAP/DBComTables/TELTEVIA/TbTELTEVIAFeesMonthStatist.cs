@@ -116,7 +116,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("BuildName", value.ToString());
+                this.SetValue("BuildName", value);
 			}
 		}
 		/// <summary>
@@ -133,7 +133,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("CustName", value.ToString());
+                this.SetValue("CustName", value);
 			}
 		}
 		/// <summary>
@@ -150,7 +150,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("RoomSign", value.ToString());
+                this.SetValue("RoomSign", value);
 			}
 		}
 		/// <summary>
@@ -167,7 +167,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a1", value.ToString());
+                this.SetValue("a1", value);
 			}
 		}
 		/// <summary>
@@ -184,7 +184,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b1", value.ToString());
+                this.SetValue("b1", value);
 			}
 		}
 		/// <summary>
@@ -201,7 +201,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a2", value.ToString());
+                this.SetValue("a2", value);
 			}
 		}
 		/// <summary>
@@ -218,7 +218,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b2", value.ToString());
+                this.SetValue("b2", value);
 			}
 		}
 		/// <summary>
@@ -235,7 +235,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a3", value.ToString());
+                this.SetValue("a3", value);
 			}
 		}
 		/// <summary>
@@ -252,7 +252,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b3", value.ToString());
+                this.SetValue("b3", value);
 			}
 		}
 		/// <summary>
@@ -269,7 +269,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a4", value.ToString());
+                this.SetValue("a4", value);
 			}
 		}
 		/// <summary>
@@ -286,7 +286,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b4", value.ToString());
+                this.SetValue("b4", value);
 			}
 		}
 		/// <summary>
@@ -303,7 +303,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a5", value.ToString());
+                this.SetValue("a5", value);
 			}
 		}
 		/// <summary>
@@ -320,7 +320,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b5", value.ToString());
+                this.SetValue("b5", value);
 			}
 		}
 		/// <summary>
@@ -337,7 +337,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a6", value.ToString());
+                this.SetValue("a6", value);
 			}
 		}
 		/// <summary>
@@ -354,7 +354,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b6", value.ToString());
+                this.SetValue("b6", value);
 			}
 		}
 		/// <summary>
@@ -371,7 +371,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a7", value.ToString());
+                this.SetValue("a7", value);
 			}
 		}
 		/// <summary>
@@ -388,7 +388,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b7", value.ToString());
+                this.SetValue("b7", value);
 			}
 		}
 		/// <summary>
@@ -405,7 +405,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a8", value.ToString());
+                this.SetValue("a8", value);
 			}
 		}
 		/// <summary>
@@ -422,7 +422,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b8", value.ToString());
+                this.SetValue("b8", value);
 			}
 		}
 		/// <summary>
@@ -439,7 +439,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a9", value.ToString());
+                this.SetValue("a9", value);
 			}
 		}
 		/// <summary>
@@ -456,7 +456,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b9", value.ToString());
+                this.SetValue("b9", value);
 			}
 		}
 		/// <summary>
@@ -473,7 +473,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a10", value.ToString());
+                this.SetValue("a10", value);
 			}
 		}
 		/// <summary>
@@ -490,7 +490,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b10", value.ToString());
+                this.SetValue("b10", value);
 			}
 		}
 		/// <summary>
@@ -507,7 +507,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a11", value.ToString());
+                this.SetValue("a11", value);
 			}
 		}
 		/// <summary>
@@ -524,7 +524,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b11", value.ToString());
+                this.SetValue("b11", value);
 			}
 		}
 		/// <summary>
@@ -541,7 +541,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a12", value.ToString());
+                this.SetValue("a12", value);
 			}
 		}
 		/// <summary>
@@ -558,7 +558,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b12", value.ToString());
+                this.SetValue("b12", value);
 			}
 		}
 		/// <summary>
@@ -575,7 +575,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a13", value.ToString());
+                this.SetValue("a13", value);
 			}
 		}
 		/// <summary>
@@ -592,7 +592,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b13", value.ToString());
+                this.SetValue("b13", value);
 			}
 		}
 		/// <summary>
@@ -609,7 +609,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a14", value.ToString());
+                this.SetValue("a14", value);
 			}
 		}
 		/// <summary>
@@ -626,7 +626,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b14", value.ToString());
+                this.SetValue("b14", value);
 			}
 		}
 		/// <summary>
@@ -643,7 +643,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a15", value.ToString());
+                this.SetValue("a15", value);
 			}
 		}
 		/// <summary>
@@ -660,7 +660,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b15", value.ToString());
+                this.SetValue("b15", value);
 			}
 		}
 		/// <summary>
@@ -677,7 +677,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a16", value.ToString());
+                this.SetValue("a16", value);
 			}
 		}
 		/// <summary>
@@ -694,7 +694,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b16", value.ToString());
+                this.SetValue("b16", value);
 			}
 		}
 		/// <summary>
@@ -711,7 +711,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a17", value.ToString());
+                this.SetValue("a17", value);
 			}
 		}
 		/// <summary>
@@ -728,7 +728,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b17", value.ToString());
+                this.SetValue("b17", value);
 			}
 		}
 		/// <summary>
@@ -745,7 +745,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a18", value.ToString());
+                this.SetValue("a18", value);
 			}
 		}
 		/// <summary>
@@ -762,7 +762,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b18", value.ToString());
+                this.SetValue("b18", value);
 			}
 		}
 		/// <summary>
@@ -779,7 +779,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a19", value.ToString());
+                this.SetValue("a19", value);
 			}
 		}
 		/// <summary>
@@ -796,7 +796,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b19", value.ToString());
+                this.SetValue("b19", value);
 			}
 		}
 		/// <summary>
@@ -813,7 +813,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("a20", value.ToString());
+                this.SetValue("a20", value);
 			}
 		}
 		/// <summary>
@@ -830,7 +830,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("b20", value.ToString());
+                this.SetValue("b20", value);
 			}
 		}
 		/// <summary>
@@ -847,7 +847,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("Amount", value.ToString());
+                this.SetValue("Amount", value);
 			}
 		}
 		/// <summary>
@@ -881,7 +881,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{
-                this.SetValue("OptName", value.ToString());
+                this.SetValue("OptName", value);
 			}
 		}
 		/// <summary>
