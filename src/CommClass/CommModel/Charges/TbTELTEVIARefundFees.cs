@@ -139,7 +139,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("RefundAmount", value.ToString());
+                SetValue("RefundAmount", value);
             }
         }
 
@@ -155,7 +155,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("RefundDate", value.ToString());
+                SetValue("RefundDate", value);
             }
         }
 
@@ -235,7 +235,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("DrawDate", value.ToString());
+                SetValue("DrawDate", value);
             }
         }
 
@@ -363,7 +363,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("AuditDate", value.ToString());
+                SetValue("AuditDate", value);
             }
         }
 
@@ -379,7 +379,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("CanRefundAmount", value.ToString());
+                SetValue("CanRefundAmount", value);
             }
         }
 
@@ -443,7 +443,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("SubDatatime", value.ToString());
+                SetValue("SubDatatime", value);
             }
         }
 
@@ -475,7 +475,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("RefundLateFeeAmount", value.ToString());
+                SetValue("RefundLateFeeAmount", value);
             }
         }
 
@@ -491,7 +491,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("CanRefundLateFeeAmount", value.ToString());
+                SetValue("CanRefundLateFeeAmount", value);
             }
         }
 
@@ -507,7 +507,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("RefundPrecAmount", value.ToString());
+                SetValue("RefundPrecAmount", value);
             }
         }
 
@@ -523,7 +523,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("CanRefundPrecAmount", value.ToString());
+                SetValue("CanRefundPrecAmount", value);
             }
         }
 
@@ -539,7 +539,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("WithholdAmount", value.ToString());
+                SetValue("WithholdAmount", value);
             }
         }
 
