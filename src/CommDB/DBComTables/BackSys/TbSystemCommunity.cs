@@ -536,7 +536,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                this.SetValue("RegDate", value.ToString());
+                this.SetValue("RegDate", value);
             }
         }
 
