@@ -61,7 +61,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                this.SetValue("ErrorTime", value.ToString());
+                this.SetValue("ErrorTime", value);
             }
         }
 
@@ -80,7 +80,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                this.SetValue("ErrorURL", value.ToString());
+                this.SetValue("ErrorURL", value);
             }
         }
 
@@ -99,7 +99,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                this.SetValue("ErrorSource", value.ToString());
+                this.SetValue("ErrorSource", value);
             }
         }
 
@@ -118,7 +118,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                this.SetValue("ErrorMessage", value.ToString());
+                this.SetValue("ErrorMessage", value);
             }
         }
 
