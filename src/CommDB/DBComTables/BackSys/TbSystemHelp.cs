@@ -118,7 +118,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                this.SetValue("HelpContent", value.ToString());
+                this.SetValue("HelpContent", value);
             }
         }
 
