@@ -295,7 +295,7 @@ namespace DBComTables.BackSys
 		{
 			set
 			{ 
-                SetValue("RegDate",value.ToString());
+                SetValue("RegDate",value);
 			}
 			get
 			{
