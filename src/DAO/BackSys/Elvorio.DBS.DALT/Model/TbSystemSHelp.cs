@@ -79,7 +79,7 @@ namespace DBComTables.BackSys
 		{
 			set
 			{ 
-                SetValue("HelpContent",value.ToString());
+                SetValue("HelpContent",value);
 			}
 			get
 			{
