@@ -134,7 +134,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("TypeID", value.ToString());
+                base.SetValue("TypeID", value);
             }
         }
 
@@ -223,7 +223,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("IncidentDate", value.ToString());
+                base.SetValue("IncidentDate", value);
             }
         }
 
@@ -355,7 +355,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("ReserveDate", value.ToString());
+                base.SetValue("ReserveDate", value);
             }
         }
 
@@ -443,7 +443,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("AdmiDate", value.ToString());
+                base.SetValue("AdmiDate", value);
             }
         }
 
@@ -514,7 +514,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("DispDate", value.ToString());
+                base.SetValue("DispDate", value);
             }
         }
 
@@ -581,7 +581,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("EndDate", value.ToString());
+                base.SetValue("EndDate", value);
             }
         }
 
@@ -1198,7 +1198,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("DeleteDate", value.ToString());
+                base.SetValue("DeleteDate", value);
             }
         }
 
@@ -1308,7 +1308,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("PrintTime", value.ToString());
+                base.SetValue("PrintTime", value);
             }
         }
 
