@@ -90,7 +90,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("ChangeDate", value.ToString());
+                base.SetValue("ChangeDate", value);
             }
         }
 
