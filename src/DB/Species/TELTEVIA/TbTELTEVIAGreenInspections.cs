@@ -100,7 +100,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("InspDate", value.ToString());
+                this.SetValue("InspDate", value);
             }
         }
 
@@ -120,7 +120,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("ExamineDate", value.ToString());
+                this.SetValue("ExamineDate", value);
             }
         }
 
