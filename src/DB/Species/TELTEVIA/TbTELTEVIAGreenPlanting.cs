@@ -120,7 +120,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("PlantDate", value.ToString());
+                this.SetValue("PlantDate", value);
             }
         }
 
