@@ -43,7 +43,7 @@ namespace DBComTables.TELTEVIA
         public string RemindersDate
         {
             get { return GetValue("RemindersDate")==null || GetValue("RemindersDate")==""?null:GetValue("RemindersDate"); }
-            set { SetValue("RemindersDate", value.ToString()); }
+            set { SetValue("RemindersDate", value); }
         }
         public string UserID
         {
