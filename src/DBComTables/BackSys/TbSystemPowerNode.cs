@@ -115,7 +115,7 @@ namespace DBComTables.BackSys
 		{
 			set
 			{ 
-                SetValue("Narrate",value.ToString());
+                SetValue("Narrate",value);
 			}
 			get
 			{
@@ -133,7 +133,7 @@ namespace DBComTables.BackSys
 		{
 			set
 			{ 
-                SetValue("Functions",value.ToString());
+                SetValue("Functions",value);
 			}
 			get
 			{
