@@ -42,7 +42,7 @@ namespace DBComTables.BackSys
                 }
                 return null;
             }
-            set { this.SetValue("LogTime", value.ToString()); }
+            set { this.SetValue("LogTime", value); }
         }
         /// <summary>
         /// 请求IP
