@@ -235,7 +235,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("BillUseDate", value.ToString());
+                SetValue("BillUseDate", value);
             }
         }
 
