@@ -156,7 +156,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("BillsDate", value.ToString());
+                SetValue("BillsDate", value);
             }
         }
         //操作员
