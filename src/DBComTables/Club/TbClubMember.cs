@@ -244,7 +244,7 @@ namespace DBComTables.Club
             }
             set
             {
-                SetValue("Birthday", value.ToString());
+                SetValue("Birthday", value);
             }
         }
 
@@ -354,7 +354,7 @@ namespace DBComTables.Club
             }
             set
             {
-                SetValue("BalanceAmount", value.ToString());
+                SetValue("BalanceAmount", value);
             }
         }
 
@@ -377,7 +377,7 @@ namespace DBComTables.Club
             }
             set
             {
-                SetValue("TotalConsAmount", value.ToString());
+                SetValue("TotalConsAmount", value);
             }
         }
 
@@ -531,7 +531,7 @@ namespace DBComTables.Club
             }
             set
             {
-                SetValue("RegDate", value.ToString());
+                SetValue("RegDate", value);
             }
         }
 
@@ -622,7 +622,7 @@ namespace DBComTables.Club
             }
             set
             {
-                SetValue("ValidDate", value.ToString());
+                SetValue("ValidDate", value);
             }
         }
 
