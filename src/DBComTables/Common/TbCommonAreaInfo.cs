@@ -80,7 +80,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("Content", value.ToString()); }
+            set { SetValue("Content", value); }
         }
 
         public string UserName
@@ -104,7 +104,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("IssueDate", value.ToString()); }
+            set { SetValue("IssueDate", value); }
         }
 
         /// <summary>
