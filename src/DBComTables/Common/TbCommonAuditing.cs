@@ -68,7 +68,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("AuditingDate", value.ToString()); }
+            set { SetValue("AuditingDate", value); }
         }
 
         public string UserCode
@@ -116,7 +116,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("Content", value.ToString()); }
+            set { SetValue("Content", value); }
         }
 
         public string IssueDate
@@ -128,7 +128,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("IssueDate", value.ToString()); }
+            set { SetValue("IssueDate", value); }
         }
 
         /// <summary>
