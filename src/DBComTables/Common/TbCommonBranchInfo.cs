@@ -92,7 +92,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("Content", value.ToString()); }
+            set { SetValue("Content", value); }
         }
 
         public string UserName
@@ -116,7 +116,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("IssueDate", value.ToString()); }
+            set { SetValue("IssueDate", value); }
         }
 
         /// <summary>
