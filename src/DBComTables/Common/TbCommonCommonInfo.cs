@@ -92,7 +92,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("Content", value.ToString()); }
+            set { SetValue("Content", value); }
         }
 
         public string UserName
@@ -116,7 +116,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("IssueDate", value.ToString()); }
+            set { SetValue("IssueDate", value); }
         }
 
         public string Type
@@ -140,7 +140,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("ReadDepartName", value.ToString()); }
+            set { SetValue("ReadDepartName", value); }
         }
 
         public string ReadDepartCode
@@ -152,7 +152,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("ReadDepartCode", value.ToString()); }
+            set { SetValue("ReadDepartCode", value); }
         }
 
         public string ReadUserName
@@ -164,7 +164,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("ReadUserName", value.ToString()); }
+            set { SetValue("ReadUserName", value); }
         }
 
         public string ReadUserCode
@@ -176,7 +176,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("ReadUserCode", value.ToString()); }
+            set { SetValue("ReadUserCode", value); }
         }
 
         public string HaveReadUserName
@@ -188,7 +188,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("HaveReadUserName", value.ToString()); }
+            set { SetValue("HaveReadUserName", value); }
         }
 
         public string HaveReadUserCode
@@ -200,7 +200,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("HaveReadUserCode", value.ToString()); }
+            set { SetValue("HaveReadUserCode", value); }
         }
 
         /// <summary>
