@@ -212,7 +212,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("InfoContent", value.ToString());
+               SetValue("InfoContent", value);
            }
        }
 
