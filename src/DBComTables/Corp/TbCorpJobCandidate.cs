@@ -94,7 +94,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("zp", value.ToString());
+                base.SetValue("zp", value);
             }
         }
         /// <summary>
@@ -292,7 +292,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("dgsj", value.ToString());
+                base.SetValue("dgsj", value);
             }
         }
         /// <summary>
@@ -508,7 +508,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("gzjl", value.ToString());
+                base.SetValue("gzjl", value);
             }
         }
         /// <summary>
@@ -580,7 +580,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("bz", value.ToString());
+                base.SetValue("bz", value);
             }
         }
         /// <summary>
