@@ -184,7 +184,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("Intro", value.ToString());
+                base.SetValue("Intro", value);
             }
         }
         /// <summary>
@@ -220,7 +220,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("SendTime", value.ToString());
+                base.SetValue("SendTime", value);
             }
         }
         /// <summary>
@@ -238,7 +238,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("EffectiveTime", value.ToString());
+                base.SetValue("EffectiveTime", value);
             }
         }
         /// <summary>
