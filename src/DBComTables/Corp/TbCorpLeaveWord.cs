@@ -232,7 +232,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("LeaveBack", value.ToString());
+                base.SetValue("LeaveBack", value);
             }
         }
         /// <summary>
