@@ -94,7 +94,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("VedioIntroduce", value.ToString());
+               SetValue("VedioIntroduce", value);
            }
        }
 
@@ -115,7 +115,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("VedioUrl", value.ToString());
+               SetValue("VedioUrl", value);
            }
        }
 
