@@ -97,7 +97,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("JobsName", value.ToString());
+               SetValue("JobsName", value);
            }
        }
 
@@ -120,7 +120,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("CandidatesName", value.ToString());
+               SetValue("CandidatesName", value);
            }
        }
 
@@ -143,7 +143,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Sex", value.ToString());
+               SetValue("Sex", value);
            }
        }
 
@@ -166,7 +166,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Birthday", value.ToString());
+               SetValue("Birthday", value);
            }
        }
 
@@ -189,7 +189,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Height", value.ToString());
+               SetValue("Height", value);
            }
        }
 
@@ -212,7 +212,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Vision", value.ToString());
+               SetValue("Vision", value);
            }
        }
 
@@ -235,7 +235,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Diploma", value.ToString());
+               SetValue("Diploma", value);
            }
        }
 
@@ -258,7 +258,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Specialized", value.ToString());
+               SetValue("Specialized", value);
            }
        }
 
@@ -281,7 +281,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("CLanguage", value.ToString());
+               SetValue("CLanguage", value);
            }
        }
 
@@ -304,7 +304,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("WorkingLife", value.ToString());
+               SetValue("WorkingLife", value);
            }
        }
 
@@ -327,7 +327,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Hillock", value.ToString());
+               SetValue("Hillock", value);
            }
        }
 
@@ -350,7 +350,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Area", value.ToString());
+               SetValue("Area", value);
            }
        }
 
@@ -373,7 +373,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Address", value.ToString());
+               SetValue("Address", value);
            }
        }
 
@@ -415,7 +415,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("telePhone", value.ToString());
+               SetValue("telePhone", value);
            }
        }
 
@@ -438,7 +438,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("MobilePhone", value.ToString());
+               SetValue("MobilePhone", value);
            }
        }
 
@@ -461,7 +461,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Email", value.ToString());
+               SetValue("Email", value);
            }
        }
 
@@ -484,7 +484,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("MainPage", value.ToString());
+               SetValue("MainPage", value);
            }
        }
 
@@ -507,7 +507,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("WorkPlace", value.ToString());
+               SetValue("WorkPlace", value);
            }
        }
 
@@ -530,7 +530,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("WorkNature", value.ToString());
+               SetValue("WorkNature", value);
            }
        }
 
@@ -553,7 +553,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("DutyPost", value.ToString());
+               SetValue("DutyPost", value);
            }
        }
 
@@ -576,7 +576,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("TreatmentMon", value.ToString());
+               SetValue("TreatmentMon", value);
            }
        }
 
@@ -599,7 +599,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Employment", value.ToString());
+               SetValue("Employment", value);
            }
        }
 
@@ -622,7 +622,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Education", value.ToString());
+               SetValue("Education", value);
            }
        }
 
@@ -645,7 +645,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Certificate", value.ToString());
+               SetValue("Certificate", value);
            }
        }
 
@@ -668,7 +668,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Appraisal", value.ToString());
+               SetValue("Appraisal", value);
            }
        }
 
@@ -691,7 +691,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Note", value.ToString());
+               SetValue("Note", value);
            }
        }
 
@@ -714,7 +714,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("Photo", value.ToString());
+               SetValue("Photo", value);
            }
        }
 
