@@ -759,7 +759,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("RegDate", value.ToString());
+               SetValue("RegDate", value);
            }
        }
 
