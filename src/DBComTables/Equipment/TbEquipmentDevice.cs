@@ -88,7 +88,7 @@ namespace DBComTables.Equipment
         public String DepreciationRate
         {
             get { return (GetValue("DepreciationRate") != null && GetValue("DepreciationRate") != "") ? GetValue("DepreciationRate") : null; }
-            set { SetValue("DepreciationRate", value.ToString()); }
+            set { SetValue("DepreciationRate", value); }
         }
         /// <summary>
         /// 折旧年限
@@ -112,7 +112,7 @@ namespace DBComTables.Equipment
         public String FactoryTime
         {
             get { return (GetValue("FactoryTime") != null && GetValue("FactoryTime") != "") ? GetValue("FactoryTime") : null; }
-            set { SetValue("FactoryTime", value.ToString()); }
+            set { SetValue("FactoryTime", value); }
         }
         /// <summary>
         /// 出厂编号
@@ -136,7 +136,7 @@ namespace DBComTables.Equipment
         public String UseTime
         {
             get { return (GetValue("UseTime") != null && GetValue("UseTime") != "") ? GetValue("UseTime") : null; }
-            set { SetValue("UseTime", value.ToString()); }
+            set { SetValue("UseTime", value); }
         }
         /// <summary>
         /// 设备标识
@@ -176,7 +176,7 @@ namespace DBComTables.Equipment
         public String PrepareTime
         {
             get { return (GetValue("PrepareTime") != null && GetValue("PrepareTime") != "") ? GetValue("PrepareTime") : null; }
-            set { SetValue("PrepareTime", value.ToString()); }
+            set { SetValue("PrepareTime", value); }
         }
         /// <summary>
         /// 备注
@@ -469,7 +469,7 @@ namespace DBComTables.Equipment
         public String GenreStartDate
         {
             get { return (GetValue("GenreStartDate") != null && GetValue("GenreStartDate") != "") ? GetValue("GenreStartDate") : null; }
-            set { SetValue("GenreStartDate", value.ToString()); }
+            set { SetValue("GenreStartDate", value); }
         }
         /// <summary>
         /// 计量器具检定周期
@@ -493,7 +493,7 @@ namespace DBComTables.Equipment
         public String GenreCalcBeginDate
         {
             get { return (GetValue("GenreCalcBeginDate") != null && GetValue("GenreCalcBeginDate") != "") ? GetValue("GenreCalcBeginDate") : null; }
-            set { SetValue("GenreCalcBeginDate", value.ToString()); }
+            set { SetValue("GenreCalcBeginDate", value); }
         }
         /// <summary>
         /// 固定计量月份1
@@ -565,7 +565,7 @@ namespace DBComTables.Equipment
         public String GenreReason
         {
             get { return (GetValue("GenreReason") != null && GetValue("GenreReason") != "") ? GetValue("GenreReason") : null; }
-            set { SetValue("GenreReason", value.ToString()); }
+            set { SetValue("GenreReason", value); }
         }
         /// <summary>
         /// 器材类别状态(0,新机入库,1,在用机器,2,老化机器,999,机器报废)
@@ -581,7 +581,7 @@ namespace DBComTables.Equipment
         public String FileList
         {
             get { return (GetValue("FileList") != null && GetValue("FileList") != "") ? GetValue("FileList") : null; }
-            set { SetValue("FileList", value.ToString()); }
+            set { SetValue("FileList", value); }
         }
         /// <summary>
         /// 图片列表
@@ -589,7 +589,7 @@ namespace DBComTables.Equipment
         public String ImgList
         {
             get { return (GetValue("ImgList") != null && GetValue("ImgList") != "") ? GetValue("ImgList") : null; }
-            set { SetValue("ImgList", value.ToString()); }
+            set { SetValue("ImgList", value); }
         }
         /// <summary>
         /// 二维码
@@ -597,7 +597,7 @@ namespace DBComTables.Equipment
         public String TwoCode
         {
             get { return (GetValue("TwoCode") != null && GetValue("TwoCode") != "") ? GetValue("TwoCode") : null; }
-            set { SetValue("TwoCode", value.ToString()); }
+            set { SetValue("TwoCode", value); }
         }
         
 		/// <summary>
