@@ -88,7 +88,7 @@ namespace DBComTables.Equipment
         public String SubmissionDate
         {
             get { return (GetValue("SubmissionDate") != null && GetValue("SubmissionDate") != "") ? GetValue("SubmissionDate") : null; }
-            set { SetValue("SubmissionDate", value.ToString()); }
+            set { SetValue("SubmissionDate", value); }
         }
         /// <summary>
         /// 送检人
