@@ -44,13 +44,13 @@ namespace DBComTables.TELTEVIA
         public string StatStartDate
         {
             get { if (base.GetValue("StatStartDate") != null && base.GetValue("StatStartDate") != "") { return base.GetValue("StatStartDate"); } else { return null; } }
-            set { base.SetValue("StatStartDate", value.ToString()); }
+            set { base.SetValue("StatStartDate", value); }
         }
 
         public string StatEndDate
         {
             get { if (base.GetValue("StatEndDate") != null && base.GetValue("StatEndDate") != "") { return base.GetValue("StatEndDate"); } else { return null; } }
-            set { base.SetValue("StatEndDate", value.ToString()); }
+            set { base.SetValue("StatEndDate", value); }
         }
 
         public int StatType
