@@ -129,7 +129,7 @@ namespace DBComTables.House
         /// </summary>
         public string endDatetime
         {
-            set { SetValue("endDatetime", value.ToString()); }
+            set { SetValue("endDatetime", value); }
             get
             {
                 if (GetValue("endDatetime") != null && GetValue("endDatetime") != "")
@@ -144,7 +144,7 @@ namespace DBComTables.House
         /// </summary>
         public string ChangeDate
         {
-            set { SetValue("ChangeDate", value.ToString()); }
+            set { SetValue("ChangeDate", value); }
             get
             {
                 if (GetValue("ChangeDate") != null && GetValue("ChangeDate") != "")
@@ -174,7 +174,7 @@ namespace DBComTables.House
         /// </summary>
         public string IssueDate
         {
-            set { SetValue("IssueDate", value.ToString()); }
+            set { SetValue("IssueDate", value); }
             get
             {
                 if (GetValue("IssueDate") != null && GetValue("IssueDate") != "")
