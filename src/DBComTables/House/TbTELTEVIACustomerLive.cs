@@ -85,7 +85,7 @@ namespace DBComTables.House
         /// </summary>
         public string SubmitTime
         {
-            set { SetValue("SubmitTime", value.ToString()); }
+            set { SetValue("SubmitTime", value); }
             get
             {
                 if (GetValue("SubmitTime") != null && GetValue("SubmitTime") != "")
@@ -100,7 +100,7 @@ namespace DBComTables.House
         /// </summary>
         public string FittingTime
         {
-            set { SetValue("FittingTime", value.ToString()); }
+            set { SetValue("FittingTime", value); }
             get
             {
                 if (GetValue("FittingTime") != null && GetValue("FittingTime") != "")
@@ -115,7 +115,7 @@ namespace DBComTables.House
         /// </summary>
         public string StayTime
         {
-            set { SetValue("StayTime", value.ToString()); }
+            set { SetValue("StayTime", value); }
             get
             {
                 if (GetValue("StayTime") != null && GetValue("StayTime") != "")
@@ -145,7 +145,7 @@ namespace DBComTables.House
         /// </summary>
         public string ChargingTime
         {
-            set { SetValue("ChargingTime", value.ToString()); }
+            set { SetValue("ChargingTime", value); }
             get
             {
                 if (GetValue("ChargingTime") != null && GetValue("ChargingTime") != "")
@@ -175,7 +175,7 @@ namespace DBComTables.House
         /// </summary>
         public string ChargeTime
         {
-            set { SetValue("ChargeTime", value.ToString()); }
+            set { SetValue("ChargeTime", value); }
             get
             {
                 if (GetValue("ChargeTime") != null && GetValue("ChargeTime") != "")
@@ -265,7 +265,7 @@ namespace DBComTables.House
         /// </summary>
         public string StartDate
         {
-            set { SetValue("StartDate", value.ToString()); }
+            set { SetValue("StartDate", value); }
             get
             {
                 if (GetValue("StartDate") != null && GetValue("StartDate") != "")
@@ -280,7 +280,7 @@ namespace DBComTables.House
         /// </summary>
         public string EndDate
         {
-            set { SetValue("EndDate", value.ToString()); }
+            set { SetValue("EndDate", value); }
             get
             {
                 if (GetValue("EndDate") != null && GetValue("EndDate") != "")
@@ -295,7 +295,7 @@ namespace DBComTables.House
         /// </summary>
         public string ReletDate
         {
-            set { SetValue("ReletDate", value.ToString()); }
+            set { SetValue("ReletDate", value); }
             get
             {
                 if (GetValue("ReletDate") != null && GetValue("ReletDate") != "")
@@ -370,7 +370,7 @@ namespace DBComTables.House
         /// </summary>
         public string BankName
         {
-            set { SetValue("BankName", value.ToString()); }
+            set { SetValue("BankName", value); }
             get
             {
                 if (GetValue("BankName") != null && GetValue("BankName") != "")
@@ -385,7 +385,7 @@ namespace DBComTables.House
         /// </summary>
         public string BankIDs
         {
-            set { SetValue("BankIDs", value.ToString()); }
+            set { SetValue("BankIDs", value); }
             get
             {
                 if (GetValue("BankIDs") != null && GetValue("BankIDs") != "")
@@ -400,7 +400,7 @@ namespace DBComTables.House
         /// </summary>
         public string BankAccount
         {
-            set { SetValue("BankAccount", value.ToString()); }
+            set { SetValue("BankAccount", value); }
             get
             {
                 if (GetValue("BankAccount") != null && GetValue("BankAccount") != "")
