@@ -55,7 +55,7 @@ namespace DBComTables.House
         /// </summary>
         public string MemoContent
         {
-            set { SetValue("MemoContent", value.ToString()); }
+            set { SetValue("MemoContent", value); }
             get
             {
                 if (GetValue("MemoContent") != null && GetValue("MemoContent") != "")
