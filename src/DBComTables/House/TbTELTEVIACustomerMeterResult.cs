@@ -55,7 +55,7 @@ namespace DBComTables.House
         /// </summary>
         public string ListDate
         {
-            set { SetValue("ListDate", value.ToString()); }
+            set { SetValue("ListDate", value); }
             get
             {
                 if (GetValue("ListDate") != null && GetValue("ListDate") != "")
@@ -70,7 +70,7 @@ namespace DBComTables.House
         /// </summary>
         public string LastListDate
         {
-            set { SetValue("LastListDate", value.ToString()); }
+            set { SetValue("LastListDate", value); }
             get
             {
                 if (GetValue("LastListDate") != null && GetValue("LastListDate") != "")
@@ -250,7 +250,7 @@ namespace DBComTables.House
         /// </summary>
         public string UserCode
         {
-            set { SetValue("UserCode", value.ToString()); }
+            set { SetValue("UserCode", value); }
             get
             {
                 if (GetValue("UserCode") != null && GetValue("UserCode") != "")
