@@ -227,7 +227,7 @@ namespace DBComTables.House
                     return null;
                 }
             }
-            set { SetValue("RoomSNum", value.ToString()); }
+            set { SetValue("RoomSNum", value); }
         }
 		
         /// <summary> 
@@ -781,7 +781,7 @@ namespace DBComTables.House
                     return null;
                 }	
             }
-            set { SetValue("UserCode", value.ToString()); }
+            set { SetValue("UserCode", value); }
         }
 		
         /// <summary> 
@@ -838,7 +838,7 @@ namespace DBComTables.House
                     return null;
                 }
             }
-            set { SetValue("DelDate", value.ToString()); }
+            set { SetValue("DelDate", value); }
         }
 		
         /// <summary> 
@@ -926,7 +926,7 @@ namespace DBComTables.House
                     return null;
                  }
              }
-            set { SetValue("getHouseStartDate", value.ToString()); }
+            set { SetValue("getHouseStartDate", value); }
         }
 		
         /// <summary>
@@ -945,7 +945,7 @@ namespace DBComTables.House
                     return null;
                 }
             }
-            set { SetValue("getHouseEndDate", value.ToString()); }
+            set { SetValue("getHouseEndDate", value); }
         }
 		
         /// <summary>
