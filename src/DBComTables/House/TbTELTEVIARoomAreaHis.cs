@@ -285,7 +285,7 @@ namespace DBComTables.House
                     return null;
                 }
             }
-            set { SetValue("ChangeDate", value.ToString()); }
+            set { SetValue("ChangeDate", value); }
         }
 		
         /// <summary> 
