@@ -114,7 +114,7 @@ namespace DBComTables.House
                     return null;
                 }
             }
-            set { SetValue("ChangeDate", value.ToString()); }
+            set { SetValue("ChangeDate", value); }
         }
 		
         public string UserCode
@@ -146,7 +146,7 @@ namespace DBComTables.House
                     return null;
                 }
             }
-            set { SetValue("DelDate", value.ToString()); }
+            set { SetValue("DelDate", value); }
         }
 		
         /// <summary> 
