@@ -81,7 +81,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("WhatThing", value.ToString()); }
+            { SetValue("WhatThing", value); }
         }
         /// <summary>
         /// 请假性质
@@ -113,7 +113,7 @@ namespace DBComTables.OAPublicWork
                 else { return ""; }
             }
             set
-            { SetValue("Days", value.ToString()); }
+            { SetValue("Days", value); }
         }
         /// <summary>
         /// 起始日期
@@ -129,7 +129,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("StartDate", value.ToString()); }
+            { SetValue("StartDate", value); }
         }
         /// <summary>
         /// 结束日期
@@ -145,7 +145,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("EndDate", value.ToString()); }
+            { SetValue("EndDate", value); }
         }
         /// <summary>
         /// 备注
@@ -161,7 +161,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("Mark", value.ToString()); }
+            { SetValue("Mark", value); }
         }
         /// <summary>
         /// 附件
@@ -177,7 +177,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("DocumentUrl", value.ToString()); }
+            { SetValue("DocumentUrl", value); }
         }
         /// <summary>
         /// 请假人员编码
@@ -193,7 +193,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("AskForLeaveUser", value.ToString()); }
+            { SetValue("AskForLeaveUser", value); }
         }
         /// <summary>
         /// 使用部门
@@ -209,7 +209,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("UseDepart", value.ToString()); }
+            { SetValue("UseDepart", value); }
         }
         /// <summary>
         /// SQL替换表达式
