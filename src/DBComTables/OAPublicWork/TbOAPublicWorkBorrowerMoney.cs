@@ -81,7 +81,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("PayMethod", value.ToString()); }
+            { SetValue("PayMethod", value); }
         }
         /// <summary>
         /// 借款金额
@@ -97,7 +97,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("BorrowerMoney", value.ToString()); }
+            { SetValue("BorrowerMoney", value); }
         }
         /// <summary>
         /// 借款日期
@@ -113,7 +113,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("AskForDate", value.ToString()); }
+            { SetValue("AskForDate", value); }
         }
         /// <summary>
         /// 用途
@@ -129,7 +129,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("HowUse", value.ToString()); }
+            { SetValue("HowUse", value); }
         }
         /// <summary>
         /// 备注
@@ -145,7 +145,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("Mark", value.ToString()); }
+            { SetValue("Mark", value); }
         }
         /// <summary>
         /// 标题
@@ -161,7 +161,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("Title", value.ToString()); }
+            { SetValue("Title", value); }
         }
         /// <summary>
         /// 使用部门
@@ -177,7 +177,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("UseDepart", value.ToString()); }
+            { SetValue("UseDepart", value); }
         }
         /// <summary>
         /// 使用人员
@@ -193,7 +193,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("UseUser", value.ToString()); }
+            { SetValue("UseUser", value); }
         }
         /// <summary>
         /// 附件
@@ -209,7 +209,7 @@ namespace DBComTables.OAPublicWork
                 else { return null; }
             }
             set
-            { SetValue("DocumentUrl", value.ToString()); }
+            { SetValue("DocumentUrl", value); }
         }
         /// <summary>
         /// SQL替换表达式
