@@ -81,7 +81,7 @@ namespace DBComTables.OAWorkFlow
                 else { return null; }
             }
             set
-            { SetValue("InstanceMark", value.ToString()); }
+            { SetValue("InstanceMark", value); }
         }
         /// <summary>
         /// 提示信息
