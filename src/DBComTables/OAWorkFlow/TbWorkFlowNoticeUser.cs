@@ -81,7 +81,7 @@ namespace DBComTables.OAWorkFlow
                 else { return null; }
             }
             set
-            { SetValue("NoticeContent", value.ToString()); }
+            { SetValue("NoticeContent", value); }
         }
         /// <summary>
         /// 实例编码
@@ -113,7 +113,7 @@ namespace DBComTables.OAWorkFlow
                 else { return null; }
             }
             set
-            { SetValue("Tb_Dictionary_InstanceType_DictionaryCode", value.ToString()); }
+            { SetValue("Tb_Dictionary_InstanceType_DictionaryCode", value); }
         }
         /// <summary>
         /// SQL替换表达式
