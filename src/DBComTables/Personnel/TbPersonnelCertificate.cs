@@ -97,7 +97,7 @@ namespace DBComTables.Personnel
 			}
 			set 
 			{
-                base.SetValue("SignDate", value.ToString());
+                base.SetValue("SignDate", value);
             }
         }
 
@@ -113,7 +113,7 @@ namespace DBComTables.Personnel
 			}
 			set 
 			{
-                base.SetValue("CheckDate", value.ToString());
+                base.SetValue("CheckDate", value);
             }
         }
 
@@ -129,7 +129,7 @@ namespace DBComTables.Personnel
 			}
 			set 
 			{
-                base.SetValue("CouldUseDate", value.ToString());
+                base.SetValue("CouldUseDate", value);
             }
         }
 
