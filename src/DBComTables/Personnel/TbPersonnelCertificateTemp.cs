@@ -166,7 +166,7 @@ namespace DBComTables.Personnel
 			}
 			set 
 			{
-                base.SetValue("SignDate", value.ToString());
+                base.SetValue("SignDate", value);
             }
         }
 
@@ -182,7 +182,7 @@ namespace DBComTables.Personnel
 			}
 			set 
 			{
-                base.SetValue("CheckDate", value.ToString());
+                base.SetValue("CheckDate", value);
             }
         }
 
@@ -198,7 +198,7 @@ namespace DBComTables.Personnel
 			}
 			set 
 			{
-                base.SetValue("CouldUseDate", value.ToString());
+                base.SetValue("CouldUseDate", value);
             }
         }
 
