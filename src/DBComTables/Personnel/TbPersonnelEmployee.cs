@@ -300,7 +300,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("Birthday",value.ToString());}
+			set{SetValue("Birthday",value);}
 		}
 		/// <summary>
 		/// 体重
@@ -840,7 +840,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("Memo",value.ToString());}
+			set{SetValue("Memo",value);}
 		}
 		/// <summary>
 		/// 岗位
