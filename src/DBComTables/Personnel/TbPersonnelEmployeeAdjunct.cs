@@ -119,7 +119,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("FileSize",value.ToString());}
+			set{SetValue("FileSize",value);}
 		}
 		
 		/// <summary>
