@@ -80,7 +80,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("HNum",value.ToString());}
+			set{SetValue("HNum",value);}
 		}
 		
 		/// <summary>
