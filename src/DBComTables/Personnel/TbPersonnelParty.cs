@@ -122,7 +122,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("PartyApplyTime", value.ToString());
+                SetValue("PartyApplyTime", value);
             }
         }
 
@@ -137,7 +137,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("ConfirmActiveTime", value.ToString());
+                SetValue("ConfirmActiveTime", value);
             }
         }
 
@@ -167,7 +167,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("TrainTime", value.ToString());
+                SetValue("TrainTime", value);
             }
         }
 
@@ -182,7 +182,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("ConfirmObjectTime", value.ToString());
+                SetValue("ConfirmObjectTime", value);
             }
         }
 
@@ -197,7 +197,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("ConfirmYbPartyTime", value.ToString());
+                SetValue("ConfirmYbPartyTime", value);
             }
         }
 
@@ -212,7 +212,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("ConversionTime", value.ToString());
+                SetValue("ConversionTime", value);
             }
         }
 
