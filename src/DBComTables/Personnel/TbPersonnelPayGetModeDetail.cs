@@ -92,7 +92,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("PayStandard", value.ToString());
+                SetValue("PayStandard", value);
             }
         }
 
