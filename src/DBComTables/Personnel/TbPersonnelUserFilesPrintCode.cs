@@ -77,7 +77,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("UserFilesPrintDate", value.ToString());
+                SetValue("UserFilesPrintDate", value);
             }
         }
 
