@@ -146,7 +146,7 @@ namespace DBComTables.ProHandover
 			}
 			set
 			{
-                base.SetValue("RectContent", value.ToString());
+                base.SetValue("RectContent", value);
             }
         }
 
@@ -194,7 +194,7 @@ namespace DBComTables.ProHandover
 			}
 			set
 			{
-                base.SetValue("Memo", value.ToString());
+                base.SetValue("Memo", value);
             }
         }
 
@@ -258,7 +258,7 @@ namespace DBComTables.ProHandover
 			}
 			set
 			{
-                base.SetValue("AcceptDate", value.ToString());
+                base.SetValue("AcceptDate", value);
             }
         }
 
