@@ -146,7 +146,7 @@ namespace DBComTables.ProHandover
 			}
 			set
 			{
-                base.SetValue("TranDate", value.ToString());
+                base.SetValue("TranDate", value);
             }
         }
 
