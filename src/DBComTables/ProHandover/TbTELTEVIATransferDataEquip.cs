@@ -226,7 +226,7 @@ namespace DBComTables.ProHandover
 			}
 			set
 			{
-                base.SetValue("TranDate", value.ToString());
+                base.SetValue("TranDate", value);
             }
         }
 
