@@ -53,7 +53,7 @@ namespace DBComTables.Sys
         public String IssueDate
         {
             get { return base.GetValue("IssueDate") == null || base.GetValue("IssueDate") == "" ? null : (String)base.GetValue("IssueDate"); }
-            set { base.SetValue("IssueDate", value.ToString()); }
+            set { base.SetValue("IssueDate", value); }
         }
         /// <summary>
         /// 来源
@@ -85,7 +85,7 @@ namespace DBComTables.Sys
         public String InfoContent
         {
             get { return base.GetValue("InfoContent") == null || base.GetValue("InfoContent") == "" ? null : (String)base.GetValue("InfoContent"); }
-            set { base.SetValue("InfoContent", value.ToString()); }
+            set { base.SetValue("InfoContent", value); }
         }
         /// <summary>
         /// 扩展SQL
