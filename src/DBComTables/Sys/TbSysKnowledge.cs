@@ -65,12 +65,12 @@ namespace DBComTables.Sys
         public String KnowDate
         {
             get { return base.GetValue("KnowDate") == null || base.GetValue("KnowDate") == "" ? null : (String)base.GetValue("KnowDate"); }
-            set { base.SetValue("KnowDate", value.ToString()); }
+            set { base.SetValue("KnowDate", value); }
         }
         public String KnowContent
         {
             get { return base.GetValue("KnowContent") == null || base.GetValue("KnowContent") == "" ? null : (String)base.GetValue("KnowContent"); }
-            set { base.SetValue("KnowContent", value.ToString()); }
+            set { base.SetValue("KnowContent", value); }
         }
         /// <summary>
         /// 扩展SQL
