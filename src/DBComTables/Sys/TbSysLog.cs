@@ -99,7 +99,7 @@ namespace DBComTables.Sys
         public String Memo
         {
             get { return base.GetValue("Memo") == null || base.GetValue("Memo") == "" ? null : (String)base.GetValue("Memo"); }
-            set { base.SetValue("Memo", value.ToString()); }
+            set { base.SetValue("Memo", value); }
         }
         public String begin
         {
