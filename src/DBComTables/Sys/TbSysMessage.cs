@@ -88,7 +88,7 @@ namespace DBComTables.Sys
         public String HaveSendUsers
         {
             get { return base.GetValue("HaveSendUsers") == null || base.GetValue("HaveSendUsers") == "" ? null : (String)base.GetValue("HaveSendUsers"); }
-            set { base.SetValue("HaveSendUsers", value.ToString()); }
+            set { base.SetValue("HaveSendUsers", value); }
         }
         /// <summary>
         /// 扩展SQL
