@@ -59,7 +59,7 @@ namespace DBComTables.Sys
         public String RefreshTime
         {
             get { return base.GetValue("RefreshTime") == null || base.GetValue("RefreshTime") == "" ? null : (String)base.GetValue("RefreshTime"); }
-            set { base.SetValue("RefreshTime", value.ToString()); }
+            set { base.SetValue("RefreshTime", value); }
         }
         /// <summary>
         /// 上线时间
@@ -67,7 +67,7 @@ namespace DBComTables.Sys
         public String ActiveTime
         {
             get { return base.GetValue("ActiveTime") == null || base.GetValue("ActiveTime") == "" ? null : (String)base.GetValue("ActiveTime"); }
-            set { base.SetValue("ActiveTime", value.ToString()); }
+            set { base.SetValue("ActiveTime", value); }
         }
         /// <summary>
         /// IP地址
