@@ -43,7 +43,7 @@ namespace DBComTables.Sys
         public String Content
         {
             get { return base.GetValue("Content") == null || base.GetValue("Content") == "" ? null : (String)base.GetValue("Content"); }
-            set { base.SetValue("Content", value.ToString()); }
+            set { base.SetValue("Content", value); }
         }
         /// <summary>
         /// 操作时间
@@ -51,7 +51,7 @@ namespace DBComTables.Sys
         public String OperTime
         {
             get { return base.GetValue("OperTime") == null || base.GetValue("OperTime") == "" ? null : (String)base.GetValue("OperTime"); }
-            set { base.SetValue("OperTime", value.ToString()); }
+            set { base.SetValue("OperTime", value); }
         }
         /// <summary>
         /// 是否删除(1.删除)
