@@ -483,7 +483,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("Birthday", value.ToString());
+					SetValue("Birthday", value);
 				}
 			} //Birthday 
 
@@ -627,7 +627,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("WorkingTime", value.ToString());
+					SetValue("WorkingTime", value);
 				}
 			} //WorkingTime 
 
@@ -645,7 +645,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("JoinTime", value.ToString());
+					SetValue("JoinTime", value);
 				}
 			} //JoinTime 
 
@@ -843,7 +843,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("WorkingDate", value.ToString());
+					SetValue("WorkingDate", value);
 				}
 			} //WorkingDate 
 
@@ -861,7 +861,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("JionDate", value.ToString());
+					SetValue("JionDate", value);
 				}
 			} //JionDate 
 
@@ -879,7 +879,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("ProbationDate", value.ToString());
+					SetValue("ProbationDate", value);
 				}
 			} //ProbationDate 
 
@@ -897,7 +897,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("FormalDate", value.ToString());
+					SetValue("FormalDate", value);
 				}
 			} //FormalDate 
 
@@ -915,7 +915,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("DimissionDate", value.ToString());
+					SetValue("DimissionDate", value);
 				}
 			} //DimissionDate 
 
@@ -933,7 +933,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("InureDate", value.ToString());
+					SetValue("InureDate", value);
 				}
 			} //InureDate 
 
@@ -951,7 +951,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("PraxisDate", value.ToString());
+					SetValue("PraxisDate", value);
 				}
 			} //PraxisDate 
 
@@ -969,7 +969,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("JoinPartyDate", value.ToString());
+					SetValue("JoinPartyDate", value);
 				}
 			} //JoinPartyDate 
 
@@ -1240,7 +1240,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("DeleteDate", value.ToString());
+					SetValue("DeleteDate", value);
 				}
 			} //DeleteDate 
 			
@@ -1258,7 +1258,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("WorkAchievement", value.ToString());
+					SetValue("WorkAchievement", value);
 				}
 			} //WorkAchievement 
 
@@ -1276,7 +1276,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("FamilyContext", value.ToString());
+					SetValue("FamilyContext", value);
 				}
 			} //FamilyContext 
 
@@ -1294,7 +1294,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("InterestLove", value.ToString());
+					SetValue("InterestLove", value);
 				}
 			} //InterestLove 
 
@@ -1312,7 +1312,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("StudySuffer", value.ToString());
+					SetValue("StudySuffer", value);
 				}
 			} //StudySuffer 
 
@@ -1330,7 +1330,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("JobSuffer", value.ToString());
+					SetValue("JobSuffer", value);
 				}
 			} //JobSuffer 
 
@@ -1348,7 +1348,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("ChangeLog", value.ToString());
+					SetValue("ChangeLog", value);
 				}
 			} //ChangeLog 
 
