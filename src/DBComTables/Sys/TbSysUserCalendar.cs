@@ -115,7 +115,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("StartTime", value.ToString());
+					SetValue("StartTime", value);
 				}
 			} //StartTime 
 
@@ -134,7 +134,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("EndTime", value.ToString());
+					SetValue("EndTime", value);
 				}
 			} //EndTime 
 			
@@ -152,7 +152,7 @@ namespace DBComTables.Sys
 					}
 				}
 				set {
-					SetValue("Scratchpad", value.ToString());
+					SetValue("Scratchpad", value);
 				}
 			} //Scratchpad 
 
