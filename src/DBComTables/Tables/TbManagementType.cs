@@ -28,7 +28,7 @@ namespace DBComTables.Management
 		public string Code
 		{	
 			get { return (GetValue("Code") != null && GetValue("Code") != "")?GetValue("Code"):null; }
-			set {SetValue("Code",value.ToString());}
+			set {SetValue("Code",value);}
 		}
 		///<summary>
 		///边际牄2<br/>
@@ -37,7 +37,7 @@ namespace DBComTables.Management
 		public string SortCode
 		{	
 			get { return (GetValue("SortCode") != null && GetValue("SortCode") != "")?GetValue("SortCode"):null; }
-			set {SetValue("SortCode",value.ToString());}
+			set {SetValue("SortCode",value);}
 		}
 		///<summary>
 		///边际牄3<br/>
@@ -46,7 +46,7 @@ namespace DBComTables.Management
 		public string TypeName
 		{	
 			get { return (GetValue("TypeName") != null && GetValue("TypeName") != "")?GetValue("TypeName"):null; }
-			set {SetValue("TypeName",value.ToString());}
+			set {SetValue("TypeName",value);}
 		}
 		///<summary>
 		///边际牄4<br/>
@@ -55,7 +55,7 @@ namespace DBComTables.Management
 		public string TypeCode
 		{	
 			get { return (GetValue("TypeCode") != null && GetValue("TypeCode") != "")?GetValue("TypeCode"):null; }
-			set {SetValue("TypeCode",value.ToString());}
+			set {SetValue("TypeCode",value);}
 		}
 		///<summary>
 		///实际类型为:Int<br/>
