@@ -26,7 +26,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("FileID", value.ToString()); }
+            set { this.SetValue("FileID", value); }
         }
 
         /// <summary>
@@ -134,7 +134,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("AssetPrice", value.ToString()); }
+            set { this.SetValue("AssetPrice", value); }
         }
         /// <summary>
         /// 物品描述
@@ -224,7 +224,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("AssetKind", value.ToString()); }
+            set { this.SetValue("AssetKind", value); }
         }
         /// <summary>
         /// 折旧方法
@@ -239,7 +239,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("DepreciationMethod", value.ToString()); }
+            set { this.SetValue("DepreciationMethod", value); }
         }
         /// <summary>
         /// 净残值率
@@ -254,7 +254,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("NetSalvage", value.ToString()); }
+            set { this.SetValue("NetSalvage", value); }
         }
         /// <summary>
         ///折旧年限
