@@ -26,7 +26,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("FCode", value.ToString()); }
+            set { this.SetValue("FCode", value); }
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("OrganCode", value.ToString()); }
+            set { this.SetValue("OrganCode", value); }
         }
         /// <summary>
         /// 单位ID
@@ -57,7 +57,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("CommID", value.ToString()); }
+            set { this.SetValue("CommID", value); }
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("RecordID", value.ToString()); }
+            set { this.SetValue("RecordID", value); }
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("NewDepCode", value.ToString()); }
+            set { this.SetValue("NewDepCode", value); }
         }
         /// <summary>
         /// 原价
@@ -104,7 +104,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("NewAssetPrice", value.ToString()); }
+            set { this.SetValue("NewAssetPrice", value); }
         }
         /// <summary>
         /// 已使用年限
