@@ -257,7 +257,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("MaintDate", value.ToString());
+				this.SetValue("MaintDate", value);
 			}
 		}
 
@@ -362,7 +362,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("AcceptDate", value.ToString());
+				this.SetValue("AcceptDate", value);
 			}
 		}
 
@@ -383,7 +383,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("AppoMentDate", value.ToString());
+				this.SetValue("AppoMentDate", value);
 			}
 		}
         
@@ -404,7 +404,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("DispDate", value.ToString());
+				this.SetValue("DispDate", value);
 			}
 		}
 
@@ -572,7 +572,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("MainStartDate", value.ToString());
+				this.SetValue("MainStartDate", value);
 			}
 		}
         
@@ -593,7 +593,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("MainEndDate", value.ToString());
+				this.SetValue("MainEndDate", value);
 			}
 		}
 
@@ -636,7 +636,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("WorkHour", value.ToString());
+				this.SetValue("WorkHour", value);
 			}
 		}
 
@@ -657,7 +657,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("ManualFee", value.ToString());
+				this.SetValue("ManualFee", value);
 			}
 		}
 
@@ -678,7 +678,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("MaterialFee", value.ToString());
+				this.SetValue("MaterialFee", value);
 			}
 		}
 
