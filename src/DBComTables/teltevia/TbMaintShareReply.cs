@@ -151,7 +151,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("RepDate", value.ToString());
+				this.SetValue("RepDate", value);
 			}
 		}
 
