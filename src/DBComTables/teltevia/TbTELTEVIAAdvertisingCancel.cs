@@ -209,7 +209,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("CancelDate", value.ToString());
+                this.SetValue("CancelDate", value);
             }
 
         }
@@ -250,7 +250,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("HandDate", value.ToString());
+                this.SetValue("HandDate", value);
             }
 
         }
