@@ -165,7 +165,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("MobilePhone", value.ToString());
+                this.SetValue("MobilePhone", value);
             }
 
         }
@@ -187,7 +187,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("BeginDate", value.ToString());
+                this.SetValue("BeginDate", value);
             }
 
         }
@@ -209,7 +209,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("EndDate", value.ToString());
+                this.SetValue("EndDate", value);
             }
 
         }
@@ -253,7 +253,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("AdmiDate", value.ToString());
+                this.SetValue("AdmiDate", value);
             }
 
         }
