@@ -83,7 +83,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("LeaseArea");
                 return null;
             }
-            set { SetValue("LeaseArea", value.ToString()); }
+            set { SetValue("LeaseArea", value); }
         }
         /// <summary>
         ///委托起始日期
@@ -96,7 +96,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("EntStartDate");
                 return null;
             }
-            set { SetValue("EntStartDate", value.ToString()); }
+            set { SetValue("EntStartDate", value); }
         }
         /// <summary>
         ///委托终止日期
@@ -109,7 +109,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("EntEndDate");
                 return null;
             }
-            set { SetValue("EntEndDate", value.ToString()); }
+            set { SetValue("EntEndDate", value); }
         }
         /// <summary>
         ///签约日期
@@ -122,7 +122,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("SignDate");
                 return null;
             }
-            set { SetValue("SignDate", value.ToString()); }
+            set { SetValue("SignDate", value); }
         }
         /// <summary>
         ///佣金标准
@@ -148,7 +148,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("CommisionAmount");
                 return null;
             }
-            set { SetValue("CommisionAmount", value.ToString()); }
+            set { SetValue("CommisionAmount", value); }
         }
         /// <summary>
         ///承租人最低持有年限
