@@ -70,7 +70,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("DealData");
                 return null;
             }
-            set { SetValue("DealData", value.ToString()); }
+            set { SetValue("DealData", value); }
         }
         /// <summary>
         ///成交内容
@@ -109,7 +109,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("CommisionAmount");
                 return null;
             }
-            set { SetValue("CommisionAmount", value.ToString()); }
+            set { SetValue("CommisionAmount", value); }
         }
         /// <summary>
         ///FeesID
