@@ -320,7 +320,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("GetDate", value.ToString()); }
+            set { SetValue("GetDate", value); }
         }
 
 
