@@ -94,7 +94,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("SubletDate");
                 return null;
             }
-            set { SetValue("SubletDate", value.ToString()); }
+            set { SetValue("SubletDate", value); }
         }
         /// <summary>
         ///备注
