@@ -90,7 +90,7 @@ namespace DBComTables.TELTEVIA
         public System.String SignDate
         {
             get { return (System.Object.ReferenceEquals(base.GetValue("SignDate"), null) == false && base.GetValue("SignDate") != "")?base.GetValue("SignDate"):null; }
-            set { base.SetValue("SignDate", value.ToString()); }
+            set { base.SetValue("SignDate", value); }
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace DBComTables.TELTEVIA
         public System.String ContBuildArea
         {
             get { return (System.Object.ReferenceEquals(base.GetValue("ContBuildArea"), null) == false && base.GetValue("ContBuildArea") != "")?base.GetValue("ContBuildArea"):null; }
-            set { base.SetValue("ContBuildArea", value.ToString()); }
+            set { base.SetValue("ContBuildArea", value); }
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace DBComTables.TELTEVIA
         public System.String ContInteriorArea
         {
             get { return (System.Object.ReferenceEquals(base.GetValue("ContInteriorArea"), null) == false && base.GetValue("ContInteriorArea") != "")?base.GetValue("ContInteriorArea"):null; }
-            set { base.SetValue("ContInteriorArea", value.ToString()); }
+            set { base.SetValue("ContInteriorArea", value); }
         }
 
         /// <summary>
@@ -288,7 +288,7 @@ namespace DBComTables.TELTEVIA
         public System.String LeaseBeginDate
         {
             get { return (System.Object.ReferenceEquals(base.GetValue("LeaseBeginDate"), null) == false && base.GetValue("LeaseBeginDate") != "")?base.GetValue("LeaseBeginDate"):null; }
-            set { base.SetValue("LeaseBeginDate", value.ToString()); }
+            set { base.SetValue("LeaseBeginDate", value); }
         }
 
         /// <summary>
@@ -297,7 +297,7 @@ namespace DBComTables.TELTEVIA
         public System.String LeaseEndDate
         {
             get { return (System.Object.ReferenceEquals(base.GetValue("LeaseEndDate"), null) == false && base.GetValue("LeaseEndDate") != "")?base.GetValue("LeaseEndDate"):null; }
-            set { base.SetValue("LeaseEndDate", value.ToString()); }
+            set { base.SetValue("LeaseEndDate", value); }
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace DBComTables.TELTEVIA
         public System.String FavBeginDate
         {
             get { return (System.Object.ReferenceEquals(base.GetValue("FavBeginDate"), null) == false && base.GetValue("FavBeginDate") != "")?base.GetValue("FavBeginDate"):null; }
-            set { base.SetValue("FavBeginDate", value.ToString()); }
+            set { base.SetValue("FavBeginDate", value); }
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace DBComTables.TELTEVIA
         public System.String FavEndDate
         {
             get { return (System.Object.ReferenceEquals(base.GetValue("FavEndDate"), null) == false && base.GetValue("FavEndDate") != "")?base.GetValue("FavEndDate"):null; }
-            set { base.SetValue("FavEndDate", value.ToString()); }
+            set { base.SetValue("FavEndDate", value); }
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace DBComTables.TELTEVIA
         public System.String PostponeDate
         {
             get { return (System.Object.ReferenceEquals(base.GetValue("PostponeDate"), null) == false && base.GetValue("PostponeDate") != "")?base.GetValue("PostponeDate"):null; }
-            set { base.SetValue("PostponeDate", value.ToString()); }
+            set { base.SetValue("PostponeDate", value); }
         }
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace DBComTables.TELTEVIA
         public System.String StayTime
         {
             get { return (System.Object.ReferenceEquals(base.GetValue("StayTime"), null) == false && base.GetValue("StayTime") != "")?base.GetValue("StayTime"):null; }
-            set { base.SetValue("StayTime", value.ToString()); }
+            set { base.SetValue("StayTime", value); }
         }
 
         /// <summary>
@@ -423,7 +423,7 @@ namespace DBComTables.TELTEVIA
         public System.String ContMemo
         {
             get { return (System.Object.ReferenceEquals(base.GetValue("ContMemo"), null) == false && base.GetValue("ContMemo") != "")?base.GetValue("ContMemo"):null; }
-            set { base.SetValue("ContMemo", value.ToString()); }
+            set { base.SetValue("ContMemo", value); }
         }
 
         /// <summary>
