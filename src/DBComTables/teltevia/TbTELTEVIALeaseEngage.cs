@@ -66,7 +66,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("UserCode", value.ToString()); }
+                set { SetValue("UserCode", value); }
         } 
 /// <summary>                 /// 合同标识            
 ///</summary>
@@ -117,7 +117,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("FeesDueDate", value.ToString()); }
+                set { SetValue("FeesDueDate", value); }
         } 
 /// <summary>                 /// 账期间隔            
 ///</summary>
@@ -134,7 +134,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("AccountsDueDate", value.ToString()); }
+                set { SetValue("AccountsDueDate", value); }
         } 
 /// <summary>                 /// 起始日期            
 ///</summary>
@@ -151,7 +151,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("FeesStateDate", value.ToString()); }
+                set { SetValue("FeesStateDate", value); }
         } 
 /// <summary>                 /// 终止日期            
 ///</summary>
@@ -168,7 +168,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("FeesEndDate", value.ToString()); }
+                set { SetValue("FeesEndDate", value); }
         } 
 /// <summary>                 /// 预约额度            
 ///</summary>
@@ -202,7 +202,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("EngageMemo", value.ToString()); }
+                set { SetValue("EngageMemo", value); }
         } 
 /// <summary>                 /// 备用字段            
 ///</summary>
