@@ -151,7 +151,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("FeesDueDate", value.ToString()); }
+                set { SetValue("FeesDueDate", value); }
         } 
 /// <summary>                 /// 账期间隔            
 ///</summary>
@@ -168,7 +168,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("AccountsDueDate", value.ToString()); }
+                set { SetValue("AccountsDueDate", value); }
         } 
 /// <summary>                 /// 起始日期            
 ///</summary>
@@ -185,7 +185,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("FeesStartDate", value.ToString()); }
+                set { SetValue("FeesStartDate", value); }
         } 
 /// <summary>                 /// 终止日期            
 ///</summary>
@@ -202,7 +202,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("FeesEndDate", value.ToString()); }
+                set { SetValue("FeesEndDate", value); }
         } 
 /// <summary>                 /// 收费额度            
 ///</summary>
@@ -219,7 +219,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("EngageAmount", value.ToString()); }
+                set { SetValue("EngageAmount", value); }
         } 
 /// <summary>                 /// 测算状态            
 ///</summary>
