@@ -230,7 +230,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("PassDate", value.ToString());
+                SetValue("PassDate", value);
             }
         }
 
@@ -249,7 +249,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("PassStartDate", value.ToString());
+                SetValue("PassStartDate", value);
             }
         }
 
@@ -268,7 +268,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("PassEndDate", value.ToString());
+                SetValue("PassEndDate", value);
             }
         }
 
