@@ -116,7 +116,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("ApplyDate", value.ToString());
+                SetValue("ApplyDate", value);
             }
         }
 
@@ -230,7 +230,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("RenoStartDate", value.ToString());
+                SetValue("RenoStartDate", value);
             }
         }
 
@@ -781,7 +781,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("ExtensionDate", value.ToString());
+                SetValue("ExtensionDate", value);
             }
         }
 
