@@ -135,7 +135,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("AcceptDate", value.ToString());
+                SetValue("AcceptDate", value);
             }
         }
 
