@@ -135,7 +135,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("AuditDate", value.ToString());
+                SetValue("AuditDate", value);
             }
         }
 
