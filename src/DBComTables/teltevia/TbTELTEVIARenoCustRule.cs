@@ -69,7 +69,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("RuleDate");
                 return null;
             }
-            set { SetValue("RuleDate", value.ToString()); }
+            set { SetValue("RuleDate", value); }
         }
         /// <summary>
         ///规则情况
@@ -108,7 +108,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("OpenAccordingDate");
                 return null;
             }
-            set { SetValue("OpenAccordingDate", value.ToString()); }
+            set { SetValue("OpenAccordingDate", value); }
         }
         /// <summary>
         ///整改标志
@@ -160,7 +160,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("SubmittedDate");
                 return null;
             }
-            set { SetValue("SubmittedDate", value.ToString()); }
+            set { SetValue("SubmittedDate", value); }
         }
         /// <summary>
         ///提交部门
