@@ -117,7 +117,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("RegiDate", value.ToString()); }
+                set { SetValue("RegiDate", value); }
         } 
 /// <summary>                 /// 房屋编号            
 ///</summary>
@@ -313,7 +313,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("RoomTowards", value.ToString()); }
+                set { SetValue("RoomTowards", value); }
         } 
 /// <summary>                 /// 建筑面积            
 ///</summary>
@@ -568,7 +568,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("BackRoomDate", value.ToString()); }
+                set { SetValue("BackRoomDate", value); }
         } 
 /// <summary>                 /// 联系人            
 ///</summary>
@@ -738,7 +738,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("AdmiDate", value.ToString()); }
+                set { SetValue("AdmiDate", value); }
         } 
 /// <summary>                 /// 核定状态            
 ///</summary>
@@ -940,7 +940,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("ChangeDate", value.ToString()); }
+                set { SetValue("ChangeDate", value); }
         } 
 /// <summary>                 /// 出租信息            
 ///</summary>
