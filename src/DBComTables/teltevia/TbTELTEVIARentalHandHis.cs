@@ -375,7 +375,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("CancelDate", value.ToString());
+                SetValue("CancelDate", value);
             }
         }
        /// <summary>
