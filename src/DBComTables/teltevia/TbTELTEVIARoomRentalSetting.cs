@@ -249,7 +249,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("DelDate", value.ToString());
+                SetValue("DelDate", value);
             }
         }
         /// <summary>
