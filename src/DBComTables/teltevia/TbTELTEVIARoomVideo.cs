@@ -165,7 +165,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("ChangeDate", value.ToString());
+                SetValue("ChangeDate", value);
             }
         }
         /// <summary>
