@@ -207,7 +207,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("ApplyDate", value.ToString());
+                SetValue("ApplyDate", value);
             }
         }
         /// <summary>
@@ -291,7 +291,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("ServDate", value.ToString());
+                SetValue("ServDate", value);
             }
         }
         /// <summary>
@@ -333,7 +333,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("AdmiDate", value.ToString());
+                SetValue("AdmiDate", value);
             }
         }
         /// <summary>
@@ -354,7 +354,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("ServStartDate", value.ToString());
+                SetValue("ServStartDate", value);
             }
         }
         /// <summary>
@@ -375,7 +375,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("ServEndDate", value.ToString());
+                SetValue("ServEndDate", value);
             }
         }
         /// <summary>
