@@ -144,7 +144,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("HandDate", value.ToString());
+                SetValue("HandDate", value);
             }
         }
         /// <summary>
