@@ -73,7 +73,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("IssueDate", value.ToString()); }
+            set { SetValue("IssueDate", value); }
         }
 
         public string SurveyItem1
