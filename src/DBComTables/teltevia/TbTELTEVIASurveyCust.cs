@@ -121,7 +121,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("AccessTime", value.ToString()); }
+            set { SetValue("AccessTime", value); }
         }
 
         public string AccessUser
