@@ -61,7 +61,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("VisitDate", value.ToString()); }
+            set { SetValue("VisitDate", value); }
         }
 
         public string VisitName
@@ -205,7 +205,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("EntryTime", value.ToString()); }
+            set { SetValue("EntryTime", value); }
         }
 
         public string OutTime
@@ -217,7 +217,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("OutTime", value.ToString()); }
+            set { SetValue("OutTime", value); }
         }
 
         public string OnDutyStaff
