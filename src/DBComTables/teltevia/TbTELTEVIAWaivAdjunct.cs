@@ -97,7 +97,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("FileSize", value.ToString()); }
+            set { SetValue("FileSize", value); }
         }
 
         public string SQLEx
