@@ -139,7 +139,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("LastDate", value.ToString());
+                this.SetValue("LastDate", value);
             } 
         }
         /// <summary>
@@ -160,7 +160,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("ListDate", value.ToString());
+                this.SetValue("ListDate", value);
             } 
         }
         /// <summary>
