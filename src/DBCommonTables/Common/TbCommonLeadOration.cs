@@ -54,7 +54,7 @@ namespace DBComTables.Common
 		public string Content
 		{
 			get { return (GetValue("Content") == null || GetValue("Content") == "" )? null: GetValue("Content");}
-			set { SetValue("Content", value.ToString() ); }
+			set { SetValue("Content", value ); }
 		}
 		
 		/// <summary>
