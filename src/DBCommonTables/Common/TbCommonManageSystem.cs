@@ -72,7 +72,7 @@ namespace DBComTables.Common
 		public string Content
 		{
 			get { return (GetValue("Content") == null || GetValue("Content") == "" )? null: GetValue("Content");}
-			set { SetValue("Content", value.ToString() ); }
+			set { SetValue("Content", value ); }
 		}
 		
 		/// <summary>
@@ -90,7 +90,7 @@ namespace DBComTables.Common
 		public string IssueDate
 		{
 			get { return (GetValue("IssueDate") == null || GetValue("IssueDate") == "" )? null: GetValue("IssueDate");}
-			set { SetValue("IssueDate", value.ToString()); }
+			set { SetValue("IssueDate", value); }
 		}
 		
 		/// <summary>
@@ -99,7 +99,7 @@ namespace DBComTables.Common
 		public string ReadDepartName
 		{
 			get { return (GetValue("ReadDepartName") == null || GetValue("ReadDepartName") == "" )? null: GetValue("ReadDepartName");}
-			set { SetValue("ReadDepartName", value.ToString()); }
+			set { SetValue("ReadDepartName", value); }
 		}
 		
 		/// <summary>
@@ -108,7 +108,7 @@ namespace DBComTables.Common
 		public string ReadDepartCode
 		{
 			get { return (GetValue("ReadDepartCode") == null || GetValue("ReadDepartCode") == "" )? null: GetValue("ReadDepartCode");}
-			set { SetValue("ReadDepartCode", value.ToString()); }
+			set { SetValue("ReadDepartCode", value); }
 		}
 		
 		/// <summary>
@@ -117,7 +117,7 @@ namespace DBComTables.Common
 		public string ReadUserName
 		{
 			get { return (GetValue("ReadUserName") == null || GetValue("ReadUserName") == "" )? null: GetValue("ReadUserName");}
-			set { SetValue("ReadUserName", value.ToString()); }
+			set { SetValue("ReadUserName", value); }
 		}
 		
 		/// <summary>
@@ -126,7 +126,7 @@ namespace DBComTables.Common
 		public string ReadUserCode
 		{
 			get { return (GetValue("ReadUserCode") == null || GetValue("ReadUserCode") == "" )? null: GetValue("ReadUserCode");}
-			set { SetValue("ReadUserCode", value.ToString()); }
+			set { SetValue("ReadUserCode", value); }
 		}
 		
 		/// <summary>
@@ -135,7 +135,7 @@ namespace DBComTables.Common
 		public string HaveReadUserName
 		{
 			get { return (GetValue("HaveReadUserName") == null || GetValue("HaveReadUserName") == "" )? null: GetValue("HaveReadUserName");}
-			set { SetValue("HaveReadUserName", value.ToString()); }
+			set { SetValue("HaveReadUserName", value); }
 		}
 		
 		/// <summary>
@@ -144,7 +144,7 @@ namespace DBComTables.Common
 		public string HaveReadUserCode
 		{
 			get { return (GetValue("HaveReadUserCode") == null || GetValue("HaveReadUserCode") == "" )? null: GetValue("HaveReadUserCode");}
-			set { SetValue("HaveReadUserCode", value.ToString()); }
+			set { SetValue("HaveReadUserCode", value); }
 		}
 				
 		/// <summary>
