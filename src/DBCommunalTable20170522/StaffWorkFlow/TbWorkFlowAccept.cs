@@ -146,7 +146,7 @@ namespace DBComTables.WorkFlow
                 else
                     return null;
             }
-            set { SetValue("DisposeTime", value.ToString()); }
+            set { SetValue("DisposeTime", value); }
         }
 
         public string SQLEx
