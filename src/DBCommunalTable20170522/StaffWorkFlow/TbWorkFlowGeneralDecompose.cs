@@ -132,7 +132,7 @@ namespace DBComTables.WorkFlow
                 else
                     return null;
             }
-            set { SetValue("RemindTime", value.ToString()); }
+            set { SetValue("RemindTime", value); }
         }
         public string RemindMode
         {
@@ -165,7 +165,7 @@ namespace DBComTables.WorkFlow
                 else
                     return null;
             }
-            set { SetValue("SignTime", value.ToString()); }
+            set { SetValue("SignTime", value); }
         }
         public string Memo
         {
@@ -176,7 +176,7 @@ namespace DBComTables.WorkFlow
                 else
                     return null;
             }
-            set { SetValue("Memo", value.ToString()); }
+            set { SetValue("Memo", value); }
         }
         public int RemindState
         {
@@ -209,7 +209,7 @@ namespace DBComTables.WorkFlow
                 else
                     return null;
             }
-            set { SetValue("DisposeTime", value.ToString()); }
+            set { SetValue("DisposeTime", value); }
         }
         public string DisposeDepCode
         {
