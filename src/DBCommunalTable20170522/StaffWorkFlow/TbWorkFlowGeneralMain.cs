@@ -79,7 +79,7 @@ namespace DBComTables.WorkFlow
                 else
                     return null;
             }
-            set { SetValue("Content", value.ToString()); }
+            set { SetValue("Content", value); }
         }
         public string Memo
         {
@@ -90,7 +90,7 @@ namespace DBComTables.WorkFlow
                 else
                     return null;
             }
-            set { SetValue("Memo", value.ToString()); }
+            set { SetValue("Memo", value); }
         }
         public string DrafMan
         {
