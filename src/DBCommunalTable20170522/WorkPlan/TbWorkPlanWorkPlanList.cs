@@ -51,7 +51,7 @@ namespace DBComTables.WorkPlan
                 else
                     return null;
             }
-            set { SetValue("WorkPlanMonth", value.ToString()); }
+            set { SetValue("WorkPlanMonth", value); }
         }
 
         public string WorkPlanDepart
@@ -87,7 +87,7 @@ namespace DBComTables.WorkPlan
                 else
                     return null;
             }
-            set { SetValue("WorkStartDate", value.ToString()); }
+            set { SetValue("WorkStartDate", value); }
         }
         public string WorkEndDate { get {
                 if (GetValue("WorkEndDate") != null && GetValue("WorkEndDate") != "")
@@ -95,7 +95,7 @@ namespace DBComTables.WorkPlan
                 else
                     return null;
             }
-            set { SetValue("WorkEndDate", value.ToString()); }
+            set { SetValue("WorkEndDate", value); }
         }
         public string WorkEndImportant
         {
