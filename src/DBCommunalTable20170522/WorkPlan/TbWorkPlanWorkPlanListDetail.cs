@@ -86,7 +86,7 @@ namespace DBComTables.WorkPlan
                 else
                     return null;
             }
-            set { SetValue("StartDate", value.ToString()); }
+            set { SetValue("StartDate", value); }
         }
         public string EndDate
         {
@@ -97,7 +97,7 @@ namespace DBComTables.WorkPlan
                 else
                     return null;
             }
-            set { SetValue("EndDate", value.ToString()); }
+            set { SetValue("EndDate", value); }
         }
         public string LiabilityMan
         {
@@ -130,7 +130,7 @@ namespace DBComTables.WorkPlan
                 else
                     return null;
             }
-            set { SetValue("WorkPlanResultDate", value.ToString()); }
+            set { SetValue("WorkPlanResultDate", value); }
         }
         public string VerificationDate
         {
@@ -141,7 +141,7 @@ namespace DBComTables.WorkPlan
                 else
                     return null;
             }
-            set { SetValue("VerificationDate", value.ToString()); }
+            set { SetValue("VerificationDate", value); }
         }
         public string VerificationResult
         {
@@ -152,7 +152,7 @@ namespace DBComTables.WorkPlan
                 else
                     return null;
             }
-            set { SetValue("VerificationResult", value.ToString()); }
+            set { SetValue("VerificationResult", value); }
         }
         public string LiabilityManCode
         {
@@ -163,7 +163,7 @@ namespace DBComTables.WorkPlan
                 else
                     return null;
             }
-            set { SetValue("LiabilityManCode", value.ToString()); }
+            set { SetValue("LiabilityManCode", value); }
         }
         public string SQLEx
         {
