@@ -119,7 +119,7 @@ namespace DBComTables.Personnel
 		public string Birthday
 		{
 			get{ if (GetValue("Birthday") != null && GetValue("Birthday")!="") { return GetValue("Birthday"); } else { return null; }}
-			set{ SetValue("Birthday", value.ToString());}
+			set{ SetValue("Birthday", value);}
 		}
         /// <summary>
         /// 学历
@@ -506,7 +506,7 @@ namespace DBComTables.Personnel
 		public string Memo
 		{
 			get{ if (GetValue("Memo") != null && GetValue("Memo")!="") { return GetValue("Memo"); } else { return null; }}
-			set{ SetValue("Memo", value.ToString());}
+			set{ SetValue("Memo", value);}
 		}
         /// <summary>
         /// 身份证发证日期
