@@ -188,7 +188,7 @@ namespace DBComTables.TELTEVIA
         public string TakeOverDate
         {
             get { if (this.GetValue("TakeOverDate") != null && this.GetValue("TakeOverDate") != "") { return this.GetValue("TakeOverDate").ToString(); } else { return null; } }
-            set { this.SetValue("TakeOverDate", value.ToString()); }
+            set { this.SetValue("TakeOverDate", value); }
         }
 		/// <summary>
 		/// 扩展字段
