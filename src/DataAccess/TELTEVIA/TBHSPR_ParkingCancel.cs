@@ -84,7 +84,7 @@ namespace DBComTables.TELTEVIA
         public string CancelDate
         {
             get { if (this.GetValue("CancelDate") != null && this.GetValue("CancelDate") != "") { return this.GetValue("CancelDate"); } else { return null; } }
-            set { this.SetValue("CancelDate", value.ToString()); }
+            set { this.SetValue("CancelDate", value); }
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace DBComTables.TELTEVIA
         public string HandDate
         {
             get { if (this.GetValue("HandDate") != null && this.GetValue("HandDate") != "") { return this.GetValue("HandDate"); } else { return null; } }
-            set { this.SetValue("HandDate", value.ToString()); }
+            set { this.SetValue("HandDate", value); }
         }
 
         /// <summary>
