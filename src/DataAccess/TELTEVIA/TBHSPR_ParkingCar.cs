@@ -129,7 +129,7 @@ namespace DBComTables.TELTEVIA
         public string Weight
         {
             get { if (this.GetValue("Weight") != null && this.GetValue("Weight") != "") { return this.GetValue("Weight"); } else { return null; } }
-            set { this.SetValue("Weight", value.ToString()); }
+            set { this.SetValue("Weight", value); }
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace DBComTables.TELTEVIA
         public string CarRegDate
         {
             get { if (this.GetValue("CarRegDate") != null && this.GetValue("CarRegDate") != "") { return this.GetValue("CarRegDate"); } else { return null; } }
-            set { this.SetValue("CarRegDate", value.ToString()); }
+            set { this.SetValue("CarRegDate", value); }
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace DBComTables.TELTEVIA
         public string CarGrantDate
         {
             get { if (this.GetValue("CarGrantDate") != null && this.GetValue("CarGrantDate") != "") { return this.GetValue("CarGrantDate"); } else { return null; } }
-            set { this.SetValue("CarGrantDate", value.ToString()); }
+            set { this.SetValue("CarGrantDate", value); }
         }
 
         /// <summary>
