@@ -67,7 +67,7 @@ namespace DBComTables.TELTEVIA
         public string FeesEndDate
         {
             get { if (this.GetValue("FeesEndDate") != null && this.GetValue("FeesEndDate") != "") { return this.GetValue("FeesEndDate"); } else { return null; } }
-            set { this.SetValue("FeesEndDate", value.ToString()); }
+            set { this.SetValue("FeesEndDate", value); }
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace DBComTables.TELTEVIA
         public string SetBeginDate
         {
             get { if (this.GetValue("SetBeginDate") != null && this.GetValue("SetBeginDate") != "") { return this.GetValue("SetBeginDate"); } else { return null; } }
-            set { this.SetValue("SetBeginDate", value.ToString()); }
+            set { this.SetValue("SetBeginDate", value); }
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace DBComTables.TELTEVIA
         public string SetEndDate
         {
             get { if (this.GetValue("SetEndDate") != null && this.GetValue("SetEndDate") != "") { return this.GetValue("SetEndDate"); } else { return null; } }
-            set { this.SetValue("SetEndDate", value.ToString()); }
+            set { this.SetValue("SetEndDate", value); }
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace DBComTables.TELTEVIA
         public string CalcBeginDate
         {
             get { if (this.GetValue("CalcBeginDate") != null && this.GetValue("CalcBeginDate") != "") { return this.GetValue("CalcBeginDate"); } else { return null; } }
-            set { this.SetValue("CalcBeginDate", value.ToString()); }
+            set { this.SetValue("CalcBeginDate", value); }
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace DBComTables.TELTEVIA
         public string ChangeDate
         {
             get { if (this.GetValue("ChangeDate") != null && this.GetValue("ChangeDate") != "") { return this.GetValue("ChangeDate"); } else { return null; } }
-            set { this.SetValue("ChangeDate", value.ToString()); }
+            set { this.SetValue("ChangeDate", value); }
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace DBComTables.TELTEVIA
         public string CalcArea
         {
             get { if (this.GetValue("CalcArea") != null && this.GetValue("CalcArea") != "") { return this.GetValue("CalcArea"); } else { return null; } }
-            set { this.SetValue("CalcArea", value.ToString()); }
+            set { this.SetValue("CalcArea", value); }
         }
 
 		/// <summary>
