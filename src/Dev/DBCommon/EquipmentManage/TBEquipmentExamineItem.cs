@@ -118,7 +118,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("ExamineRequest", value.ToString());
+                this.SetValue("ExamineRequest", value);
             }
         }
         /// <summary>
