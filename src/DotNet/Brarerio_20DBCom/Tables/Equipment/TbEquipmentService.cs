@@ -66,7 +66,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("EquipmentCode", value.ToString());
+                base.SetValue("EquipmentCode", value);
             }
         }
 
@@ -117,7 +117,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("BeginDate", value.ToString());
+                base.SetValue("BeginDate", value);
             }
         }
 
@@ -321,7 +321,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("Content", value.ToString());
+                base.SetValue("Content", value);
             }
         }
 
