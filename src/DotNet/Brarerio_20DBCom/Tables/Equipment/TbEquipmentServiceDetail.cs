@@ -134,7 +134,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("DealDate", value.ToString());
+                base.SetValue("DealDate", value);
             }
         }
 
