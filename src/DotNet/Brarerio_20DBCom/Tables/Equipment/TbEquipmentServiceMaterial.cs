@@ -134,7 +134,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("UnitPrice", value.ToString());
+                base.SetValue("UnitPrice", value);
             }
         }
 
@@ -168,7 +168,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("Money", value.ToString());
+                base.SetValue("Money", value);
             }
         }
 
