@@ -73,7 +73,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                SetValue("EquipmentCode",value.ToString());
+                SetValue("EquipmentCode",value);
             }
 
         }
@@ -96,7 +96,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                SetValue("AdMainName",value.ToString());
+                SetValue("AdMainName",value);
             }
 
         }
@@ -142,7 +142,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                SetValue("Remark",value.ToString());
+                SetValue("Remark",value);
             }
 
         }
