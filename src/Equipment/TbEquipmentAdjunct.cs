@@ -234,7 +234,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                SetValue("FactoryDate",value.ToString());
+                SetValue("FactoryDate",value);
             }
 
         }
