@@ -73,7 +73,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                SetValue("TypeCode",value.ToString());
+                SetValue("TypeCode",value);
             }
 
         }
@@ -188,7 +188,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                SetValue("FactoryDate",value.ToString());
+                SetValue("FactoryDate",value);
             }
 
         }
@@ -280,7 +280,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                SetValue("RunDate",value.ToString());
+                SetValue("RunDate",value);
             }
 
         }
@@ -602,7 +602,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                SetValue("IdentifiCon",value.ToString());
+                SetValue("IdentifiCon",value);
             }
 
         }
@@ -671,7 +671,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                SetValue("Remark",value.ToString());
+                SetValue("Remark",value);
             }
 
         }
