@@ -303,7 +303,7 @@ namespace DBComTables.Evaluation
             }
             set
             {
-                SetValue("WeightDivided",value.ToString());
+                SetValue("WeightDivided",value);
             }
 
         }
@@ -326,7 +326,7 @@ namespace DBComTables.Evaluation
             }
             set
             {
-                SetValue("Score",value.ToString());
+                SetValue("Score",value);
             }
 
         }
