@@ -131,7 +131,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("PrintDate",value.ToString());
+                 base.SetValue("PrintDate",value);
             }
         }
         /// <summary>
