@@ -61,7 +61,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("ConferenceName", value.ToString());
+					SetValue("ConferenceName", value);
 			}
 		}
 		public string UserCode
@@ -91,7 +91,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("ConferenceCode", value.ToString());
+					SetValue("ConferenceCode", value);
 			}
 		}
 		public string ConferenceTitle
@@ -106,7 +106,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("ConferenceTitle", value.ToString());
+					SetValue("ConferenceTitle", value);
 			}
 		}
 		public string ConferenceExplain
@@ -121,7 +121,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("ConferenceExplain", value.ToString());
+					SetValue("ConferenceExplain", value);
 			}
 		}
 		public string StartDate
@@ -136,7 +136,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("StartDate", value.ToString());
+					SetValue("StartDate", value);
 			}
 		}
 		public string EndDate
@@ -151,7 +151,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("EndDate", value.ToString());
+					SetValue("EndDate", value);
 			}
 		}
 		public string Moderator
@@ -166,7 +166,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("Moderator", value.ToString());
+					SetValue("Moderator", value);
 			}
 		}
 		public string Convenor
@@ -181,7 +181,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("Convenor", value.ToString());
+					SetValue("Convenor", value);
 			}
 		}
 		public string ConferenceList
@@ -196,7 +196,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("ConferenceList", value.ToString());
+					SetValue("ConferenceList", value);
 			}
 		}
 		public string DraftingUser
@@ -211,7 +211,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("DraftingUser", value.ToString());
+					SetValue("DraftingUser", value);
 			}
 		}
 		public string DocumentUrl
@@ -226,7 +226,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("DocumentUrl", value.ToString());
+					SetValue("DocumentUrl", value);
 			}
 		}
 		public string ConferenceContent
@@ -241,7 +241,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("ConferenceContent", value.ToString());
+					SetValue("ConferenceContent", value);
 			}
 		}
 		public string ConferenceAsk
@@ -256,7 +256,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("ConferenceAsk", value.ToString());
+					SetValue("ConferenceAsk", value);
 			}
 		}
 		public string ConferenceDepart
@@ -271,7 +271,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("ConferenceDepart", value.ToString());
+					SetValue("ConferenceDepart", value);
 			}
 		}
 		public string ConferencePlace
@@ -286,7 +286,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("ConferencePlace", value.ToString());
+					SetValue("ConferencePlace", value);
 			}
 		}
 		public string SQLEx

@@ -76,7 +76,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("FileCode", value.ToString());
+					SetValue("FileCode", value);
 			}
 		}
 		public string FileTitle
@@ -91,7 +91,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("FileTitle", value.ToString());
+					SetValue("FileTitle", value);
 			}
 		}
 		public string DispatchUnits
@@ -106,7 +106,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("DispatchUnits", value.ToString());
+					SetValue("DispatchUnits", value);
 			}
 		}
 		public string Writer
@@ -121,7 +121,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("Writer", value.ToString());
+					SetValue("Writer", value);
 			}
 		}
 		public string WriteDate
@@ -136,7 +136,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("WriteDate", value.ToString());
+					SetValue("WriteDate", value);
 			}
 		}
 		public string ReciveUnits
@@ -151,7 +151,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("ReciveUnits", value.ToString());
+					SetValue("ReciveUnits", value);
 			}
 		}
 		public string FileSecret
@@ -196,7 +196,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("KeyWords", value.ToString());
+					SetValue("KeyWords", value);
 			}
 		}
 		public string InfoContent
@@ -211,7 +211,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("InfoContent", value.ToString());
+					SetValue("InfoContent", value);
 			}
 		}
 		public string DocumentUrl
@@ -226,7 +226,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("DocumentUrl", value.ToString());
+					SetValue("DocumentUrl", value);
 			}
 		}
 		public string StampQuantity
@@ -241,7 +241,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("StampQuantity", value.ToString());
+					SetValue("StampQuantity", value);
 			}
 		}
 		public string SQLEx

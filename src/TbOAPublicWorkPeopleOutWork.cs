@@ -61,7 +61,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("RecordDate", value.ToString());
+					SetValue("RecordDate", value);
 			}
 		}
 		public string OutDate
@@ -76,7 +76,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("OutDate", value.ToString());
+					SetValue("OutDate", value);
 			}
 		}
 		public string PlanRetDate
@@ -91,7 +91,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("PlanRetDate", value.ToString());
+					SetValue("PlanRetDate", value);
 			}
 		}
 		public string RealRetDate
@@ -106,7 +106,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("RealRetDate", value.ToString());
+					SetValue("RealRetDate", value);
 			}
 		}
 		public string OutWhere

@@ -107,7 +107,7 @@ namespace DBComTables.OAPublicWork
 
             set
             {
-                SetValue("Title", value.ToString());
+                SetValue("Title", value);
             }
         }
         public string ReimbursementDate
@@ -122,7 +122,7 @@ namespace DBComTables.OAPublicWork
 
             set
             {
-                SetValue("ReimbursementDate", value.ToString());
+                SetValue("ReimbursementDate", value);
             }
         }
         public string InfoContent
@@ -137,7 +137,7 @@ namespace DBComTables.OAPublicWork
 
             set
             {
-                SetValue("InfoContent", value.ToString());
+                SetValue("InfoContent", value);
             }
         }
         public string UseDepart
@@ -152,7 +152,7 @@ namespace DBComTables.OAPublicWork
 
             set
             {
-                SetValue("UseDepart", value.ToString());
+                SetValue("UseDepart", value);
             }
         }
         public string DocumentUrl
@@ -167,7 +167,7 @@ namespace DBComTables.OAPublicWork
 
             set
             {
-                SetValue("DocumentUrl", value.ToString());
+                SetValue("DocumentUrl", value);
             }
         }
         public string RealUserCode
@@ -197,7 +197,7 @@ namespace DBComTables.OAPublicWork
 
             set
             {
-                SetValue("RealMoney", value.ToString());
+                SetValue("RealMoney", value);
             }
         }
         public string IsPay

@@ -76,7 +76,7 @@ namespace DBComTables.OAPublicWork
 
             set
             {
-                SetValue("SummaryName", value.ToString());
+                SetValue("SummaryName", value);
             }
         }
         public string ReimbursementMoney
@@ -91,7 +91,7 @@ namespace DBComTables.OAPublicWork
 
             set
             {
-                SetValue("ReimbursementMoney", value.ToString());
+                SetValue("ReimbursementMoney", value);
             }
         }
         public string ReimbursementType
@@ -106,7 +106,7 @@ namespace DBComTables.OAPublicWork
 
             set
             {
-                SetValue("ReimbursementType", value.ToString());
+                SetValue("ReimbursementType", value);
             }
         }
 

@@ -76,7 +76,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("UseCarMan", value.ToString());
+					SetValue("UseCarMan", value);
 			}
 		}
 		public string UseMark
@@ -91,7 +91,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("UseMark", value.ToString());
+					SetValue("UseMark", value);
 			}
 		}
 		public string StartDate
@@ -106,7 +106,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("StartDate", value.ToString());
+					SetValue("StartDate", value);
 			}
 		}
 		public string EndDate
@@ -121,7 +121,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("EndDate", value.ToString());
+					SetValue("EndDate", value);
 			}
 		}
 		public string OprUser
@@ -136,7 +136,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("OprUser", value.ToString());
+					SetValue("OprUser", value);
 			}
 		}
 		public string Place
@@ -151,7 +151,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("Place", value.ToString());
+					SetValue("Place", value);
 			}
 		}
 		public string CarNum
@@ -166,7 +166,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("CarNum", value.ToString());
+					SetValue("CarNum", value);
 			}
 		}
 		public string InfoContent
@@ -181,7 +181,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("InfoContent", value.ToString());
+					SetValue("InfoContent", value);
 			}
 		}
 		public string UseDepart
@@ -196,7 +196,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("UseDepart", value.ToString());
+					SetValue("UseDepart", value);
 			}
 		}
 		public string Mileage
@@ -211,7 +211,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("Mileage", value.ToString());
+					SetValue("Mileage", value);
 			}
 		}
 		public string Quantity
@@ -226,7 +226,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("Quantity", value.ToString());
+					SetValue("Quantity", value);
 			}
 		}
 		public string DocumentUrl
@@ -241,7 +241,7 @@ namespace DBComTables.OAPublicWork
 			
 			set
 			{
-					SetValue("DocumentUrl", value.ToString());
+					SetValue("DocumentUrl", value);
 			}
 		}
 		public string SQLEx

@@ -119,7 +119,7 @@ namespace DBComTables.OAPublicWork
  		public string Title
 		{
 			get {if (this.GetValue("Title")!=null && this.GetValue("Title")!=""){return this.GetValue("Title");}else {return null;} }
-			set {this.SetValue("Title",value.ToString());}
+			set {this.SetValue("Title",value);}
 		}
 		#endregion
 		
@@ -141,7 +141,7 @@ namespace DBComTables.OAPublicWork
  		public string BuyPlanDate
 		{
 			get {if (this.GetValue("BuyPlanDate")!=null && this.GetValue("BuyPlanDate")!=""){return this.GetValue("BuyPlanDate");}else {return null;} }
-			set {this.SetValue("BuyPlanDate",value.ToString());}
+			set {this.SetValue("BuyPlanDate",value);}
 		}
 		#endregion
 		
@@ -152,7 +152,7 @@ namespace DBComTables.OAPublicWork
  		public string BuyPlanMoney
 		{
 			get {if (this.GetValue("BuyPlanMoney")!=null && this.GetValue("BuyPlanMoney")!=""){return this.GetValue("BuyPlanMoney");}else {return null;} }
-			set {this.SetValue("BuyPlanMoney",value.ToString());}
+			set {this.SetValue("BuyPlanMoney",value);}
 		}
 		#endregion
 		
@@ -163,7 +163,7 @@ namespace DBComTables.OAPublicWork
  		public string NeedDate
 		{
 			get {if (this.GetValue("NeedDate")!=null && this.GetValue("NeedDate")!=""){return this.GetValue("NeedDate");}else {return null;} }
-			set {this.SetValue("NeedDate",value.ToString());}
+			set {this.SetValue("NeedDate",value);}
 		}
 		#endregion
 		
@@ -174,7 +174,7 @@ namespace DBComTables.OAPublicWork
  		public string BuyPlanReadMe
 		{
 			get {if (this.GetValue("BuyPlanReadMe")!=null && this.GetValue("BuyPlanReadMe")!=""){return this.GetValue("BuyPlanReadMe");}else {return null;} }
-			set {this.SetValue("BuyPlanReadMe",value.ToString());}
+			set {this.SetValue("BuyPlanReadMe",value);}
 		}
 		#endregion
 		
@@ -185,7 +185,7 @@ namespace DBComTables.OAPublicWork
  		public string DocumentUrl
 		{
 			get {if (this.GetValue("DocumentUrl")!=null && this.GetValue("DocumentUrl")!=""){return this.GetValue("DocumentUrl");}else {return null;} }
-			set {this.SetValue("DocumentUrl",value.ToString());}
+			set {this.SetValue("DocumentUrl",value);}
 		}
 		#endregion
 		
@@ -196,7 +196,7 @@ namespace DBComTables.OAPublicWork
  		public string PlanId
 		{
 			get {if (this.GetValue("PlanId")!=null && this.GetValue("PlanId")!=""){return this.GetValue("PlanId");}else {return null;} }
-			set {this.SetValue("PlanId",value.ToString());}
+			set {this.SetValue("PlanId",value);}
 		}
 		#endregion
 		
@@ -207,7 +207,7 @@ namespace DBComTables.OAPublicWork
  		public string ReceiptID
 		{
 			get {if (this.GetValue("ReceiptID")!=null && this.GetValue("ReceiptID")!=""){return this.GetValue("ReceiptID");}else {return null;} }
-			set {this.SetValue("ReceiptID",value.ToString());}
+			set {this.SetValue("ReceiptID",value);}
 		}
 		#endregion
 		
@@ -218,7 +218,7 @@ namespace DBComTables.OAPublicWork
  		public string WorkStartDate
 		{
 			get {if (this.GetValue("WorkStartDate")!=null && this.GetValue("WorkStartDate")!=""){return this.GetValue("WorkStartDate");}else {return null;} }
-			set {this.SetValue("WorkStartDate",value.ToString());}
+			set {this.SetValue("WorkStartDate",value);}
 		}
 		#endregion
 		
@@ -229,7 +229,7 @@ namespace DBComTables.OAPublicWork
  		public string UseUser
 		{
 			get {if (this.GetValue("UseUser")!=null && this.GetValue("UseUser")!=""){return this.GetValue("UseUser");}else {return null;} }
-			set {this.SetValue("UseUser",value.ToString());}
+			set {this.SetValue("UseUser",value);}
 		}
 		#endregion
 		

@@ -84,7 +84,7 @@ namespace DBComTables.OAPublicWork
  		public string BuyPlanMoney
 		{
 			get {if (this.GetValue("BuyPlanMoney")!=null && this.GetValue("BuyPlanMoney")!=""){return this.GetValue("BuyPlanMoney");}else {return null;} }
-			set {this.SetValue("BuyPlanMoney",value.ToString());}
+			set {this.SetValue("BuyPlanMoney",value);}
 		}
 		#endregion
 		
@@ -106,7 +106,7 @@ namespace DBComTables.OAPublicWork
  		public string NeedDate
 		{
 			get {if (this.GetValue("NeedDate")!=null && this.GetValue("NeedDate")!=""){return this.GetValue("NeedDate");}else {return null;} }
-			set {this.SetValue("NeedDate",value.ToString());}
+			set {this.SetValue("NeedDate",value);}
 		}
 		#endregion
 		
@@ -117,7 +117,7 @@ namespace DBComTables.OAPublicWork
  		public string HowUse
 		{
 			get {if (this.GetValue("HowUse")!=null && this.GetValue("HowUse")!=""){return this.GetValue("HowUse");}else {return null;} }
-			set {this.SetValue("HowUse",value.ToString());}
+			set {this.SetValue("HowUse",value);}
 		}
 		#endregion
 		
@@ -128,7 +128,7 @@ namespace DBComTables.OAPublicWork
  		public string Mark
 		{
 			get {if (this.GetValue("Mark")!=null && this.GetValue("Mark")!=""){return this.GetValue("Mark");}else {return null;} }
-			set {this.SetValue("Mark",value.ToString());}
+			set {this.SetValue("Mark",value);}
 		}
 		#endregion
 		

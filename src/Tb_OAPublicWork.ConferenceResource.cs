@@ -39,7 +39,7 @@ namespace DBComTables.OAPublicWork
  		public string ConferenceName
 		{
 			get {if (this.GetValue("ConferenceName")!=null && this.GetValue("ConferenceName")!=""){return this.GetValue("ConferenceName");}else {return null;} }
-			set {this.SetValue("ConferenceName",value.ToString());}
+			set {this.SetValue("ConferenceName",value);}
 		}
 		#endregion
 		
@@ -50,7 +50,7 @@ namespace DBComTables.OAPublicWork
  		public string ConferencePlace
 		{
 			get {if (this.GetValue("ConferencePlace")!=null && this.GetValue("ConferencePlace")!=""){return this.GetValue("ConferencePlace");}else {return null;} }
-			set {this.SetValue("ConferencePlace",value.ToString());}
+			set {this.SetValue("ConferencePlace",value);}
 		}
 		#endregion
 		
@@ -61,7 +61,7 @@ namespace DBComTables.OAPublicWork
  		public string ConferenceMj
 		{
 			get {if (this.GetValue("ConferenceMj")!=null && this.GetValue("ConferenceMj")!=""){return this.GetValue("ConferenceMj");}else {return null;} }
-			set {this.SetValue("ConferenceMj",value.ToString());}
+			set {this.SetValue("ConferenceMj",value);}
 		}
 		#endregion
 		
@@ -72,7 +72,7 @@ namespace DBComTables.OAPublicWork
  		public string ConferenceHowMany
 		{
 			get {if (this.GetValue("ConferenceHowMany")!=null && this.GetValue("ConferenceHowMany")!=""){return this.GetValue("ConferenceHowMany");}else {return null;} }
-			set {this.SetValue("ConferenceHowMany",value.ToString());}
+			set {this.SetValue("ConferenceHowMany",value);}
 		}
 		#endregion
 		
@@ -83,7 +83,7 @@ namespace DBComTables.OAPublicWork
  		public string ConferenceThing
 		{
 			get {if (this.GetValue("ConferenceThing")!=null && this.GetValue("ConferenceThing")!=""){return this.GetValue("ConferenceThing");}else {return null;} }
-			set {this.SetValue("ConferenceThing",value.ToString());}
+			set {this.SetValue("ConferenceThing",value);}
 		}
 		#endregion
 		
@@ -94,7 +94,7 @@ namespace DBComTables.OAPublicWork
  		public string ConferencePrice
 		{
 			get {if (this.GetValue("ConferencePrice")!=null && this.GetValue("ConferencePrice")!=""){return this.GetValue("ConferencePrice");}else {return null;} }
-			set {this.SetValue("ConferencePrice",value.ToString());}
+			set {this.SetValue("ConferencePrice",value);}
 		}
 		#endregion
 		
@@ -105,7 +105,7 @@ namespace DBComTables.OAPublicWork
  		public string ConferencePassWord
 		{
 			get {if (this.GetValue("ConferencePassWord")!=null && this.GetValue("ConferencePassWord")!=""){return this.GetValue("ConferencePassWord");}else {return null;} }
-			set {this.SetValue("ConferencePassWord",value.ToString());}
+			set {this.SetValue("ConferencePassWord",value);}
 		}
 		#endregion
 		
@@ -116,7 +116,7 @@ namespace DBComTables.OAPublicWork
  		public string Mark
 		{
 			get {if (this.GetValue("Mark")!=null && this.GetValue("Mark")!=""){return this.GetValue("Mark");}else {return null;} }
-			set {this.SetValue("Mark",value.ToString());}
+			set {this.SetValue("Mark",value);}
 		}
 		#endregion
 		

@@ -62,7 +62,7 @@ namespace DBComTables.OAPublicWork
  		public string ContractCode
 		{
 			get {if (this.GetValue("ContractCode")!=null && this.GetValue("ContractCode")!=""){return this.GetValue("ContractCode");}else {return null;} }
-			set {this.SetValue("ContractCode",value.ToString());}
+			set {this.SetValue("ContractCode",value);}
 		}
 		#endregion
 		
@@ -73,7 +73,7 @@ namespace DBComTables.OAPublicWork
  		public string ContractName
 		{
 			get {if (this.GetValue("ContractName")!=null && this.GetValue("ContractName")!=""){return this.GetValue("ContractName");}else {return null;} }
-			set {this.SetValue("ContractName",value.ToString());}
+			set {this.SetValue("ContractName",value);}
 		}
 		#endregion
 		
@@ -84,7 +84,7 @@ namespace DBComTables.OAPublicWork
  		public string CompanyName
 		{
 			get {if (this.GetValue("CompanyName")!=null && this.GetValue("CompanyName")!=""){return this.GetValue("CompanyName");}else {return null;} }
-			set {this.SetValue("CompanyName",value.ToString());}
+			set {this.SetValue("CompanyName",value);}
 		}
 		#endregion
 		
@@ -95,7 +95,7 @@ namespace DBComTables.OAPublicWork
  		public string ContractMoney
 		{
 			get {if (this.GetValue("ContractMoney")!=null && this.GetValue("ContractMoney")!=""){return this.GetValue("ContractMoney");}else {return null;} }
-			set {this.SetValue("ContractMoney",value.ToString());}
+			set {this.SetValue("ContractMoney",value);}
 		}
 		#endregion
 		
@@ -106,7 +106,7 @@ namespace DBComTables.OAPublicWork
  		public string Writer
 		{
 			get {if (this.GetValue("Writer")!=null && this.GetValue("Writer")!=""){return this.GetValue("Writer");}else {return null;} }
-			set {this.SetValue("Writer",value.ToString());}
+			set {this.SetValue("Writer",value);}
 		}
 		#endregion
 		
@@ -117,7 +117,7 @@ namespace DBComTables.OAPublicWork
  		public string WriteDate
 		{
 			get {if (this.GetValue("WriteDate")!=null && this.GetValue("WriteDate")!=""){return this.GetValue("WriteDate");}else {return null;} }
-			set {this.SetValue("WriteDate",value.ToString());}
+			set {this.SetValue("WriteDate",value);}
 		}
 		#endregion
 		
@@ -128,7 +128,7 @@ namespace DBComTables.OAPublicWork
  		public string OverDate
 		{
 			get {if (this.GetValue("OverDate")!=null && this.GetValue("OverDate")!=""){return this.GetValue("OverDate");}else {return null;} }
-			set {this.SetValue("OverDate",value.ToString());}
+			set {this.SetValue("OverDate",value);}
 		}
 		#endregion
 		
@@ -139,7 +139,7 @@ namespace DBComTables.OAPublicWork
  		public string ContractDate
 		{
 			get {if (this.GetValue("ContractDate")!=null && this.GetValue("ContractDate")!=""){return this.GetValue("ContractDate");}else {return null;} }
-			set {this.SetValue("ContractDate",value.ToString());}
+			set {this.SetValue("ContractDate",value);}
 		}
 		#endregion
 		
@@ -150,7 +150,7 @@ namespace DBComTables.OAPublicWork
  		public string InfoContent
 		{
 			get {if (this.GetValue("InfoContent")!=null && this.GetValue("InfoContent")!=""){return this.GetValue("InfoContent");}else {return null;} }
-			set {this.SetValue("InfoContent",value.ToString());}
+			set {this.SetValue("InfoContent",value);}
 		}
 		#endregion
 		
@@ -161,7 +161,7 @@ namespace DBComTables.OAPublicWork
  		public string DocumentUrl
 		{
 			get {if (this.GetValue("DocumentUrl")!=null && this.GetValue("DocumentUrl")!=""){return this.GetValue("DocumentUrl");}else {return null;} }
-			set {this.SetValue("DocumentUrl",value.ToString());}
+			set {this.SetValue("DocumentUrl",value);}
 		}
 		#endregion
 		
@@ -172,7 +172,7 @@ namespace DBComTables.OAPublicWork
  		public string LastMoney
 		{
 			get {if (this.GetValue("LastMoney")!=null && this.GetValue("LastMoney")!=""){return this.GetValue("LastMoney");}else {return null;} }
-			set {this.SetValue("LastMoney",value.ToString());}
+			set {this.SetValue("LastMoney",value);}
 		}
 		#endregion
 		
@@ -183,7 +183,7 @@ namespace DBComTables.OAPublicWork
  		public string LastDate
 		{
 			get {if (this.GetValue("LastDate")!=null && this.GetValue("LastDate")!=""){return this.GetValue("LastDate");}else {return null;} }
-			set {this.SetValue("LastDate",value.ToString());}
+			set {this.SetValue("LastDate",value);}
 		}
 		#endregion
 		
@@ -194,7 +194,7 @@ namespace DBComTables.OAPublicWork
  		public string ContractLimit
 		{
 			get {if (this.GetValue("ContractLimit")!=null && this.GetValue("ContractLimit")!=""){return this.GetValue("ContractLimit");}else {return null;} }
-			set {this.SetValue("ContractLimit",value.ToString());}
+			set {this.SetValue("ContractLimit",value);}
 		}
 		#endregion
 		
@@ -205,7 +205,7 @@ namespace DBComTables.OAPublicWork
  		public string WorkDepart
 		{
 			get {if (this.GetValue("WorkDepart")!=null && this.GetValue("WorkDepart")!=""){return this.GetValue("WorkDepart");}else {return null;} }
-			set {this.SetValue("WorkDepart",value.ToString());}
+			set {this.SetValue("WorkDepart",value);}
 		}
 		#endregion
 		
@@ -216,7 +216,7 @@ namespace DBComTables.OAPublicWork
  		public string ContStartDate
 		{
 			get {if (this.GetValue("ContStartDate")!=null && this.GetValue("ContStartDate")!=""){return this.GetValue("ContStartDate");}else {return null;} }
-			set {this.SetValue("ContStartDate",value.ToString());}
+			set {this.SetValue("ContStartDate",value);}
 		}
 		#endregion
 		
@@ -227,7 +227,7 @@ namespace DBComTables.OAPublicWork
  		public string ContEndDate
 		{
 			get {if (this.GetValue("ContEndDate")!=null && this.GetValue("ContEndDate")!=""){return this.GetValue("ContEndDate");}else {return null;} }
-			set {this.SetValue("ContEndDate",value.ToString());}
+			set {this.SetValue("ContEndDate",value);}
 		}
 		#endregion
 		
@@ -238,7 +238,7 @@ namespace DBComTables.OAPublicWork
  		public string Margin
 		{
 			get {if (this.GetValue("Margin")!=null && this.GetValue("Margin")!=""){return this.GetValue("Margin");}else {return null;} }
-			set {this.SetValue("Margin",value.ToString());}
+			set {this.SetValue("Margin",value);}
 		}
 		#endregion
 		
@@ -249,7 +249,7 @@ namespace DBComTables.OAPublicWork
  		public string NewPayType
 		{
 			get {if (this.GetValue("NewPayType")!=null && this.GetValue("NewPayType")!=""){return this.GetValue("NewPayType");}else {return null;} }
-			set {this.SetValue("NewPayType",value.ToString());}
+			set {this.SetValue("NewPayType",value);}
 		}
 		#endregion
 		
@@ -260,7 +260,7 @@ namespace DBComTables.OAPublicWork
  		public string BuildingArea
 		{
 			get {if (this.GetValue("BuildingArea")!=null && this.GetValue("BuildingArea")!=""){return this.GetValue("BuildingArea");}else {return null;} }
-			set {this.SetValue("BuildingArea",value.ToString());}
+			set {this.SetValue("BuildingArea",value);}
 		}
 		#endregion
 		
@@ -271,7 +271,7 @@ namespace DBComTables.OAPublicWork
  		public string UnitPrice
 		{
 			get {if (this.GetValue("UnitPrice")!=null && this.GetValue("UnitPrice")!=""){return this.GetValue("UnitPrice");}else {return null;} }
-			set {this.SetValue("UnitPrice",value.ToString());}
+			set {this.SetValue("UnitPrice",value);}
 		}
 		#endregion
 		
@@ -282,7 +282,7 @@ namespace DBComTables.OAPublicWork
  		public string Electricity
 		{
 			get {if (this.GetValue("Electricity")!=null && this.GetValue("Electricity")!=""){return this.GetValue("Electricity");}else {return null;} }
-			set {this.SetValue("Electricity",value.ToString());}
+			set {this.SetValue("Electricity",value);}
 		}
 		#endregion
 		
@@ -293,7 +293,7 @@ namespace DBComTables.OAPublicWork
  		public string ProcessDescription
 		{
 			get {if (this.GetValue("ProcessDescription")!=null && this.GetValue("ProcessDescription")!=""){return this.GetValue("ProcessDescription");}else {return null;} }
-			set {this.SetValue("ProcessDescription",value.ToString());}
+			set {this.SetValue("ProcessDescription",value);}
 		}
 		#endregion
 		
@@ -304,7 +304,7 @@ namespace DBComTables.OAPublicWork
  		public string StampQuantity
 		{
 			get {if (this.GetValue("StampQuantity")!=null && this.GetValue("StampQuantity")!=""){return this.GetValue("StampQuantity");}else {return null;} }
-			set {this.SetValue("StampQuantity",value.ToString());}
+			set {this.SetValue("StampQuantity",value);}
 		}
 		#endregion
 		
@@ -315,7 +315,7 @@ namespace DBComTables.OAPublicWork
  		public string ContractType
 		{
 			get {if (this.GetValue("ContractType")!=null && this.GetValue("ContractType")!=""){return this.GetValue("ContractType");}else {return null;} }
-			set {this.SetValue("ContractType",value.ToString());}
+			set {this.SetValue("ContractType",value);}
 		}
 		#endregion
 		

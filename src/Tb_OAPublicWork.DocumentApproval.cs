@@ -62,7 +62,7 @@ namespace DBComTables.OAPublicWork
  		public string WorkStartDate
 		{
 			get {if (this.GetValue("WorkStartDate")!=null && this.GetValue("WorkStartDate")!=""){return this.GetValue("WorkStartDate");}else {return null;} }
-			set {this.SetValue("WorkStartDate",value.ToString());}
+			set {this.SetValue("WorkStartDate",value);}
 		}
 		#endregion
 		
@@ -73,7 +73,7 @@ namespace DBComTables.OAPublicWork
  		public string FileTitle
 		{
 			get {if (this.GetValue("FileTitle")!=null && this.GetValue("FileTitle")!=""){return this.GetValue("FileTitle");}else {return null;} }
-			set {this.SetValue("FileTitle",value.ToString());}
+			set {this.SetValue("FileTitle",value);}
 		}
 		#endregion
 		
@@ -84,7 +84,7 @@ namespace DBComTables.OAPublicWork
  		public string DispatchUnits
 		{
 			get {if (this.GetValue("DispatchUnits")!=null && this.GetValue("DispatchUnits")!=""){return this.GetValue("DispatchUnits");}else {return null;} }
-			set {this.SetValue("DispatchUnits",value.ToString());}
+			set {this.SetValue("DispatchUnits",value);}
 		}
 		#endregion
 		
@@ -95,7 +95,7 @@ namespace DBComTables.OAPublicWork
  		public string IsSign
 		{
 			get {if (this.GetValue("IsSign")!=null && this.GetValue("IsSign")!=""){return this.GetValue("IsSign");}else {return null;} }
-			set {this.SetValue("IsSign",value.ToString());}
+			set {this.SetValue("IsSign",value);}
 		}
 		#endregion
 		
@@ -106,7 +106,7 @@ namespace DBComTables.OAPublicWork
  		public string SignDepartment
 		{
 			get {if (this.GetValue("SignDepartment")!=null && this.GetValue("SignDepartment")!=""){return this.GetValue("SignDepartment");}else {return null;} }
-			set {this.SetValue("SignDepartment",value.ToString());}
+			set {this.SetValue("SignDepartment",value);}
 		}
 		#endregion
 		
@@ -117,7 +117,7 @@ namespace DBComTables.OAPublicWork
  		public string FileCode
 		{
 			get {if (this.GetValue("FileCode")!=null && this.GetValue("FileCode")!=""){return this.GetValue("FileCode");}else {return null;} }
-			set {this.SetValue("FileCode",value.ToString());}
+			set {this.SetValue("FileCode",value);}
 		}
 		#endregion
 		
@@ -128,7 +128,7 @@ namespace DBComTables.OAPublicWork
  		public string FileCount
 		{
 			get {if (this.GetValue("FileCount")!=null && this.GetValue("FileCount")!=""){return this.GetValue("FileCount");}else {return null;} }
-			set {this.SetValue("FileCount",value.ToString());}
+			set {this.SetValue("FileCount",value);}
 		}
 		#endregion
 		
@@ -183,7 +183,7 @@ namespace DBComTables.OAPublicWork
  		public string WriteDate
 		{
 			get {if (this.GetValue("WriteDate")!=null && this.GetValue("WriteDate")!=""){return this.GetValue("WriteDate");}else {return null;} }
-			set {this.SetValue("WriteDate",value.ToString());}
+			set {this.SetValue("WriteDate",value);}
 		}
 		#endregion
 		
@@ -194,7 +194,7 @@ namespace DBComTables.OAPublicWork
  		public string InfoContent
 		{
 			get {if (this.GetValue("InfoContent")!=null && this.GetValue("InfoContent")!=""){return this.GetValue("InfoContent");}else {return null;} }
-			set {this.SetValue("InfoContent",value.ToString());}
+			set {this.SetValue("InfoContent",value);}
 		}
 		#endregion
 		
@@ -205,7 +205,7 @@ namespace DBComTables.OAPublicWork
  		public string DocumentUrl
 		{
 			get {if (this.GetValue("DocumentUrl")!=null && this.GetValue("DocumentUrl")!=""){return this.GetValue("DocumentUrl");}else {return null;} }
-			set {this.SetValue("DocumentUrl",value.ToString());}
+			set {this.SetValue("DocumentUrl",value);}
 		}
 		#endregion
 		

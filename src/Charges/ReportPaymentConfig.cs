@@ -269,7 +269,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("Phone", value.ToString());
+                SetValue("Phone", value);
             }
         }
 

@@ -111,7 +111,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("PrintDate", value.ToString());
+                SetValue("PrintDate", value);
             }
         }
 
@@ -131,7 +131,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("FeesStateDate", value.ToString());
+                SetValue("FeesStateDate", value);
             }
         }
 
@@ -151,7 +151,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("FeesEndDate", value.ToString());
+                SetValue("FeesEndDate", value);
             }
         }
 

@@ -69,7 +69,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("PrintDate", value.ToString());
+                SetValue("PrintDate", value);
             }
         }
 
@@ -169,7 +169,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("Rowdata", value.ToString());
+                SetValue("Rowdata", value);
             }
         }
 
@@ -189,7 +189,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("CommandData", value.ToString());
+                SetValue("CommandData", value);
             }
         }
 

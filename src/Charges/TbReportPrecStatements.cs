@@ -89,7 +89,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("GenerationDate", value.ToString());
+                SetValue("GenerationDate", value);
             }
         }
 
@@ -109,7 +109,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("StartDate", value.ToString());
+                SetValue("StartDate", value);
             }
         }
 
@@ -129,7 +129,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("EndDate", value.ToString());
+                SetValue("EndDate", value);
             }
         }
 
@@ -189,7 +189,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("Rowdata", value.ToString());
+                SetValue("Rowdata", value);
             }
         }
 
@@ -209,7 +209,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("CommandData", value.ToString());
+                SetValue("CommandData", value);
             }
         }
 

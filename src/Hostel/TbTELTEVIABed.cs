@@ -188,7 +188,7 @@ namespace DBComTables.Hostel
             }
             set
             {
-                SetValue("UseDate",value.ToString());
+                SetValue("UseDate",value);
             }
 
         }

@@ -170,7 +170,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("ChangeDate", value.ToString());
+                this.SetValue("ChangeDate", value);
             }
         }
         /// <summary>
@@ -485,7 +485,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("ChangeReason", value.ToString());
+                this.SetValue("ChangeReason", value);
             }
         }
         /// <summary>
@@ -989,7 +989,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("MoveDate", value.ToString());
+                this.SetValue("MoveDate", value);
             }
         }
         /// <summary>
@@ -1010,7 +1010,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("RetirementDate", value.ToString());
+                this.SetValue("RetirementDate", value);
             }
         }
         /// <summary>
@@ -1031,7 +1031,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("PensionDate", value.ToString());
+                this.SetValue("PensionDate", value);
             }
         }
         /// <summary>
@@ -1052,7 +1052,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("SickleaveStartDate", value.ToString());
+                this.SetValue("SickleaveStartDate", value);
             }
         }
         /// <summary>
@@ -1073,7 +1073,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("SickleaveEndDate", value.ToString());
+                this.SetValue("SickleaveEndDate", value);
             }
         }
         /// <summary>
@@ -1094,7 +1094,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("RegisterDate", value.ToString());
+                this.SetValue("RegisterDate", value);
             }
         }
         /// <summary>
@@ -1115,7 +1115,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("EarlyretirementDate", value.ToString());
+                this.SetValue("EarlyretirementDate", value);
             }
         }
         /// <summary>
@@ -1136,7 +1136,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("EarlyretirementStartDate", value.ToString());
+                this.SetValue("EarlyretirementStartDate", value);
             }
         }
         /// <summary>
@@ -1157,7 +1157,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("DeathDate", value.ToString());
+                this.SetValue("DeathDate", value);
             }
         }
         /// <summary>
@@ -1178,7 +1178,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("DeathHandleDate", value.ToString());
+                this.SetValue("DeathHandleDate", value);
             }
         }
         /// <summary>
@@ -1199,7 +1199,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("WithoutpayDate", value.ToString());
+                this.SetValue("WithoutpayDate", value);
             }
         }
         /// <summary>
@@ -1220,7 +1220,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("ContractStopDate", value.ToString());
+                this.SetValue("ContractStopDate", value);
             }
         }
         /// <summary>

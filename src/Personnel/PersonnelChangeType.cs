@@ -107,7 +107,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("ChangeIsARR", value.ToString());
+                this.SetValue("ChangeIsARR", value);
             }
         }
         /// <summary>

@@ -191,7 +191,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("OrganCode", value.ToString());
+                this.SetValue("OrganCode", value);
             }
         }
         /// <summary>

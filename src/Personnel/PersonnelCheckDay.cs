@@ -65,7 +65,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                this.SetValue("OrganCode", value.ToString());
+                this.SetValue("OrganCode", value);
             }
         }
         /// <summary>

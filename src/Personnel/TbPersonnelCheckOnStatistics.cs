@@ -155,7 +155,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a1", value.ToString());
+                SetValue("a1", value);
             }
         }
 
@@ -171,7 +171,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a2", value.ToString());
+                SetValue("a2", value);
             }
         }
 
@@ -187,7 +187,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a3", value.ToString());
+                SetValue("a3", value);
             }
         }
 
@@ -203,7 +203,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a4", value.ToString());
+                SetValue("a4", value);
             }
         }
 
@@ -219,7 +219,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a5", value.ToString());
+                SetValue("a5", value);
             }
         }
 
@@ -235,7 +235,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a6", value.ToString());
+                SetValue("a6", value);
             }
         }
 
@@ -251,7 +251,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a7", value.ToString());
+                SetValue("a7", value);
             }
         }
 
@@ -267,7 +267,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a8", value.ToString());
+                SetValue("a8", value);
             }
         }
 
@@ -283,7 +283,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a9", value.ToString());
+                SetValue("a9", value);
             }
         }
 
@@ -299,7 +299,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a10", value.ToString());
+                SetValue("a10", value);
             }
         }
 
@@ -315,7 +315,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a11", value.ToString());
+                SetValue("a11", value);
             }
         }
 
@@ -331,7 +331,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a12", value.ToString());
+                SetValue("a12", value);
             }
         }
 
@@ -347,7 +347,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a13", value.ToString());
+                SetValue("a13", value);
             }
         }
 
@@ -363,7 +363,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a14", value.ToString());
+                SetValue("a14", value);
             }
         }
 
@@ -379,7 +379,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a15", value.ToString());
+                SetValue("a15", value);
             }
         }
 
@@ -395,7 +395,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a16", value.ToString());
+                SetValue("a16", value);
             }
         }
 
@@ -411,7 +411,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a17", value.ToString());
+                SetValue("a17", value);
             }
         }
 
@@ -427,7 +427,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a18", value.ToString());
+                SetValue("a18", value);
             }
         }
 
@@ -443,7 +443,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a19", value.ToString());
+                SetValue("a19", value);
             }
         }
 
@@ -459,7 +459,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a20", value.ToString());
+                SetValue("a20", value);
             }
         }
 
@@ -475,7 +475,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a21", value.ToString());
+                SetValue("a21", value);
             }
         }
 
@@ -491,7 +491,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a22", value.ToString());
+                SetValue("a22", value);
             }
         }
 
@@ -507,7 +507,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a23", value.ToString());
+                SetValue("a23", value);
             }
         }
 
@@ -523,7 +523,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a24", value.ToString());
+                SetValue("a24", value);
             }
         }
 
@@ -539,7 +539,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a25", value.ToString());
+                SetValue("a25", value);
             }
         }
 
@@ -555,7 +555,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a26", value.ToString());
+                SetValue("a26", value);
             }
         }
 
@@ -571,7 +571,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a27", value.ToString());
+                SetValue("a27", value);
             }
         }
 
@@ -587,7 +587,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a28", value.ToString());
+                SetValue("a28", value);
             }
         }
 
@@ -603,7 +603,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a29", value.ToString());
+                SetValue("a29", value);
             }
         }
 
@@ -619,7 +619,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a30", value.ToString());
+                SetValue("a30", value);
             }
         }
 
@@ -635,7 +635,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("a31", value.ToString());
+                SetValue("a31", value);
             }
         }
 

@@ -92,7 +92,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("IssueDate", value.ToString());
+                SetValue("IssueDate", value);
             }
         }
 
@@ -134,7 +134,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("InfoContent", value.ToString());
+                SetValue("InfoContent", value);
             }
         }
 
@@ -155,7 +155,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("TypeCode", value.ToString());
+                SetValue("TypeCode", value);
             }
         }
 

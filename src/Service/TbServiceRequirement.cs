@@ -135,7 +135,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("InfoContent", value.ToString());
+                SetValue("InfoContent", value);
             }
         }
 
@@ -219,7 +219,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("IsAuditing", value.ToString());
+                SetValue("IsAuditing", value);
             }
         }
 

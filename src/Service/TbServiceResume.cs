@@ -134,7 +134,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("BirthDate", value.ToString());
+                SetValue("BirthDate", value);
             }
         }
 
@@ -281,7 +281,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("ToStationDate", value.ToString());
+                SetValue("ToStationDate", value);
             }
         }
 
@@ -575,7 +575,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("WorkExperience", value.ToString());
+                SetValue("WorkExperience", value);
             }
         }
 
@@ -596,7 +596,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("TeachExperience", value.ToString());
+                SetValue("TeachExperience", value);
             }
         }
 
@@ -617,7 +617,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("Certificate", value.ToString());
+                SetValue("Certificate", value);
             }
         }
 
@@ -638,7 +638,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("Appraise", value.ToString());
+                SetValue("Appraise", value);
             }
         }
 
@@ -659,7 +659,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("Remark", value.ToString());
+                SetValue("Remark", value);
             }
         }
 
@@ -701,7 +701,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("IsAuditing", value.ToString());
+                SetValue("IsAuditing", value);
             }
         }
 
@@ -722,7 +722,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("IssueDate", value.ToString());
+                SetValue("IssueDate", value);
             }
         }
 

@@ -113,7 +113,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("BeginDate", value.ToString());
+                SetValue("BeginDate", value);
             }
         }
 
@@ -134,7 +134,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("EndDate", value.ToString());
+                SetValue("EndDate", value);
             }
         }
 

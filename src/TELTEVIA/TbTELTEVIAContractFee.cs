@@ -112,7 +112,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("FeesStateDate", value.ToString());
+                base.SetValue("FeesStateDate", value);
 			}
 		}
 		//费用止算时间
@@ -130,7 +130,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("FeesEndDate", value.ToString());
+                base.SetValue("FeesEndDate", value);
 			}
 		}
 		//应收金额

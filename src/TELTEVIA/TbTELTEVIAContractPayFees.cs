@@ -130,7 +130,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("FeesDueDate", value.ToString());
+                base.SetValue("FeesDueDate", value);
 			}
 		}
 		//费用起算时间
@@ -148,7 +148,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("FeesStateDate", value.ToString());
+                base.SetValue("FeesStateDate", value);
 			}
 		}
 		//费用止算时间
@@ -166,7 +166,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("FeesEndDate", value.ToString());
+                base.SetValue("FeesEndDate", value);
 			}
 		}
 		//应收金额
@@ -274,7 +274,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("AccountsDueDate", value.ToString());
+                base.SetValue("AccountsDueDate", value);
 			}
 		}
 		//合同号
@@ -328,7 +328,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("PayDueDate", value.ToString());
+                base.SetValue("PayDueDate", value);
 			}
 		}
 		//支票收进票据标识

@@ -238,7 +238,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("DueDate", value.ToString());
+                base.SetValue("DueDate", value);
 			}
 		}
 		//计算起始日期
@@ -256,7 +256,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("BeginDate", value.ToString());
+                base.SetValue("BeginDate", value);
 			}
 		}
 		//计算结束日期
@@ -274,7 +274,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("EndDate", value.ToString());
+                base.SetValue("EndDate", value);
 			}
 		}
 		//计算方式

@@ -109,7 +109,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("FeesDueDate", value.ToString());
+                base.SetValue("FeesDueDate", value);
 			}
 		}
 		//应收金额
@@ -127,7 +127,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("DueAmount", value.ToString());
+                base.SetValue("DueAmount", value);
 			}
 		}
 		//欠收金额
@@ -145,7 +145,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("DebtsAmount", value.ToString());
+                base.SetValue("DebtsAmount", value);
 			}
 		}
 		//应收减免
@@ -163,7 +163,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("WaivAmount", value.ToString());
+                base.SetValue("WaivAmount", value);
 			}
 		}
 		//预收金额
@@ -181,7 +181,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("PrecAmount", value.ToString());
+                base.SetValue("PrecAmount", value);
 			}
 		}
 		//实收金额
@@ -199,7 +199,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("PaidAmount", value.ToString());
+                base.SetValue("PaidAmount", value);
 			}
 		}
 		//退款金额
@@ -217,7 +217,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-                base.SetValue("RefundAmount", value.ToString());
+                base.SetValue("RefundAmount", value);
 			}
 		}
         public string SQLEx

@@ -74,7 +74,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("CommName", value.ToString());
+				base.SetValue("CommName", value);
 			}
 		}
         public string UserCode
@@ -107,7 +107,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("CurDueAmount", value.ToString());
+				base.SetValue("CurDueAmount", value);
 			}
 		}
 		/// <summary>
@@ -125,7 +125,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("EndCurPaidAmount", value.ToString());
+				base.SetValue("EndCurPaidAmount", value);
 			}
 		}
 		/// <summary>
@@ -143,7 +143,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("EndCurOffsetAmount", value.ToString());
+				base.SetValue("EndCurOffsetAmount", value);
 			}
 		}
 		/// <summary>
@@ -161,7 +161,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("EndCurWaivAmount", value.ToString());
+				base.SetValue("EndCurWaivAmount", value);
 			}
 		}
 		/// <summary>
@@ -179,7 +179,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("EndCurDebtsAmount", value.ToString());
+				base.SetValue("EndCurDebtsAmount", value);
 			}
 		}
 		/// <summary>
@@ -197,7 +197,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("EndCurRefundAmount", value.ToString());
+				base.SetValue("EndCurRefundAmount", value);
 			}
 		}
 		/// <summary>
@@ -215,7 +215,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("PrecCurAmount", value.ToString());
+				base.SetValue("PrecCurAmount", value);
 			}
 		}
 		/// <summary>
@@ -233,7 +233,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("PaidCurAmount", value.ToString());
+				base.SetValue("PaidCurAmount", value);
 			}
 		}
 		/// <summary>
@@ -251,7 +251,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("WaivCurAmount", value.ToString());
+				base.SetValue("WaivCurAmount", value);
 			}
 		}
 		/// <summary>
@@ -269,7 +269,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("RefundCurAmount", value.ToString());
+				base.SetValue("RefundCurAmount", value);
 			}
 		}
 		/// <summary>
@@ -287,7 +287,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("OffsetCurAmount", value.ToString());
+				base.SetValue("OffsetCurAmount", value);
 			}
 		}
 		/// <summary>
@@ -305,7 +305,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("DebtsCurAmount", value.ToString());
+				base.SetValue("DebtsCurAmount", value);
 			}
 		}
         public string DelAmount
@@ -320,7 +320,7 @@ namespace DBComTables.TELTEVIA{
 			}
 			set
 			{
-				base.SetValue("DelAmount", value.ToString());
+				base.SetValue("DelAmount", value);
 			}
 		}
         public string SQLEx

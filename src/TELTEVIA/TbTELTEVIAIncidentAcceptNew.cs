@@ -190,7 +190,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("DispRemarks", value.ToString());
+				base.SetValue("DispRemarks", value);
 			}
 		}
 		/// CommID
@@ -285,7 +285,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("TypeID", value.ToString());
+				base.SetValue("TypeID", value);
 			}
 		}
 		/// IncidentNum
@@ -361,7 +361,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("IncidentDate", value.ToString());
+				base.SetValue("IncidentDate", value);
 			}
 		}
 		/// IncidentMode
@@ -437,7 +437,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("ReserveDate", value.ToString());
+				base.SetValue("ReserveDate", value);
 			}
 		}
 		/// ReserveLimit
@@ -513,7 +513,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("AdmiDate", value.ToString());
+				base.SetValue("AdmiDate", value);
 			}
 		}
 		/// DispType
@@ -570,7 +570,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("DispDate", value.ToString());
+				base.SetValue("DispDate", value);
 			}
 		}
 		/// DealMan
@@ -646,7 +646,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("EndDate", value.ToString());
+				base.SetValue("EndDate", value);
 			}
 		}
 		/// MainStartDate
@@ -665,7 +665,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("MainStartDate", value.ToString());
+				base.SetValue("MainStartDate", value);
 			}
 		}
 		/// MainEndDate
@@ -684,7 +684,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("MainEndDate", value.ToString());
+				base.SetValue("MainEndDate", value);
 			}
 		}
 		/// DealSituation
@@ -931,7 +931,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("DeleteDate", value.ToString());
+				base.SetValue("DeleteDate", value);
 			}
 		}
 		/// TypeCode
@@ -1026,7 +1026,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("DueAmount", value.ToString());
+				base.SetValue("DueAmount", value);
 			}
 		}
 		/// IsTell
@@ -1083,7 +1083,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("PrintTime", value.ToString());
+				base.SetValue("PrintTime", value);
 			}
 		}
 		/// PrintCount
@@ -1216,7 +1216,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("SignDate", value.ToString());
+				base.SetValue("SignDate", value);
 			}
 		}
 		/// CallIncidentType
@@ -1292,7 +1292,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("TaskEqId", value.ToString());
+				base.SetValue("TaskEqId", value);
 			}
 		}
 		/// ProcessIncidentImgs
@@ -1368,7 +1368,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("ReWorkDate", value.ToString());
+				base.SetValue("ReWorkDate", value);
 			}
 		}
 		/// ReWorkCreater
@@ -1425,7 +1425,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("ReceivingDate", value.ToString());
+				base.SetValue("ReceivingDate", value);
 			}
 		}
 		/// ArriveData
@@ -1444,7 +1444,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("ArriveData", value.ToString());
+				base.SetValue("ArriveData", value);
 			}
 		}
 		/// Warranty
@@ -1558,7 +1558,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("KPToSMTime", value.ToString());
+				base.SetValue("KPToSMTime", value);
 			}
 		}
 		/// KPToSMUserCode
@@ -1710,7 +1710,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("CloseTime", value.ToString());
+				base.SetValue("CloseTime", value);
 			}
 		}
 		/// CloseUserCode
@@ -1862,7 +1862,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("BigCorpTypeCode", value.ToString());
+				base.SetValue("BigCorpTypeCode", value);
 			}
 		}
 		/// FineCorpTypeID
@@ -1900,7 +1900,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("FineCorpTypeCode", value.ToString());
+				base.SetValue("FineCorpTypeCode", value);
 			}
 		}
 		/// RatedWorkHour
@@ -1919,7 +1919,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("RatedWorkHour", value.ToString());
+				base.SetValue("RatedWorkHour", value);
 			}
 		}
 		/// RatedWorkHourNumber
@@ -1938,7 +1938,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("RatedWorkHourNumber", value.ToString());
+				base.SetValue("RatedWorkHourNumber", value);
 			}
 		}
 		/// KPIRatio
@@ -1957,7 +1957,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("KPIRatio", value.ToString());
+				base.SetValue("KPIRatio", value);
 			}
 		}
 		/// DealResult
@@ -2052,7 +2052,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("FinishDate", value.ToString());
+				base.SetValue("FinishDate", value);
 			}
 		}
 		/// FinishUserCode
@@ -2071,7 +2071,7 @@ namespace DBComTables.TELTEVIA
 			}
 			set 
 			{				
-				base.SetValue("FinishUserCode", value.ToString());
+				base.SetValue("FinishUserCode", value);
 			}
 		}
 		/// SQLEx

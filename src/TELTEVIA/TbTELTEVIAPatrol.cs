@@ -38,7 +38,7 @@ namespace DBComTables.TELTEVIA
 		public string CheckDate
 		{
 			get{ if(this.GetValue("CheckDate") != null && this.GetValue("CheckDate") != "")return this.GetValue("CheckDate");else return null;}
-			set{ this.SetValue("CheckDate",value.ToString());}
+			set{ this.SetValue("CheckDate",value);}
 		}
 		/// <summary>
 		/// 巡更线路
@@ -62,7 +62,7 @@ namespace DBComTables.TELTEVIA
 		public string beginTime
 		{
 			get{ if(this.GetValue("beginTime") != null && this.GetValue("beginTime") != "")return this.GetValue("beginTime");else return null;}
-			set{ this.SetValue("beginTime",value.ToString());}
+			set{ this.SetValue("beginTime",value);}
 		}
 		/// <summary>
 		/// 预计结束时间
@@ -70,7 +70,7 @@ namespace DBComTables.TELTEVIA
 		public string endTime
 		{
 			get{ if(this.GetValue("endTime") != null && this.GetValue("endTime") != "")return this.GetValue("endTime");else return null;}
-			set{ this.SetValue("endTime",value.ToString());}
+			set{ this.SetValue("endTime",value);}
 		}
 		/// <summary>
 		/// 准时点

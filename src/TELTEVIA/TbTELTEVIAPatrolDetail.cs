@@ -38,7 +38,7 @@ namespace DBComTables.TELTEVIA
 		public string CheckDate
 		{
 			get{ if(this.GetValue("CheckDate") != null && this.GetValue("CheckDate") != "")return this.GetValue("CheckDate");else return null;}
-			set{ this.SetValue("CheckDate",value.ToString());}
+			set{ this.SetValue("CheckDate",value);}
 		}
 		/// <summary>
 		/// 巡更线路
@@ -73,7 +73,7 @@ namespace DBComTables.TELTEVIA
 		public string CheckDateTime
 		{
 			get{ if(this.GetValue("CheckDateTime") != null && this.GetValue("CheckDateTime") != "")return this.GetValue("CheckDateTime");else return null;}
-			set{ this.SetValue("CheckDateTime",value.ToString());}
+			set{ this.SetValue("CheckDateTime",value);}
 		}
 		/// <summary>
 		/// 实际巡更人
@@ -89,7 +89,7 @@ namespace DBComTables.TELTEVIA
 		public string beginTime
 		{
 			get{ if(this.GetValue("beginTime") != null && this.GetValue("beginTime") != "")return this.GetValue("beginTime");else return null;}
-			set{ this.SetValue("beginTime",value.ToString());}
+			set{ this.SetValue("beginTime",value);}
 		}
 		/// <summary>
 		/// 登记ID

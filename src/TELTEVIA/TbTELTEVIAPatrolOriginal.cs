@@ -62,7 +62,7 @@ namespace DBComTables.TELTEVIA
 		public string CheckDateTime
 		{
 			get{ if(this.GetValue("CheckDateTime") != null && this.GetValue("CheckDateTime") != "")return this.GetValue("CheckDateTime");else return null;}
-			set{ this.SetValue("CheckDateTime",value.ToString());}
+			set{ this.SetValue("CheckDateTime",value);}
 		}
 		/// <summary>
 		/// 类型ID 1设备故障  2监控事件  3设备正常运行时的异常巡更

@@ -30,7 +30,7 @@ namespace DBComTables.TELTEVIA
 		public string QualificationID
 		{
 			get{ if(this.GetValue("QualificationID") != null && this.GetValue("QualificationID") != "")return this.GetValue("QualificationID");else return null;}
-			set{ this.SetValue("QualificationID",value.ToString());}
+			set{ this.SetValue("QualificationID",value);}
 		}
 		/// <summary>
 		/// 附件名称

@@ -181,7 +181,7 @@ namespace DBComTables.Material
 		public string Memo
 		{	
 			get { return (GetValue("Memo") != null && GetValue("Memo") != "")?GetValue("Memo"):null; }
-			set {SetValue("Memo",value.ToString());}
+			set {SetValue("Memo",value);}
 		}
 		///<summary>
 		///实际类型为:Int<br/>

@@ -55,7 +55,7 @@ namespace DBComTables.Material
 		public string UseTime
 		{	
 			get { return (GetValue("UseTime") != null && GetValue("UseTime") != "")?GetValue("UseTime"):null; }
-			set {SetValue("UseTime",value.ToString());}
+			set {SetValue("UseTime",value);}
 		}
 		///<summary>
 		///边际牄8<br/>
@@ -64,7 +64,7 @@ namespace DBComTables.Material
 		public string FuelExpense
 		{	
 			get { return (GetValue("FuelExpense") != null && GetValue("FuelExpense") != "")?GetValue("FuelExpense"):null; }
-			set {SetValue("FuelExpense",value.ToString());}
+			set {SetValue("FuelExpense",value);}
 		}
 		///<summary>
 		///边际牄9<br/>
@@ -73,7 +73,7 @@ namespace DBComTables.Material
 		public string PassbyExpense
 		{	
 			get { return (GetValue("PassbyExpense") != null && GetValue("PassbyExpense") != "")?GetValue("PassbyExpense"):null; }
-			set {SetValue("PassbyExpense",value.ToString());}
+			set {SetValue("PassbyExpense",value);}
 		}
 		///<summary>
 		///边际牄10<br/>
@@ -82,7 +82,7 @@ namespace DBComTables.Material
 		public string ParkingExpense
 		{	
 			get { return (GetValue("ParkingExpense") != null && GetValue("ParkingExpense") != "")?GetValue("ParkingExpense"):null; }
-			set {SetValue("ParkingExpense",value.ToString());}
+			set {SetValue("ParkingExpense",value);}
 		}
 		///<summary>
 		///边际牄11<br/>
@@ -91,7 +91,7 @@ namespace DBComTables.Material
 		public string CarWashExpense
 		{	
 			get { return (GetValue("CarWashExpense") != null && GetValue("CarWashExpense") != "")?GetValue("CarWashExpense"):null; }
-			set {SetValue("CarWashExpense",value.ToString());}
+			set {SetValue("CarWashExpense",value);}
 		}
 		///<summary>
 		///边际牄12<br/>
@@ -100,7 +100,7 @@ namespace DBComTables.Material
 		public string MaintenanceExpense
 		{	
 			get { return (GetValue("MaintenanceExpense") != null && GetValue("MaintenanceExpense") != "")?GetValue("MaintenanceExpense"):null; }
-			set {SetValue("MaintenanceExpense",value.ToString());}
+			set {SetValue("MaintenanceExpense",value);}
 		}
 		///<summary>
 		///边际牄13<br/>
@@ -109,7 +109,7 @@ namespace DBComTables.Material
 		public string RepairExpense
 		{	
 			get { return (GetValue("RepairExpense") != null && GetValue("RepairExpense") != "")?GetValue("RepairExpense"):null; }
-			set {SetValue("RepairExpense",value.ToString());}
+			set {SetValue("RepairExpense",value);}
 		}
 		///<summary>
 		///边际牄14<br/>
@@ -118,7 +118,7 @@ namespace DBComTables.Material
 		public string MaintainRoadExpense
 		{	
 			get { return (GetValue("MaintainRoadExpense") != null && GetValue("MaintainRoadExpense") != "")?GetValue("MaintainRoadExpense"):null; }
-			set {SetValue("MaintainRoadExpense",value.ToString());}
+			set {SetValue("MaintainRoadExpense",value);}
 		}
 		///<summary>
 		///边际牄15<br/>
@@ -127,7 +127,7 @@ namespace DBComTables.Material
 		public string CheckExpense
 		{	
 			get { return (GetValue("CheckExpense") != null && GetValue("CheckExpense") != "")?GetValue("CheckExpense"):null; }
-			set {SetValue("CheckExpense",value.ToString());}
+			set {SetValue("CheckExpense",value);}
 		}
 		///<summary>
 		///边际牄16<br/>
@@ -136,7 +136,7 @@ namespace DBComTables.Material
 		public string TaxExpense
 		{	
 			get { return (GetValue("TaxExpense") != null && GetValue("TaxExpense") != "")?GetValue("TaxExpense"):null; }
-			set {SetValue("TaxExpense",value.ToString());}
+			set {SetValue("TaxExpense",value);}
 		}
 		///<summary>
 		///边际牄17<br/>
@@ -145,7 +145,7 @@ namespace DBComTables.Material
 		public string InsuranceExpense
 		{	
 			get { return (GetValue("InsuranceExpense") != null && GetValue("InsuranceExpense") != "")?GetValue("InsuranceExpense"):null; }
-			set {SetValue("InsuranceExpense",value.ToString());}
+			set {SetValue("InsuranceExpense",value);}
 		}
 		///<summary>
 		///边际牄18<br/>
@@ -154,7 +154,7 @@ namespace DBComTables.Material
 		public string AmerceExpense
 		{	
 			get { return (GetValue("AmerceExpense") != null && GetValue("AmerceExpense") != "")?GetValue("AmerceExpense"):null; }
-			set {SetValue("AmerceExpense",value.ToString());}
+			set {SetValue("AmerceExpense",value);}
 		}
 		///<summary>
 		///边际牄19<br/>
@@ -163,7 +163,7 @@ namespace DBComTables.Material
 		public string OtherExpense
 		{	
 			get { return (GetValue("OtherExpense") != null && GetValue("OtherExpense") != "")?GetValue("OtherExpense"):null; }
-			set {SetValue("OtherExpense",value.ToString());}
+			set {SetValue("OtherExpense",value);}
 		}
 		///<summary>
 		///边际牄20<br/>
@@ -172,7 +172,7 @@ namespace DBComTables.Material
 		public string Memo
 		{	
 			get { return (GetValue("Memo") != null && GetValue("Memo") != "")?GetValue("Memo"):null; }
-			set {SetValue("Memo",value.ToString());}
+			set {SetValue("Memo",value);}
 		}
 		///<summary>
 		///边际牄21<br/>
@@ -181,7 +181,7 @@ namespace DBComTables.Material
 		public string StartDate
 		{	
 			get { return (GetValue("StartDate") != null && GetValue("StartDate") != "")?GetValue("StartDate"):null; }
-			set {SetValue("StartDate",value.ToString());}
+			set {SetValue("StartDate",value);}
 		}
 		///<summary>
 		///边际牄22<br/>
@@ -190,7 +190,7 @@ namespace DBComTables.Material
 		public string EndDate
 		{	
 			get { return (GetValue("EndDate") != null && GetValue("EndDate") != "")?GetValue("EndDate"):null; }
-			set {SetValue("EndDate",value.ToString());}
+			set {SetValue("EndDate",value);}
 		}
 		///<summary>
 		///实际类型为:Int<br/>

@@ -63,7 +63,7 @@ namespace DBComTables.Material
 		public string UseStartTime
 		{	
 			get { return (GetValue("UseStartTime") != null && GetValue("UseStartTime") != "")?GetValue("UseStartTime"):null; }
-			set {SetValue("UseStartTime",value.ToString());}
+			set {SetValue("UseStartTime",value);}
 		}
 		///<summary>
 		///边际牄6<br/>
@@ -72,7 +72,7 @@ namespace DBComTables.Material
 		public string UseEndTime
 		{	
 			get { return (GetValue("UseEndTime") != null && GetValue("UseEndTime") != "")?GetValue("UseEndTime"):null; }
-			set {SetValue("UseEndTime",value.ToString());}
+			set {SetValue("UseEndTime",value);}
 		}
 		///<summary>
 		///边际牄7<br/>
@@ -119,7 +119,7 @@ namespace DBComTables.Material
 		public string StartDate
 		{	
 			get { return (GetValue("StartDate") != null && GetValue("StartDate") != "")?GetValue("StartDate"):null; }
-			set {SetValue("StartDate",value.ToString());}
+			set {SetValue("StartDate",value);}
 		}
 		///<summary>
 		///边际牄12<br/>
@@ -128,7 +128,7 @@ namespace DBComTables.Material
 		public string EndDate
 		{	
 			get { return (GetValue("EndDate") != null && GetValue("EndDate") != "")?GetValue("EndDate"):null; }
-			set {SetValue("EndDate",value.ToString());}
+			set {SetValue("EndDate",value);}
 		}
 		///<summary>
 		///实际类型为:Int<br/>
@@ -148,7 +148,7 @@ namespace DBComTables.Material
 		public string IntendEndDate
 		{	
 			get { return (GetValue("IntendEndDate") != null && GetValue("IntendEndDate") != "")?GetValue("IntendEndDate"):null; }
-			set {SetValue("IntendEndDate",value.ToString());}
+			set {SetValue("IntendEndDate",value);}
 		}
 		///<summary>
 		///边际牄15<br/>
@@ -166,7 +166,7 @@ namespace DBComTables.Material
 		public string Remark
 		{	
 			get { return (GetValue("Remark") != null && GetValue("Remark") != "")?GetValue("Remark"):null; }
-			set {SetValue("Remark",value.ToString());}
+			set {SetValue("Remark",value);}
 		}
 		///<summary>
 		///边际牄

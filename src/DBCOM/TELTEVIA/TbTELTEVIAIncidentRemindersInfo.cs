@@ -48,7 +48,7 @@ namespace DBComTables.TELTEVIA
         public string UserID
         {
             get { return GetValue("UserID")==null || GetValue("UserID")==""?"":GetValue("UserID"); }
-            set { SetValue("UserID", value.ToString()); }
+            set { SetValue("UserID", value); }
         }
         public string UserName
         {

@@ -60,7 +60,7 @@ namespace DBComTables.TELTEVIA
         public string ReplyDate
         {
             get { return GetValue("ReplyDate")==null || GetValue("ReplyDate")==""?null:GetValue("ReplyDate"); }
-            set { SetValue("ReplyDate", value.ToString()); }
+            set { SetValue("ReplyDate", value); }
         }
         public string ReplyContent
         {

@@ -44,52 +44,52 @@ namespace DBComTables.TELTEVIA
         public string CoordinationHappenNum
         {
             get { return GetValue("CoordinationHappenNum")==null || GetValue("CoordinationHappenNum")==""?null:GetValue("CoordinationHappenNum"); }
-            set { SetValue("CoordinationHappenNum", value.ToString()); }
+            set { SetValue("CoordinationHappenNum", value); }
         }
         public string CoordinationFinishNum
         {
             get { return GetValue("CoordinationFinishNum")==null || GetValue("CoordinationFinishNum")==""?null:GetValue("CoordinationFinishNum"); }
-            set { SetValue("CoordinationFinishNum", value.ToString()); }
+            set { SetValue("CoordinationFinishNum", value); }
         }
         public string CoordinationPercentage
         {
             get { return GetValue("CoordinationPercentage")==null || GetValue("CoordinationPercentage")==""?null:GetValue("CoordinationPercentage"); }
-            set { SetValue("CoordinationPercentage", value.ToString()); }
+            set { SetValue("CoordinationPercentage", value); }
         }
         public string DispatchingHappenNum
         {
             get { return GetValue("DispatchingHappenNum")==null || GetValue("DispatchingHappenNum")==""?null:GetValue("DispatchingHappenNum"); }
-            set { SetValue("DispatchingHappenNum", value.ToString()); }
+            set { SetValue("DispatchingHappenNum", value); }
         }
         public string DispatchingFinishNum
         {
             get { return GetValue("DispatchingFinishNum")==null || GetValue("DispatchingFinishNum")==""?null:GetValue("DispatchingFinishNum"); }
-            set { SetValue("DispatchingFinishNum", value.ToString()); }
+            set { SetValue("DispatchingFinishNum", value); }
         }
         public string DispatchingPercentage
         {
             get { return GetValue("DispatchingPercentage")==null || GetValue("DispatchingPercentage")==""?null:GetValue("DispatchingPercentage"); }
-            set { SetValue("DispatchingPercentage", value.ToString()); }
+            set { SetValue("DispatchingPercentage", value); }
         }
         public string RegularNum
         {
             get { return GetValue("RegularNum")==null || GetValue("RegularNum")==""?null:GetValue("RegularNum"); }
-            set { SetValue("RegularNum", value.ToString()); }
+            set { SetValue("RegularNum", value); }
         }
         public string OverdueNum
         {
             get { return GetValue("OverdueNum")==null || GetValue("OverdueNum")==""?null:GetValue("OverdueNum"); }
-            set { SetValue("OverdueNum", value.ToString()); }
+            set { SetValue("OverdueNum", value); }
         }
         public string RegularPercentage
         {
             get { return GetValue("RegularPercentage")==null || GetValue("RegularPercentage")==""?null:GetValue("RegularPercentage"); }
-            set { SetValue("RegularPercentage", value.ToString()); }
+            set { SetValue("RegularPercentage", value); }
         }
         public string OverduePercentage
         {
             get { return GetValue("OverduePercentage")==null || GetValue("OverduePercentage")==""?null:GetValue("OverduePercentage"); }
-            set { SetValue("OverduePercentage", value.ToString()); }
+            set { SetValue("OverduePercentage", value); }
         }      
         public string SQLEx
         {

@@ -92,7 +92,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("WaivDate", value.ToString());
+                SetValue("WaivDate", value);
             }
         }
 
@@ -188,7 +188,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("AuditDate", value.ToString());
+                SetValue("AuditDate", value);
             }
         }   
         

@@ -124,7 +124,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("FeesDueDate", value.ToString());
+                SetValue("FeesDueDate", value);
             }
         }
 

@@ -175,7 +175,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("BillAmount", value.ToString());
+                SetValue("BillAmount", value);
             }
         }
 
@@ -195,7 +195,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("PaidAmount", value.ToString());
+                SetValue("PaidAmount", value);
             }
         }
 
@@ -235,7 +235,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("BillUseDate", value.ToString());
+                SetValue("BillUseDate", value);
             }
         }
 

@@ -115,7 +115,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("BuildArea", value.ToString());
+                SetValue("BuildArea", value);
             }
         }
 
@@ -135,7 +135,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("InteriorArea", value.ToString());
+                SetValue("InteriorArea", value);
             }
         }
 
@@ -195,7 +195,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("StanAmount", value.ToString());
+                SetValue("StanAmount", value);
             }
         }
 
@@ -215,7 +215,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("FeesAmount", value.ToString());
+                SetValue("FeesAmount", value);
             }
         }
 

@@ -115,7 +115,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("ExDate", value.ToString());
+                SetValue("ExDate", value);
             }
         }
 
@@ -175,7 +175,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("DelDate", value.ToString());
+                SetValue("DelDate", value);
             }
         }
 

@@ -155,7 +155,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("ExtractAmount", value.ToString());
+                SetValue("ExtractAmount", value);
             }
         }
 
@@ -235,7 +235,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("ExtractBeginDate", value.ToString());
+                SetValue("ExtractBeginDate", value);
             }
         }
 
@@ -255,7 +255,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("ExtractEndDate", value.ToString());
+                SetValue("ExtractEndDate", value);
             }
         }
 
@@ -275,7 +275,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("AddTime", value.ToString());
+                SetValue("AddTime", value);
             }
         }
 
@@ -295,7 +295,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("UpdateTime", value.ToString());
+                SetValue("UpdateTime", value);
             }
         }
 
@@ -355,7 +355,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("ExtractReason", value.ToString());
+                SetValue("ExtractReason", value);
             }
         }
         

@@ -255,7 +255,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("PerSurplus", value.ToString());
+                SetValue("PerSurplus", value);
             }
         }
         //        缴费余额
@@ -275,7 +275,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("SurplusAmount", value.ToString());
+                SetValue("SurplusAmount", value);
             }
         }
         //预存金额
@@ -295,7 +295,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("PrecAmount", value.ToString());
+                SetValue("PrecAmount", value);
             }
         }
         //冲账抵用金额
@@ -315,7 +315,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("PaidAmount", value.ToString());
+                SetValue("PaidAmount", value);
             }
         }
         //是否删除

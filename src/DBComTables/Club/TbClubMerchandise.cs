@@ -178,7 +178,7 @@ namespace DBComTables.Club
             }
             set
             {
-                SetValue("MerchDefaultPrice", value.ToString());
+                SetValue("MerchDefaultPrice", value);
             }
         }
 
@@ -201,7 +201,7 @@ namespace DBComTables.Club
             }
             set
             {
-                SetValue("MerchCostPrice", value.ToString());
+                SetValue("MerchCostPrice", value);
             }
         }
 
@@ -224,7 +224,7 @@ namespace DBComTables.Club
             }
             set
             {
-                SetValue("MerchStock", value.ToString());
+                SetValue("MerchStock", value);
             }
         }
 
@@ -246,7 +246,7 @@ namespace DBComTables.Club
             }
             set
             {
-                SetValue("MerchAlarmStock", value.ToString());
+                SetValue("MerchAlarmStock", value);
             }
         }
 
@@ -424,7 +424,7 @@ namespace DBComTables.Club
             }
             set
             {
-                SetValue("PointsRedeem", value.ToString());
+                SetValue("PointsRedeem", value);
             }
         }
 
@@ -781,7 +781,7 @@ namespace DBComTables.Club
             }
             set
             {
-                SetValue("PurchasePrice", value.ToString());
+                SetValue("PurchasePrice", value);
             }
         }
 

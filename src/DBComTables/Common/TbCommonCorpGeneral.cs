@@ -55,7 +55,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("Content", value.ToString()); }
+            set { SetValue("Content", value); }
         }
 
         /// <summary>

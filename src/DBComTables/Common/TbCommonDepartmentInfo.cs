@@ -70,7 +70,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("Content", value.ToString()); }
+            set { SetValue("Content", value); }
         }
 
         public string UserName
@@ -94,7 +94,7 @@ namespace DBComTables.Common
                 else
                     return null; 
             }
-            set { SetValue("IssueDate", value.ToString()); }
+            set { SetValue("IssueDate", value); }
         }
 
         public string DepCode

@@ -35,7 +35,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("InfoKey", value.ToString());
+               SetValue("InfoKey", value);
            }
        }
 
@@ -101,7 +101,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("IssueDate", value.ToString());
+               SetValue("IssueDate", value);
            }
        }
 
@@ -124,7 +124,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("ShowEndDate", value.ToString());
+               SetValue("ShowEndDate", value);
            }
        }
 
@@ -235,7 +235,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("VSPID", value.ToString());
+               SetValue("VSPID", value);
            }
        }
 
@@ -258,7 +258,7 @@ namespace DBComTables.Corp
            }
            set
            {
-               SetValue("IsRecommend", value.ToString());
+               SetValue("IsRecommend", value);
            }
        }
 

@@ -70,7 +70,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("IssueDate", value.ToString());
+                base.SetValue("IssueDate", value);
             }
         }
         /// <summary>
@@ -106,7 +106,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("InfoContent", value.ToString());
+                base.SetValue("InfoContent", value);
             }
         }
         /// <summary>

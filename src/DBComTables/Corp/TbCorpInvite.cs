@@ -304,7 +304,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("IssueDate", value.ToString());
+                base.SetValue("IssueDate", value);
             }
         }
         /// <summary>
@@ -322,7 +322,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("EffectDate", value.ToString());
+                base.SetValue("EffectDate", value);
             }
         }
         /// <summary>

@@ -346,7 +346,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("yb", value.ToString());
+                base.SetValue("yb", value);
             }
         }
         /// <summary>
@@ -526,7 +526,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("jypx", value.ToString());
+                base.SetValue("jypx", value);
             }
         }
         /// <summary>
@@ -544,7 +544,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("grzs", value.ToString());
+                base.SetValue("grzs", value);
             }
         }
         /// <summary>
@@ -562,7 +562,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("zwpj", value.ToString());
+                base.SetValue("zwpj", value);
             }
         }
         /// <summary>

@@ -94,7 +94,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("SendDate", value.ToString());
+                base.SetValue("SendDate", value);
             }
         }
         /// <summary>

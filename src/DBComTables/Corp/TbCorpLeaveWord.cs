@@ -88,7 +88,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("LeaveDate", value.ToString());
+                base.SetValue("LeaveDate", value);
             }
         }
         /// <summary>
@@ -214,7 +214,7 @@ namespace DBComTables.Corp
             }
             set
             {
-                base.SetValue("InfoContent", value.ToString());
+                base.SetValue("InfoContent", value);
             }
         }
         /// <summary>

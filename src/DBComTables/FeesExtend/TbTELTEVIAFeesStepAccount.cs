@@ -55,7 +55,7 @@ namespace DBComTables.TELTEVIA
         public string BuildName
         {
             get { if (base.GetValue("BuildName") != null && base.GetValue("BuildName") != "") { return base.GetValue("BuildName"); } else { return null; } }
-            set { base.SetValue("BuildName", value.ToString()); }
+            set { base.SetValue("BuildName", value); }
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace DBComTables.TELTEVIA
         public string CustName
         {
             get { if (base.GetValue("CustName") != null && base.GetValue("CustName") != "") { return base.GetValue("CustName"); } else { return null; } }
-            set { base.SetValue("CustName", value.ToString()); }
+            set { base.SetValue("CustName", value); }
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace DBComTables.TELTEVIA
         public string RoomSign
         {
             get { if (base.GetValue("RoomSign") != null && base.GetValue("RoomSign") != "") { return base.GetValue("RoomSign"); } else { return null; } }
-            set { base.SetValue("RoomSign", value.ToString()); }
+            set { base.SetValue("RoomSign", value); }
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace DBComTables.TELTEVIA
         public string UserCode
         {
             get { if (base.GetValue("UserCode") != null && base.GetValue("UserCode") != "") { return base.GetValue("UserCode"); } else { return null; } }
-            set { base.SetValue("UserCode", value.ToString()); }
+            set { base.SetValue("UserCode", value); }
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace DBComTables.TELTEVIA
         public string BuildArea
         {
             get { if (base.GetValue("BuildArea") != null && base.GetValue("BuildArea") != "") { return base.GetValue("BuildArea"); } else { return null; } }
-            set { base.SetValue("BuildArea", value.ToString()); }
+            set { base.SetValue("BuildArea", value); }
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace DBComTables.TELTEVIA
         public string MobilePhone
         {
             get { if (base.GetValue("MobilePhone") != null && base.GetValue("MobilePhone") != "") { return base.GetValue("MobilePhone"); } else { return null; } }
-            set { base.SetValue("MobilePhone", value.ToString()); }
+            set { base.SetValue("MobilePhone", value); }
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace DBComTables.TELTEVIA
         public string a1
         {
             get { if (base.GetValue("a1") != null && base.GetValue("a1") != "") { return base.GetValue("a1"); } else { return null; } }
-            set { base.SetValue("a1", value.ToString()); }
+            set { base.SetValue("a1", value); }
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace DBComTables.TELTEVIA
         public string b1
         {
             get { if (base.GetValue("b1") != null && base.GetValue("b1") != "") { return base.GetValue("b1"); } else { return null; } }
-            set { base.SetValue("b1", value.ToString()); }
+            set { base.SetValue("b1", value); }
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace DBComTables.TELTEVIA
         public string a2
         {
             get { if (base.GetValue("a2") != null && base.GetValue("a2") != "") { return base.GetValue("a2"); } else { return null; } }
-            set { base.SetValue("a2", value.ToString()); }
+            set { base.SetValue("a2", value); }
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace DBComTables.TELTEVIA
         public string b2
         {
             get { if (base.GetValue("b2") != null && base.GetValue("b2") != "") { return base.GetValue("b2"); } else { return null; } }
-            set { base.SetValue("b2", value.ToString()); }
+            set { base.SetValue("b2", value); }
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace DBComTables.TELTEVIA
         public string a3
         {
             get { if (base.GetValue("a3") != null && base.GetValue("a3") != "") { return base.GetValue("a3"); } else { return null; } }
-            set { base.SetValue("a3", value.ToString()); }
+            set { base.SetValue("a3", value); }
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace DBComTables.TELTEVIA
         public string b3
         {
             get { if (base.GetValue("b3") != null && base.GetValue("b3") != "") { return base.GetValue("b3"); } else { return null; } }
-            set { base.SetValue("b3", value.ToString()); }
+            set { base.SetValue("b3", value); }
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace DBComTables.TELTEVIA
         public string a4
         {
             get { if (base.GetValue("a4") != null && base.GetValue("a4") != "") { return base.GetValue("a4"); } else { return null; } }
-            set { base.SetValue("a4", value.ToString()); }
+            set { base.SetValue("a4", value); }
         }
 
         /// <summary>
@@ -190,7 +190,7 @@ namespace DBComTables.TELTEVIA
         public string b4
         {
             get { if (base.GetValue("b4") != null && base.GetValue("b4") != "") { return base.GetValue("b4"); } else { return null; } }
-            set { base.SetValue("b4", value.ToString()); }
+            set { base.SetValue("b4", value); }
         }
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace DBComTables.TELTEVIA
         public string a5
         {
             get { if (base.GetValue("a5") != null && base.GetValue("a5") != "") { return base.GetValue("a5"); } else { return null; } }
-            set { base.SetValue("a5", value.ToString()); }
+            set { base.SetValue("a5", value); }
         }
 
         /// <summary>
@@ -208,7 +208,7 @@ namespace DBComTables.TELTEVIA
         public string b5
         {
             get { if (base.GetValue("b5") != null && base.GetValue("b5") != "") { return base.GetValue("b5"); } else { return null; } }
-            set { base.SetValue("b5", value.ToString()); }
+            set { base.SetValue("b5", value); }
         }
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace DBComTables.TELTEVIA
         public string a6
         {
             get { if (base.GetValue("a6") != null && base.GetValue("a6") != "") { return base.GetValue("a6"); } else { return null; } }
-            set { base.SetValue("a6", value.ToString()); }
+            set { base.SetValue("a6", value); }
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace DBComTables.TELTEVIA
         public string b6
         {
             get { if (base.GetValue("b6") != null && base.GetValue("b6") != "") { return base.GetValue("b6"); } else { return null; } }
-            set { base.SetValue("b6", value.ToString()); }
+            set { base.SetValue("b6", value); }
         }
 
         /// <summary>
@@ -235,7 +235,7 @@ namespace DBComTables.TELTEVIA
         public string a7
         {
             get { if (base.GetValue("a7") != null && base.GetValue("a7") != "") { return base.GetValue("a7"); } else { return null; } }
-            set { base.SetValue("a7", value.ToString()); }
+            set { base.SetValue("a7", value); }
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace DBComTables.TELTEVIA
         public string b7
         {
             get { if (base.GetValue("b7") != null && base.GetValue("b7") != "") { return base.GetValue("b7"); } else { return null; } }
-            set { base.SetValue("b7", value.ToString()); }
+            set { base.SetValue("b7", value); }
         }
 
         /// <summary>
@@ -253,7 +253,7 @@ namespace DBComTables.TELTEVIA
         public string a8
         {
             get { if (base.GetValue("a8") != null && base.GetValue("a8") != "") { return base.GetValue("a8"); } else { return null; } }
-            set { base.SetValue("a8", value.ToString()); }
+            set { base.SetValue("a8", value); }
         }
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace DBComTables.TELTEVIA
         public string b8
         {
             get { if (base.GetValue("b8") != null && base.GetValue("b8") != "") { return base.GetValue("b8"); } else { return null; } }
-            set { base.SetValue("b8", value.ToString()); }
+            set { base.SetValue("b8", value); }
         }
 
         /// <summary>
@@ -271,7 +271,7 @@ namespace DBComTables.TELTEVIA
         public string a9
         {
             get { if (base.GetValue("a9") != null && base.GetValue("a9") != "") { return base.GetValue("a9"); } else { return null; } }
-            set { base.SetValue("a9", value.ToString()); }
+            set { base.SetValue("a9", value); }
         }
 
         /// <summary>
@@ -280,7 +280,7 @@ namespace DBComTables.TELTEVIA
         public string b9
         {
             get { if (base.GetValue("b9") != null && base.GetValue("b9") != "") { return base.GetValue("b9"); } else { return null; } }
-            set { base.SetValue("b9", value.ToString()); }
+            set { base.SetValue("b9", value); }
         }
 
         /// <summary>
@@ -289,7 +289,7 @@ namespace DBComTables.TELTEVIA
         public string a10
         {
             get { if (base.GetValue("a10") != null && base.GetValue("a10") != "") { return base.GetValue("a10"); } else { return null; } }
-            set { base.SetValue("a10", value.ToString()); }
+            set { base.SetValue("a10", value); }
         }
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace DBComTables.TELTEVIA
         public string b10
         {
             get { if (base.GetValue("b10") != null && base.GetValue("b10") != "") { return base.GetValue("b10"); } else { return null; } }
-            set { base.SetValue("b10", value.ToString()); }
+            set { base.SetValue("b10", value); }
         }
 
         /// <summary>
@@ -307,7 +307,7 @@ namespace DBComTables.TELTEVIA
         public string a11
         {
             get { if (base.GetValue("a11") != null && base.GetValue("a11") != "") { return base.GetValue("a11"); } else { return null; } }
-            set { base.SetValue("a11", value.ToString()); }
+            set { base.SetValue("a11", value); }
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace DBComTables.TELTEVIA
         public string b11
         {
             get { if (base.GetValue("b11") != null && base.GetValue("b11") != "") { return base.GetValue("b11"); } else { return null; } }
-            set { base.SetValue("b11", value.ToString()); }
+            set { base.SetValue("b11", value); }
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace DBComTables.TELTEVIA
         public string a12
         {
             get { if (base.GetValue("a12") != null && base.GetValue("a12") != "") { return base.GetValue("a12"); } else { return null; } }
-            set { base.SetValue("a12", value.ToString()); }
+            set { base.SetValue("a12", value); }
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace DBComTables.TELTEVIA
         public string b12
         {
             get { if (base.GetValue("b12") != null && base.GetValue("b12") != "") { return base.GetValue("b12"); } else { return null; } }
-            set { base.SetValue("b12", value.ToString()); }
+            set { base.SetValue("b12", value); }
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace DBComTables.TELTEVIA
         public string a13
         {
             get { if (base.GetValue("a13") != null && base.GetValue("a13") != "") { return base.GetValue("a13"); } else { return null; } }
-            set { base.SetValue("a13", value.ToString()); }
+            set { base.SetValue("a13", value); }
         }
 
         /// <summary>
@@ -352,7 +352,7 @@ namespace DBComTables.TELTEVIA
         public string b13
         {
             get { if (base.GetValue("b13") != null && base.GetValue("b13") != "") { return base.GetValue("b13"); } else { return null; } }
-            set { base.SetValue("b13", value.ToString()); }
+            set { base.SetValue("b13", value); }
         }
 
         /// <summary>
@@ -361,7 +361,7 @@ namespace DBComTables.TELTEVIA
         public string a14
         {
             get { if (base.GetValue("a14") != null && base.GetValue("a14") != "") { return base.GetValue("a14"); } else { return null; } }
-            set { base.SetValue("a14", value.ToString()); }
+            set { base.SetValue("a14", value); }
         }
 
         /// <summary>
@@ -370,7 +370,7 @@ namespace DBComTables.TELTEVIA
         public string b14
         {
             get { if (base.GetValue("b14") != null && base.GetValue("b14") != "") { return base.GetValue("b14"); } else { return null; } }
-            set { base.SetValue("b14", value.ToString()); }
+            set { base.SetValue("b14", value); }
         }
 
         /// <summary>
@@ -379,7 +379,7 @@ namespace DBComTables.TELTEVIA
         public string a15
         {
             get { if (base.GetValue("a15") != null && base.GetValue("a15") != "") { return base.GetValue("a15"); } else { return null; } }
-            set { base.SetValue("a15", value.ToString()); }
+            set { base.SetValue("a15", value); }
         }
 
         /// <summary>
@@ -388,7 +388,7 @@ namespace DBComTables.TELTEVIA
         public string b15
         {
             get { if (base.GetValue("b15") != null && base.GetValue("b15") != "") { return base.GetValue("b15"); } else { return null; } }
-            set { base.SetValue("b15", value.ToString()); }
+            set { base.SetValue("b15", value); }
         }
 
         /// <summary>
@@ -397,7 +397,7 @@ namespace DBComTables.TELTEVIA
         public string a16
         {
             get { if (base.GetValue("a16") != null && base.GetValue("a16") != "") { return base.GetValue("a16"); } else { return null; } }
-            set { base.SetValue("a16", value.ToString()); }
+            set { base.SetValue("a16", value); }
         }
 
         /// <summary>
@@ -406,7 +406,7 @@ namespace DBComTables.TELTEVIA
         public string b16
         {
             get { if (base.GetValue("b16") != null && base.GetValue("b16") != "") { return base.GetValue("b16"); } else { return null; } }
-            set { base.SetValue("b16", value.ToString()); }
+            set { base.SetValue("b16", value); }
         }
 
         /// <summary>
@@ -415,7 +415,7 @@ namespace DBComTables.TELTEVIA
         public string a17
         {
             get { if (base.GetValue("a17") != null && base.GetValue("a17") != "") { return base.GetValue("a17"); } else { return null; } }
-            set { base.SetValue("a17", value.ToString()); }
+            set { base.SetValue("a17", value); }
         }
 
         /// <summary>
@@ -424,7 +424,7 @@ namespace DBComTables.TELTEVIA
         public string b17
         {
             get { if (base.GetValue("b17") != null && base.GetValue("b17") != "") { return base.GetValue("b17"); } else { return null; } }
-            set { base.SetValue("b17", value.ToString()); }
+            set { base.SetValue("b17", value); }
         }
 
         /// <summary>
@@ -433,7 +433,7 @@ namespace DBComTables.TELTEVIA
         public string a18
         {
             get { if (base.GetValue("a18") != null && base.GetValue("a18") != "") { return base.GetValue("a18"); } else { return null; } }
-            set { base.SetValue("a18", value.ToString()); }
+            set { base.SetValue("a18", value); }
         }
 
         /// <summary>
@@ -442,7 +442,7 @@ namespace DBComTables.TELTEVIA
         public string b18
         {
             get { if (base.GetValue("b18") != null && base.GetValue("b18") != "") { return base.GetValue("b18"); } else { return null; } }
-            set { base.SetValue("b18", value.ToString()); }
+            set { base.SetValue("b18", value); }
         }
 
         /// <summary>
@@ -451,7 +451,7 @@ namespace DBComTables.TELTEVIA
         public string a19
         {
             get { if (base.GetValue("a19") != null && base.GetValue("a19") != "") { return base.GetValue("a19"); } else { return null; } }
-            set { base.SetValue("a19", value.ToString()); }
+            set { base.SetValue("a19", value); }
         }
 
         /// <summary>
@@ -460,7 +460,7 @@ namespace DBComTables.TELTEVIA
         public string b19
         {
             get { if (base.GetValue("b19") != null && base.GetValue("b19") != "") { return base.GetValue("b19"); } else { return null; } }
-            set { base.SetValue("b19", value.ToString()); }
+            set { base.SetValue("b19", value); }
         }
         /// <summary>
         /// 第20月年月
@@ -468,7 +468,7 @@ namespace DBComTables.TELTEVIA
         public string a20
         {
             get { if (base.GetValue("a20") != null && base.GetValue("a20") != "") { return base.GetValue("a20"); } else { return null; } }
-            set { base.SetValue("a20", value.ToString()); }
+            set { base.SetValue("a20", value); }
         }
 
         /// <summary>
@@ -477,7 +477,7 @@ namespace DBComTables.TELTEVIA
         public string b20
         {
             get { if (base.GetValue("b20") != null && base.GetValue("b20") != "") { return base.GetValue("b20"); } else { return null; } }
-            set { base.SetValue("b20", value.ToString()); }
+            set { base.SetValue("b20", value); }
         }
 
         /// <summary>
@@ -486,7 +486,7 @@ namespace DBComTables.TELTEVIA
         public string Amount
         {
             get { if (base.GetValue("Amount") != null && base.GetValue("Amount") != "") { return base.GetValue("Amount"); } else { return null; } }
-            set { base.SetValue("Amount", value.ToString()); }
+            set { base.SetValue("Amount", value); }
         }
 
         public string SQLEx

@@ -40,7 +40,7 @@ namespace DBComTables.House
         /// </summary>
         public string MeterBoxID
         {
-            set { SetValue("MeterBoxID", value.ToString()); }
+            set { SetValue("MeterBoxID", value); }
             get
             {
                 if (GetValue("MeterBoxID") != null && GetValue("MeterBoxID") != "")

@@ -125,7 +125,7 @@ namespace DBComTables.OAWorkFlow
             }
             set 
             {
-                SetValue("FlowNodeName",value.ToString());
+                SetValue("FlowNodeName",value);
             }            
         
         }
@@ -367,7 +367,7 @@ namespace DBComTables.OAWorkFlow
             }
             set 
             {
-                SetValue("WorkFlowStartDate",value.ToString());
+                SetValue("WorkFlowStartDate",value);
             }            
         
         }

@@ -97,7 +97,7 @@ namespace DBComTables.OAWorkFlow
                 else { return null; }
             }
             set
-            { SetValue("InstanceId", value.ToString()); }
+            { SetValue("InstanceId", value); }
         }
         /// <summary>
         /// 实例类型

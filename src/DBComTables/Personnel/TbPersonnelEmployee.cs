@@ -444,7 +444,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("WorkingTime",value.ToString());}
+			set{SetValue("WorkingTime",value);}
 		}
 		/// <summary>
 		/// 入职时间
@@ -462,7 +462,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("JoinTime",value.ToString());}
+			set{SetValue("JoinTime",value);}
 		}
 		/// <summary>
 		/// 身份证
@@ -768,7 +768,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("DeleteDate",value.ToString());}
+			set{SetValue("DeleteDate",value);}
 		}
 		/// <summary>
 		/// 工作业绩 
@@ -786,7 +786,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("WorkAchievement",value.ToString());}
+			set{SetValue("WorkAchievement",value);}
 		}
 		/// <summary>
 		/// 家庭成员
@@ -804,7 +804,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("FamilyContext",value.ToString());}
+			set{SetValue("FamilyContext",value);}
 		}
 		/// <summary>
 		/// 兴趣爱好
@@ -822,7 +822,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("InterestLove",value.ToString());}
+			set{SetValue("InterestLove",value);}
 		}
 		/// <summary>
 		/// 备注
@@ -912,7 +912,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("WorkingDate",value.ToString());}
+			set{SetValue("WorkingDate",value);}
 		}
 		/// <summary>
 		/// 入职日期
@@ -930,7 +930,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("JionDate",value.ToString());}
+			set{SetValue("JionDate",value);}
 		}
 		/// <summary>
 		/// 试用期限
@@ -948,7 +948,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("ProbationDate",value.ToString());}
+			set{SetValue("ProbationDate",value);}
 		}
 		/// <summary>
 		/// 转正日期
@@ -966,7 +966,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("FormalDate",value.ToString());}
+			set{SetValue("FormalDate",value);}
 		}
 		/// <summary>
 		/// 离职日期
@@ -984,7 +984,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("DimissionDate",value.ToString());}
+			set{SetValue("DimissionDate",value);}
 		}
 		/// <summary>
 		/// 生效日期
@@ -1002,7 +1002,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("InureDate",value.ToString());}
+			set{SetValue("InureDate",value);}
 		}
 		/// <summary>
 		/// 是否领取通知书
@@ -1056,7 +1056,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("PraxisDate",value.ToString());}
+			set{SetValue("PraxisDate",value);}
 		}
 		/// <summary>
 		/// 入党日期
@@ -1074,7 +1074,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("JoinPartyDate",value.ToString());}
+			set{SetValue("JoinPartyDate",value);}
 		}
 		/// <summary>
 		/// 健康状况
@@ -1254,7 +1254,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("StudySuffer",value.ToString());}
+			set{SetValue("StudySuffer",value);}
 		}
 		/// <summary>
 		/// 工作经历
@@ -1272,7 +1272,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("JobSuffer",value.ToString());}
+			set{SetValue("JobSuffer",value);}
 		}
 		/// <summary>
 		/// 变动履历
@@ -1290,7 +1290,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("ChangeLog",value.ToString());}
+			set{SetValue("ChangeLog",value);}
 		}
 		/// <summary>
 		/// 演练时间
@@ -1308,7 +1308,7 @@ namespace DBComTables.Personnel
                     return default(string);
                 }
 			}
-			set{SetValue("ExercitationDate",value.ToString());}
+			set{SetValue("ExercitationDate",value);}
 		}
 		/// <summary>
 		/// 工种

@@ -122,7 +122,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("PayCalResult", value.ToString());
+                SetValue("PayCalResult", value);
             }
         }
 
@@ -137,7 +137,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("PayAdd", value.ToString());
+                SetValue("PayAdd", value);
             }
         }
 
@@ -152,7 +152,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("PayMinus", value.ToString());
+                SetValue("PayMinus", value);
             }
         }
 
@@ -167,7 +167,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("PayTotalResult", value.ToString());
+                SetValue("PayTotalResult", value);
             }
         }
 

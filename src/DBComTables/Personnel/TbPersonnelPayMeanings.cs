@@ -47,7 +47,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("OrganCode", value.ToString());
+                SetValue("OrganCode", value);
             }
         }
 

@@ -62,7 +62,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("StartTime", value.ToString());
+                SetValue("StartTime", value);
             }
         }
 
@@ -77,7 +77,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("EndTime", value.ToString());
+                SetValue("EndTime", value);
             }
         }
 
@@ -92,7 +92,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("Money", value.ToString());
+                SetValue("Money", value);
             }
         }
 
@@ -107,7 +107,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("ReimbursementDate", value.ToString());
+                SetValue("ReimbursementDate", value);
             }
         }
 

@@ -182,7 +182,7 @@ namespace DBComTables.Personnel
             }
             set
             {
-                SetValue("FreeDate", value.ToString());
+                SetValue("FreeDate", value);
             }
         }
 

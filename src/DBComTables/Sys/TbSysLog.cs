@@ -67,7 +67,7 @@ namespace DBComTables.Sys
         public String LogTime
         {
             get { return base.GetValue("LogTime") == null || base.GetValue("LogTime") == "" ? null : (String)base.GetValue("LogTime"); }
-            set { base.SetValue("LogTime", value.ToString()); }
+            set { base.SetValue("LogTime", value); }
         }
         /// <summary>
         /// 相对节点名
@@ -91,7 +91,7 @@ namespace DBComTables.Sys
         public String OperateURL
         {
             get { return base.GetValue("OperateURL") == null || base.GetValue("OperateURL") == "" ? null : (String)base.GetValue("OperateURL"); }
-            set { base.SetValue("OperateURL", value.ToString()); }
+            set { base.SetValue("OperateURL", value); }
         }
         /// <summary>
         /// 备注
@@ -104,12 +104,12 @@ namespace DBComTables.Sys
         public String begin
         {
             get { return base.GetValue("begin") == null || base.GetValue("begin") == "" ? null : (String)base.GetValue("begin"); }
-            set { base.SetValue("begin", value.ToString()); }
+            set { base.SetValue("begin", value); }
         }
         public String end
         {
             get { return base.GetValue("end") == null || base.GetValue("end") == "" ? null : (String)base.GetValue("end"); }
-            set { base.SetValue("end", value.ToString()); }
+            set { base.SetValue("end", value); }
         }
         /// <summary>
         /// 扩展SQL

@@ -27,17 +27,17 @@ namespace DBComTables.Sys
         public String MaintContent
         {
             get { return base.GetValue("MaintContent") == null || base.GetValue("MaintContent") == "" ? null : (String)base.GetValue("MaintContent"); }
-            set { base.SetValue("MaintContent", value.ToString()); }
+            set { base.SetValue("MaintContent", value); }
         }
         public String UserCode
         {
             get { return base.GetValue("UserCode") == null || base.GetValue("UserCode") == "" ? null : (String)base.GetValue("UserCode"); }
-            set { base.SetValue("UserCode", value.ToString()); }
+            set { base.SetValue("UserCode", value); }
         }
         public String MaintDate
         {
             get { return base.GetValue("MaintDate") == null || base.GetValue("MaintDate") == "" ? null : (String)base.GetValue("MaintDate"); }
-            set { base.SetValue("MaintDate", value.ToString()); }
+            set { base.SetValue("MaintDate", value); }
         }
         public Int32 Flag
         {

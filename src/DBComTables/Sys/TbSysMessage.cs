@@ -46,7 +46,7 @@ namespace DBComTables.Sys
         public String Content
         {
             get { return base.GetValue("Content") == null || base.GetValue("Content") == "" ? null : (String)base.GetValue("Content"); }
-            set { base.SetValue("Content", value.ToString()); }
+            set { base.SetValue("Content", value); }
         }
         /// <summary>
         /// 发送时间
@@ -54,7 +54,7 @@ namespace DBComTables.Sys
         public String SendTime
         {
             get { return base.GetValue("SendTime") == null || base.GetValue("SendTime") == "" ? null : (String)base.GetValue("SendTime"); }
-            set { base.SetValue("SendTime", value.ToString()); }
+            set { base.SetValue("SendTime", value); }
         }
         /// <summary>
         /// 信息类型

@@ -59,7 +59,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("ReceiptID", value.ToString()); }
+            set { this.SetValue("ReceiptID", value); }
         }
         /// <summary>
         /// 机构编码
@@ -104,7 +104,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("ReceiptDate", value.ToString()); }
+            set { this.SetValue("ReceiptDate", value); }
         }
         /// <summary>
         /// 领用签名
@@ -149,7 +149,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("RegDate", value.ToString()); }
+            set { this.SetValue("RegDate", value); }
         }
 
         /// <summary>
@@ -211,7 +211,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("CheckUserCode", value.ToString()); }
+            set { this.SetValue("CheckUserCode", value); }
         }
         /// <summary>
         /// SQL扩展属性

@@ -26,7 +26,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("RecordID", value.ToString()); }
+            set { this.SetValue("RecordID", value); }
         }
         /// <summary>
         ///领用单号
@@ -41,7 +41,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("ReceiptID", value.ToString()); }
+            set { this.SetValue("ReceiptID", value); }
         }
         /// <summary>
         /// 物品编码
@@ -56,7 +56,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("FileID", value.ToString()); }
+            set { this.SetValue("FileID", value); }
         }
         /// <summary>
         /// 原价
@@ -71,7 +71,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("AssetPrice", value.ToString()); }
+            set { this.SetValue("AssetPrice", value); }
         }
         /// <summary>
         /// 数量
@@ -86,7 +86,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("Quantity", value.ToString()); }
+            set { this.SetValue("Quantity", value); }
         }
         /// <summary>
         /// 总额
@@ -101,7 +101,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("Amount", value.ToString()); }
+            set { this.SetValue("Amount", value); }
         }
         /// <summary>
         /// 备注
@@ -116,7 +116,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("Mark", value.ToString()); }
+            set { this.SetValue("Mark", value); }
         }
         /// <summary>
         /// 折旧方法
@@ -131,7 +131,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("DepreciationMethod", value.ToString()); }
+            set { this.SetValue("DepreciationMethod", value); }
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("NetSalvage", value.ToString()); }
+            set { this.SetValue("NetSalvage", value); }
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("AssetState", value.ToString()); }
+            set { this.SetValue("AssetState", value); }
         }
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("StartUseDate", value.ToString()); }
+            set { this.SetValue("StartUseDate", value); }
         }
 
 
@@ -212,7 +212,7 @@ namespace DBComTables.Asset
                 }
                 return null;
             }
-            set { this.SetValue("DepCode", value.ToString()); }
+            set { this.SetValue("DepCode", value); }
         }
         /// <summary>
         /// 删除标示

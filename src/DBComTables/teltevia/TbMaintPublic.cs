@@ -173,7 +173,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("RepairDate", value.ToString());
+				this.SetValue("RepairDate", value);
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("MaintDep", value.ToString());
+				this.SetValue("MaintDep", value);
 			}
 		}
 		/// <summary>
@@ -319,7 +319,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("UnitsName", value.ToString());
+                this.SetValue("UnitsName", value);
             }
         }
 
@@ -387,7 +387,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("MainStartDate", value.ToString());
+				this.SetValue("MainStartDate", value);
 			}
 		}
 		/// <summary>
@@ -407,7 +407,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("MainEndDate", value.ToString());
+				this.SetValue("MainEndDate", value);
 			}
 		}
 

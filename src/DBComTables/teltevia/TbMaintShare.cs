@@ -699,7 +699,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("SatisState", value.ToString());
+				this.SetValue("SatisState", value);
 			}
 		}
 		/// <summary>

@@ -143,7 +143,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("FeesDueDate", value.ToString());
+                this.SetValue("FeesDueDate", value);
             }
 
         }
@@ -165,7 +165,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("FeesStateDate", value.ToString());
+                this.SetValue("FeesStateDate", value);
             }
 
         }
@@ -187,7 +187,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("FeesEndDate", value.ToString());
+                this.SetValue("FeesEndDate", value);
             }
 
         }
@@ -209,7 +209,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("DueAmount", value.ToString());
+                this.SetValue("DueAmount", value);
             }
 
         }
@@ -231,7 +231,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("AccountsDueDate", value.ToString());
+                this.SetValue("AccountsDueDate", value);
             }
 
         }

@@ -121,7 +121,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("BCreDate", value.ToString());
+                this.SetValue("BCreDate", value);
             }
 
         }
@@ -253,7 +253,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("AuditDate", value.ToString());
+                this.SetValue("AuditDate", value);
             }
 
         }

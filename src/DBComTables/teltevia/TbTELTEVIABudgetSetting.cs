@@ -121,7 +121,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("DueDate", value.ToString());
+                this.SetValue("DueDate", value);
             }
 
         }
@@ -143,7 +143,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("BeginDate", value.ToString());
+                this.SetValue("BeginDate", value);
             }
 
         }
@@ -165,7 +165,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("EndDate", value.ToString());
+                this.SetValue("EndDate", value);
             }
 
         }
@@ -187,7 +187,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("Price", value.ToString());
+                this.SetValue("Price", value);
             }
 
         }
@@ -209,7 +209,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("Area", value.ToString());
+                this.SetValue("Area", value);
             }
 
         }
@@ -253,7 +253,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("IncreRate", value.ToString());
+                this.SetValue("IncreRate", value);
             }
 
         }

@@ -128,7 +128,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("ChangeDate", value.ToString()); }
+            set { SetValue("ChangeDate", value); }
         }
 
 

@@ -56,7 +56,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("DestDate");
                 return null;
             }
-            set { SetValue("DestDate", value.ToString()); }
+            set { SetValue("DestDate", value); }
         }
         /// <summary>
         ///客户名称
@@ -134,7 +134,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("DestArea");
                 return null;
             }
-            set { SetValue("DestArea", value.ToString()); }
+            set { SetValue("DestArea", value); }
         }
         /// <summary>
         ///金额
@@ -147,7 +147,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("DestAmount");
                 return null;
             }
-            set { SetValue("DestAmount", value.ToString()); }
+            set { SetValue("DestAmount", value); }
         }
         /// <summary>
         ///房屋单价
@@ -186,7 +186,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("RefundDestDate");
                 return null;
             }
-            set { SetValue("RefundDestDate", value.ToString()); }
+            set { SetValue("RefundDestDate", value); }
         }
         /// <summary>
         ///退定金金额
@@ -199,7 +199,7 @@ namespace DBComTables.TELTEVIA
                     return GetValue("RefundDestAmount");
                 return null;
             }
-            set { SetValue("RefundDestAmount", value.ToString()); }
+            set { SetValue("RefundDestAmount", value); }
         }
         /// <summary>
         ///退定金理由

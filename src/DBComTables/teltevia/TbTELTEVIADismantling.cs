@@ -96,7 +96,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("DismantlingDate", value.ToString()); }
+            set { SetValue("DismantlingDate", value); }
         }
 
 

@@ -192,7 +192,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("PmGetDate", value.ToString()); }
+            set { SetValue("PmGetDate", value); }
         }
 
 
@@ -352,7 +352,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("CreateDate", value.ToString()); }
+            set { SetValue("CreateDate", value); }
         }
 
 

@@ -112,7 +112,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("BeltStartDate", value.ToString()); }
+            set { SetValue("BeltStartDate", value); }
         }
 
 

@@ -117,7 +117,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("DealData", value.ToString()); }
+                set { SetValue("DealData", value); }
         } 
 /// <summary>                 /// 说明内容            
 ///</summary>
@@ -168,7 +168,7 @@ namespace DBComTables.TELTEVIA
                                 return null;
                         }
                 }
-                set { SetValue("DealAmount", value.ToString()); }
+                set { SetValue("DealAmount", value); }
         } 
 /// <summary>                 /// 历史收费标识            
 ///</summary>

@@ -171,7 +171,7 @@ namespace DBComTables.TELTEVIA
 					  
 			}
 			set {
-				this.SetValue("DealDate", value.ToString());
+				this.SetValue("DealDate", value);
 			}
 		}
         
@@ -302,7 +302,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("IsHanding", value.ToString());
+                this.SetValue("IsHanding", value);
             }
         }
 	

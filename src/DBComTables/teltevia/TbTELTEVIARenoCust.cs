@@ -173,7 +173,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("AdmiDate", value.ToString());
+                SetValue("AdmiDate", value);
             }
         }
 
@@ -249,7 +249,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("ExpRenoEndDate", value.ToString());
+                SetValue("ExpRenoEndDate", value);
             }
         }
 
@@ -268,7 +268,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("ActRenoEndDate", value.ToString());
+                SetValue("ActRenoEndDate", value);
             }
         }
 
@@ -800,7 +800,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("RenoChangeDate", value.ToString());
+                SetValue("RenoChangeDate", value);
             }
         }
 

@@ -228,7 +228,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("SignDate", value.ToString());
+                SetValue("SignDate", value);
             }
         }
         /// <summary>
@@ -249,7 +249,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("RentStartDate", value.ToString());
+                SetValue("RentStartDate", value);
             }
         }
         /// <summary>
@@ -270,7 +270,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("RentEndDate", value.ToString());
+                SetValue("RentEndDate", value);
             }
         }
         /// <summary>

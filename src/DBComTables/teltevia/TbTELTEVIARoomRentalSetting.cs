@@ -123,7 +123,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("StandardPrice", value.ToString());
+                SetValue("StandardPrice", value);
             }
         }
         /// <summary>
@@ -207,7 +207,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("RentalDate", value.ToString());
+                SetValue("RentalDate", value);
             }
         }
         /// <summary>

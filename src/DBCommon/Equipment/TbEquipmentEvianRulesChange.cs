@@ -97,7 +97,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("OldGenreStartDate", value.ToString());
+                this.SetValue("OldGenreStartDate", value);
             }
         } 
         /// <summary>
@@ -160,7 +160,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("OldFixGenreDate1", value.ToString());
+                this.SetValue("OldFixGenreDate1", value);
             } 
         }
         /// <summary>
@@ -181,7 +181,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("OldFixGenreDate2", value.ToString());
+                this.SetValue("OldFixGenreDate2", value);
             } 
         }
         /// <summary>
@@ -202,7 +202,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("OldFixGenreDate3", value.ToString());
+                this.SetValue("OldFixGenreDate3", value);
             } 
         }
         /// <summary>
@@ -223,7 +223,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("OldFixGenreDate4", value.ToString());
+                this.SetValue("OldFixGenreDate4", value);
             } 
         }
         /// <summary>
@@ -244,7 +244,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("GenreStartDate", value.ToString());
+                this.SetValue("GenreStartDate", value);
             } 
         }
         /// <summary>
@@ -307,7 +307,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("FixGenreDate1", value.ToString());
+                this.SetValue("FixGenreDate1", value);
             } 
         }
         /// <summary>
@@ -328,7 +328,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("FixGenreDate2", value.ToString());
+                this.SetValue("FixGenreDate2", value);
             } 
         }
         /// <summary>
@@ -349,7 +349,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("FixGenreDate3", value.ToString());
+                this.SetValue("FixGenreDate3", value);
             } 
         }
         /// <summary>
@@ -370,7 +370,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("FixGenreDate4", value.ToString());
+                this.SetValue("FixGenreDate4", value);
             } 
         }
         /// <summary>
@@ -433,7 +433,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("ChangeDate", value.ToString());
+                this.SetValue("ChangeDate", value);
             } 
         }
         /// <summary>

@@ -139,7 +139,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("DispDate", value.ToString());
+                this.SetValue("DispDate", value);
             } 
         }
         /// <summary>
@@ -244,7 +244,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("StartDate", value.ToString());
+                this.SetValue("StartDate", value);
             } 
         }
         /// <summary>
@@ -265,7 +265,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("EndDate", value.ToString());
+                this.SetValue("EndDate", value);
             } 
         }
         /// <summary>
@@ -370,7 +370,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                this.SetValue("AcceptanceDate", value.ToString());
+                this.SetValue("AcceptanceDate", value);
             } 
         }
         /// <summary>

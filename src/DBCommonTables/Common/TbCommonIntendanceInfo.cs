@@ -90,7 +90,7 @@ namespace DBComTables.Common
 		public string IssueDate
 		{
 			get { return (GetValue("IssueDate") == null || GetValue("IssueDate") == "" )? null: GetValue("IssueDate");}
-			set { SetValue("IssueDate", value.ToString()); }
+			set { SetValue("IssueDate", value); }
 		}
 				
 		/// <summary>

@@ -154,7 +154,7 @@ namespace DBComTables.WorkFlow
                 else
                     return null;
             }
-            set { SetValue("InstTime", value.ToString()); }
+            set { SetValue("InstTime", value); }
         }
         public string SignTime
         {
@@ -220,7 +220,7 @@ namespace DBComTables.WorkFlow
                 else
                     return null;
             }
-            set { SetValue("DisposeDepCode", value.ToString()); }
+            set { SetValue("DisposeDepCode", value); }
         }
         public int DisposeState
         {

@@ -344,7 +344,7 @@ namespace DBComTables.Personnel
 		public string RecruitDate
 		{
 			get{ if (GetValue("RecruitDate") != null && GetValue("RecruitDate")!="") { return GetValue("RecruitDate"); } else { return null; }}
-			set{ SetValue("RecruitDate", value.ToString());}
+			set{ SetValue("RecruitDate", value);}
 		}
         /// <summary>
         /// 招聘部门
@@ -434,7 +434,7 @@ namespace DBComTables.Personnel
 		public string DeleteDate
 		{
 			get{ if (GetValue("DeleteDate") != null && GetValue("DeleteDate")!="") { return GetValue("DeleteDate"); } else { return null; }}
-			set{ SetValue("DeleteDate", value.ToString());}
+			set{ SetValue("DeleteDate", value);}
 		}
         /// <summary>
         /// 辞职或离职原因
@@ -452,7 +452,7 @@ namespace DBComTables.Personnel
 		public string FamilyContext
 		{
 			get{ if (GetValue("FamilyContext") != null && GetValue("FamilyContext")!="") { return GetValue("FamilyContext"); } else { return null; }}
-			set{ SetValue("FamilyContext", value.ToString());}
+			set{ SetValue("FamilyContext", value);}
 		}
         /// <summary>
         /// 学习经历
@@ -461,7 +461,7 @@ namespace DBComTables.Personnel
 		public string StudySuffer
 		{
 			get{ if (GetValue("StudySuffer") != null && GetValue("StudySuffer")!="") { return GetValue("StudySuffer"); } else { return null; }}
-			set{ SetValue("StudySuffer", value.ToString());}
+			set{ SetValue("StudySuffer", value);}
 		}
         /// <summary>
         /// 工作经历
@@ -470,7 +470,7 @@ namespace DBComTables.Personnel
 		public string WorkAchievement
 		{
 			get{ if (GetValue("WorkAchievement") != null && GetValue("WorkAchievement")!="") { return GetValue("WorkAchievement"); } else { return null; }}
-			set{ SetValue("WorkAchievement", value.ToString());}
+			set{ SetValue("WorkAchievement", value);}
 		}
         /// <summary>
         /// 培训经历
@@ -479,7 +479,7 @@ namespace DBComTables.Personnel
 		public string JobSuffer
 		{
 			get{ if (GetValue("JobSuffer") != null && GetValue("JobSuffer")!="") { return GetValue("JobSuffer"); } else { return null; }}
-			set{ SetValue("JobSuffer", value.ToString());}
+			set{ SetValue("JobSuffer", value);}
 		}
         /// <summary>
         /// 兴趣爱好
@@ -488,7 +488,7 @@ namespace DBComTables.Personnel
 		public string InterestLove
 		{
 			get{ if (GetValue("InterestLove") != null && GetValue("InterestLove")!="") { return GetValue("InterestLove"); } else { return null; }}
-			set{ SetValue("InterestLove", value.ToString());}
+			set{ SetValue("InterestLove", value);}
 		}
         /// <summary>
         /// 变更记录
@@ -497,7 +497,7 @@ namespace DBComTables.Personnel
 		public string ChangeLog
 		{
 			get{ if (GetValue("ChangeLog") != null && GetValue("ChangeLog")!="") { return GetValue("ChangeLog"); } else { return null; }}
-			set{ SetValue("ChangeLog", value.ToString());}
+			set{ SetValue("ChangeLog", value);}
 		}
         /// <summary>
         /// 备注
@@ -515,7 +515,7 @@ namespace DBComTables.Personnel
 		public string PaperDate
 		{
 			get{ if (GetValue("PaperDate") != null && GetValue("PaperDate")!="") { return GetValue("PaperDate"); } else { return null; }}
-			set{ SetValue("PaperDate", value.ToString());}
+			set{ SetValue("PaperDate", value);}
 		}
         /// <summary>
         /// 产检情况
@@ -524,7 +524,7 @@ namespace DBComTables.Personnel
 		public string BabyCheckResult
 		{
 			get{ if (GetValue("BabyCheckResult") != null && GetValue("BabyCheckResult")!="") { return GetValue("BabyCheckResult"); } else { return null; }}
-			set{ SetValue("BabyCheckResult", value.ToString());}
+			set{ SetValue("BabyCheckResult", value);}
 		}
         /// <summary>
         /// 离职方式
@@ -533,7 +533,7 @@ namespace DBComTables.Personnel
 		public string DimissionType
 		{
 			get{ if (GetValue("DimissionType") != null && GetValue("DimissionType")!="") { return GetValue("DimissionType"); } else { return null; }}
-			set{ SetValue("DimissionType", value.ToString());}
+			set{ SetValue("DimissionType", value);}
 		}
         /// <summary>
         /// 预产日期
@@ -542,7 +542,7 @@ namespace DBComTables.Personnel
 		public string ChildBirthday
 		{
 			get{ if (GetValue("ChildBirthday") != null && GetValue("ChildBirthday")!="") { return GetValue("ChildBirthday"); } else { return null; }}
-			set{ SetValue("ChildBirthday", value.ToString());}
+			set{ SetValue("ChildBirthday", value);}
 		}
         /// <summary>
         /// 应转正日期(别名:FormalDateMust)
@@ -551,7 +551,7 @@ namespace DBComTables.Personnel
 		public string ShoudFormDate
 		{
 			get{ if (GetValue("ShoudFormDate") != null && GetValue("ShoudFormDate")!="") { return GetValue("ShoudFormDate"); } else { return null; }}
-			set{ SetValue("ShoudFormDate", value.ToString());}
+			set{ SetValue("ShoudFormDate", value);}
 		}
         /// <summary>
         /// 工资
@@ -560,7 +560,7 @@ namespace DBComTables.Personnel
 		public string WorkMoney
 		{
 			get{ if (GetValue("WorkMoney") != null && GetValue("WorkMoney")!="") { return GetValue("WorkMoney"); } else { return null; }}
-			set{ SetValue("WorkMoney", value.ToString());}
+			set{ SetValue("WorkMoney", value);}
 		}
         /// <summary>
         /// 变动原因
@@ -569,7 +569,7 @@ namespace DBComTables.Personnel
 		public string ChangeReason
 		{
 			get{ if (GetValue("ChangeReason") != null && GetValue("ChangeReason")!="") { return GetValue("ChangeReason"); } else { return null; }}
-			set{ SetValue("ChangeReason", value.ToString());}
+			set{ SetValue("ChangeReason", value);}
 		}
         /// <summary>
         /// 停保日期
@@ -578,7 +578,7 @@ namespace DBComTables.Personnel
 		public string CheckStopDate
 		{
 			get{ if (GetValue("CheckStopDate") != null && GetValue("CheckStopDate")!="") { return GetValue("CheckStopDate"); } else { return null; }}
-			set{ SetValue("CheckStopDate", value.ToString());}
+			set{ SetValue("CheckStopDate", value);}
 		}
         /// <summary>
         /// 离司日期
@@ -587,7 +587,7 @@ namespace DBComTables.Personnel
 		public string LeaveCompanyDate
 		{
 			get{ if (GetValue("LeaveCompanyDate") != null && GetValue("LeaveCompanyDate")!="") { return GetValue("LeaveCompanyDate"); } else { return null; }}
-			set{ SetValue("LeaveCompanyDate", value.ToString());}
+			set{ SetValue("LeaveCompanyDate", value);}
 		}
         /// <summary>
         /// 照片
@@ -596,7 +596,7 @@ namespace DBComTables.Personnel
 		public string Photo
 		{
 			get{ if (GetValue("Photo") != null && GetValue("Photo")!="") { return GetValue("Photo"); } else { return null; }}
-			set{ SetValue("Photo", value.ToString());}
+			set{ SetValue("Photo", value);}
 		}
         /// <summary>
         /// 离职原因
@@ -623,7 +623,7 @@ namespace DBComTables.Personnel
 		public string EntryDate
 		{
 			get{ if (GetValue("EntryDate") != null && GetValue("EntryDate")!="") { return GetValue("EntryDate"); } else { return null; }}
-			set{ SetValue("EntryDate", value.ToString());}
+			set{ SetValue("EntryDate", value);}
 		}
         /// <summary>
         /// 试用时间
@@ -641,7 +641,7 @@ namespace DBComTables.Personnel
 		public string FormalDate
 		{
 			get{ if (GetValue("FormalDate") != null && GetValue("FormalDate")!="") { return GetValue("FormalDate"); } else { return null; }}
-			set{ SetValue("FormalDate", value.ToString());}
+			set{ SetValue("FormalDate", value);}
 		}
         /// <summary>
         /// 离职日期
@@ -650,7 +650,7 @@ namespace DBComTables.Personnel
 		public string DimissionDate
 		{
 			get{ if (GetValue("DimissionDate") != null && GetValue("DimissionDate")!="") { return GetValue("DimissionDate"); } else { return null; }}
-			set{ SetValue("DimissionDate", value.ToString());}
+			set{ SetValue("DimissionDate", value);}
 		}
         /// <summary>
         /// 劳动服务年限

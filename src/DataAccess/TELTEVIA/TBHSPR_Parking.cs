@@ -179,7 +179,7 @@ namespace DBComTables.TELTEVIA
         public string ReserveSale
         {
             get { if (this.GetValue("ReserveSale") != null && this.GetValue("ReserveSale") != "") { return this.GetValue("ReserveSale").ToString(); } else { return null; } }
-            set { this.SetValue("ReserveSale", value.ToString()); }
+            set { this.SetValue("ReserveSale", value); }
         }
 
         /// <summary>

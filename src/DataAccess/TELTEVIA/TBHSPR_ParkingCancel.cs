@@ -111,7 +111,7 @@ namespace DBComTables.TELTEVIA
         public string UserCode
         {
             get { if (this.GetValue("UserCode") != null && this.GetValue("UserCode") != "") { return this.GetValue("UserCode"); } else { return null; } }
-            set { this.SetValue("UserCode", value.ToString()); }
+            set { this.SetValue("UserCode", value); }
         }
 
 		/// <summary>

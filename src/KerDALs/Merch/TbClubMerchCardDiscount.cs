@@ -269,7 +269,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("StartUseDate", value.ToString());
+                this.SetValue("StartUseDate", value);
             }
         }
 
@@ -291,7 +291,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("EndUseDate", value.ToString());
+                this.SetValue("EndUseDate", value);
             }
         }
 
@@ -313,7 +313,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("DelDate", value.ToString());
+                this.SetValue("DelDate", value);
             }
         }
 

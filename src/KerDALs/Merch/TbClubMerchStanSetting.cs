@@ -159,7 +159,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("ChangeDate", value.ToString());
+                this.SetValue("ChangeDate", value);
             }
         }
 

@@ -196,7 +196,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("ReceiptDate", value.ToString());
+                this.SetValue("ReceiptDate", value);
             }
         }
 
@@ -262,7 +262,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("PayAbleAmount", value.ToString());
+                this.SetValue("PayAbleAmount", value);
             }
         }
 
@@ -284,7 +284,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("PaidAmount", value.ToString());
+                this.SetValue("PaidAmount", value);
             }
         }
 
@@ -306,7 +306,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("ReceAbleAmount", value.ToString());
+                this.SetValue("ReceAbleAmount", value);
             }
         }
 
@@ -328,7 +328,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("ReceAmount", value.ToString());
+                this.SetValue("ReceAmount", value);
             }
         }
 
@@ -416,7 +416,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("RegDate", value.ToString());
+                this.SetValue("RegDate", value);
             }
         }
 

@@ -115,7 +115,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("Price", value.ToString());
+                this.SetValue("Price", value);
             }
         }
 
@@ -137,7 +137,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("Quantity", value.ToString());
+                this.SetValue("Quantity", value);
             }
         }
 
@@ -159,7 +159,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("Amount", value.ToString());
+                this.SetValue("Amount", value);
             }
         }
 
@@ -247,7 +247,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("IsHelpSaleValue", value.ToString());
+                this.SetValue("IsHelpSaleValue", value);
             }
         }
 

@@ -71,7 +71,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("OrganCode", value.ToString());
+                this.SetValue("OrganCode", value);
             }
         }
 
@@ -93,7 +93,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("PlanNum", value.ToString());
+                this.SetValue("PlanNum", value);
             }
         }
 
@@ -115,7 +115,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("PlanName", value.ToString());
+                this.SetValue("PlanName", value);
             }
         }
 
@@ -137,7 +137,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("PlanDate", value.ToString());
+                this.SetValue("PlanDate", value);
             }
         }
 
@@ -159,7 +159,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("PlanUser", value.ToString());
+                this.SetValue("PlanUser", value);
             }
         }
 
@@ -181,7 +181,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("PurchaseReceiptNum", value.ToString());
+                this.SetValue("PurchaseReceiptNum", value);
             }
         }
 
@@ -203,7 +203,7 @@ namespace DBComTables.Club
             }
             set
             {
-                this.SetValue("CheckUser", value.ToString());
+                this.SetValue("CheckUser", value);
             }
         }
 

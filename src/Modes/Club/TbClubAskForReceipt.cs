@@ -137,7 +137,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("ReceiptDate", value.ToString());
+                base.SetValue("ReceiptDate", value);
             }
 
             get
@@ -199,7 +199,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("PayAbleAmount", value.ToString());
+                base.SetValue("PayAbleAmount", value);
             }
 
             get
@@ -218,7 +218,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("PaidAmount", value.ToString());
+                base.SetValue("PaidAmount", value);
             }
 
             get
@@ -237,7 +237,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("ReceAbleAmount", value.ToString());
+                base.SetValue("ReceAbleAmount", value);
             }
 
             get
@@ -256,7 +256,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("ReceAmount", value.ToString());
+                base.SetValue("ReceAmount", value);
             }
 
             get
@@ -332,7 +332,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("RegDate", value.ToString());
+                base.SetValue("RegDate", value);
             }
 
             get

@@ -81,7 +81,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("Price", value.ToString());
+                base.SetValue("Price", value);
             }
 
             get
@@ -100,7 +100,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("Quantity", value.ToString());
+                base.SetValue("Quantity", value);
             }
 
             get
@@ -119,7 +119,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("Amount", value.ToString());
+                base.SetValue("Amount", value);
             }
 
             get
@@ -196,7 +196,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("IsHelpSaleValue", value.ToString());
+                base.SetValue("IsHelpSaleValue", value);
             }
 
             get
@@ -215,7 +215,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("SafeStoreCount", value.ToString());
+                base.SetValue("SafeStoreCount", value);
             }
 
             get
@@ -234,7 +234,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("MonthOutQuantity", value.ToString());
+                base.SetValue("MonthOutQuantity", value);
             }
 
             get
@@ -253,7 +253,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("RealStoreCount", value.ToString());
+                base.SetValue("RealStoreCount", value);
             }
 
             get
@@ -291,7 +291,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("IsArrive", value.ToString());
+                base.SetValue("IsArrive", value);
             }
 
             get
@@ -310,7 +310,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("PlanMoney", value.ToString());
+                base.SetValue("PlanMoney", value);
             }
 
             get
@@ -329,7 +329,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("PlanQuantity", value.ToString());
+                base.SetValue("PlanQuantity", value);
             }
 
             get
@@ -352,7 +352,7 @@ namespace DBComTables.Club
         {
             set
             {
-                base.SetValue("BuyType", value.ToString());
+                base.SetValue("BuyType", value);
             }
 
             get

@@ -61,7 +61,7 @@ namespace DBComTables.Common
         {
             set
             {
-                base.SetValue("Content", value.ToString());
+                base.SetValue("Content", value);
             }
 
             get
@@ -100,7 +100,7 @@ namespace DBComTables.Common
         {
             set
             {
-                base.SetValue("IssueDate", value.ToString());
+                base.SetValue("IssueDate", value);
             }
 
             get

@@ -61,7 +61,7 @@ namespace DBComTables.Common
         {
             set
             {
-                base.SetValue("Content", value.ToString());
+                base.SetValue("Content", value);
             }
 
             get

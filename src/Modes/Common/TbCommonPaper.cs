@@ -99,7 +99,7 @@ namespace DBComTables.Common
         {
             set
             {
-                base.SetValue("Content", value.ToString());
+                base.SetValue("Content", value);
             }
 
             get
@@ -137,7 +137,7 @@ namespace DBComTables.Common
         {
             set
             {
-                base.SetValue("IssueDate", value.ToString());
+                base.SetValue("IssueDate", value);
             }
 
             get

@@ -101,7 +101,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("HNum", value.ToString());
+                base.SetValue("HNum", value);
             }
             get
             {
@@ -123,7 +123,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("HBeginDate", value.ToString());
+                base.SetValue("HBeginDate", value);
             }
             get
             {
@@ -145,7 +145,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("HEndDate", value.ToString());
+                base.SetValue("HEndDate", value);
             }
             get
             {

@@ -57,7 +57,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("HBeginLen", value.ToString());
+                base.SetValue("HBeginLen", value);
             }
             get
             {
@@ -79,7 +79,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("HEndLen", value.ToString());
+                base.SetValue("HEndLen", value);
             }
             get
             {
@@ -101,7 +101,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("HNum", value.ToString());
+                base.SetValue("HNum", value);
             }
             get
             {

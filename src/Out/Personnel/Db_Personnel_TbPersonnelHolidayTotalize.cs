@@ -101,7 +101,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("HNums", value.ToString());
+                base.SetValue("HNums", value);
             }
             get
             {
@@ -123,7 +123,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("BeginDate", value.ToString());
+                base.SetValue("BeginDate", value);
             }
             get
             {
@@ -145,7 +145,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("EndDate", value.ToString());
+                base.SetValue("EndDate", value);
             }
             get
             {

@@ -145,7 +145,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("SingerMoney", value.ToString());
+                base.SetValue("SingerMoney", value);
             }
             get
             {
@@ -167,7 +167,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("CompanyMoney", value.ToString());
+                base.SetValue("CompanyMoney", value);
             }
             get
             {

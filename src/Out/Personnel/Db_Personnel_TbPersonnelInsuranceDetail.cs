@@ -123,7 +123,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("Money", value.ToString());
+                base.SetValue("Money", value);
             }
             get
             {
@@ -145,7 +145,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("CompanyMoney", value.ToString());
+                base.SetValue("CompanyMoney", value);
             }
             get
             {

@@ -57,7 +57,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("OrganCode", value.ToString());
+                base.SetValue("OrganCode", value);
             }
             get
             {
@@ -123,7 +123,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("BaseMoney", value.ToString());
+                base.SetValue("BaseMoney", value);
             }
             get
             {
@@ -145,7 +145,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("CompanyRate", value.ToString());
+                base.SetValue("CompanyRate", value);
             }
             get
             {
@@ -167,7 +167,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("PersonalRate", value.ToString());
+                base.SetValue("PersonalRate", value);
             }
             get
             {
@@ -211,7 +211,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("AppendMoney", value.ToString());
+                base.SetValue("AppendMoney", value);
             }
             get
             {
@@ -233,7 +233,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("MatchingState", value.ToString());
+                base.SetValue("MatchingState", value);
             }
             get
             {
@@ -255,7 +255,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("MatchingBase", value.ToString());
+                base.SetValue("MatchingBase", value);
             }
             get
             {
@@ -277,7 +277,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("MatchingDetail", value.ToString());
+                base.SetValue("MatchingDetail", value);
             }
             get
             {

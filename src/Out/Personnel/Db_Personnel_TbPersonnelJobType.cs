@@ -57,7 +57,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("OrganCode", value.ToString());
+                base.SetValue("OrganCode", value);
             }
             get
             {

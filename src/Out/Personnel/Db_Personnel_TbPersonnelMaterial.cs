@@ -101,7 +101,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("PaymentDate", value.ToString());
+                base.SetValue("PaymentDate", value);
             }
             get
             {
@@ -123,7 +123,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("ReturnDate", value.ToString());
+                base.SetValue("ReturnDate", value);
             }
             get
             {

@@ -167,7 +167,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("Memo", value.ToString());
+                base.SetValue("Memo", value);
             }
             get
             {
@@ -189,7 +189,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("Price", value.ToString());
+                base.SetValue("Price", value);
             }
             get
             {

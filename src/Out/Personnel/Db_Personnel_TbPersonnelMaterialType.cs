@@ -79,7 +79,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("Memo", value.ToString());
+                base.SetValue("Memo", value);
             }
             get
             {
@@ -101,7 +101,7 @@ namespace DBComTables.Personnel
         {
             set
             {
-                base.SetValue("OrganCode", value.ToString());
+                base.SetValue("OrganCode", value);
             }
             get
             {

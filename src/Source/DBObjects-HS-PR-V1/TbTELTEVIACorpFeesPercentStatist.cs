@@ -97,7 +97,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("BefDebts", value.ToString()); }
+			set{ SetValue("BefDebts", value); }
 		}
 
 		//DueAmount
@@ -111,7 +111,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("DueAmount", value.ToString()); }
+			set{ SetValue("DueAmount", value); }
 		}
 
 		//CurPaidBefAmount
@@ -125,7 +125,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("CurPaidBefAmount", value.ToString()); }
+			set{ SetValue("CurPaidBefAmount", value); }
 		}
 
 		//CurOffsetBefAmount
@@ -139,7 +139,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("CurOffsetBefAmount", value.ToString()); }
+			set{ SetValue("CurOffsetBefAmount", value); }
 		}
 
 		//CurWaivBefAmount
@@ -153,7 +153,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("CurWaivBefAmount", value.ToString()); }
+			set{ SetValue("CurWaivBefAmount", value); }
 		}
 
 		//CurPaidCurAmount
@@ -167,7 +167,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("CurPaidCurAmount", value.ToString()); }
+			set{ SetValue("CurPaidCurAmount", value); }
 		}
 
 		//CurOffsetCurAmount
@@ -181,7 +181,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("CurOffsetCurAmount", value.ToString()); }
+			set{ SetValue("CurOffsetCurAmount", value); }
 		}
 
 		//CurWaivCurAmount
@@ -195,7 +195,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("CurWaivCurAmount", value.ToString()); }
+			set{ SetValue("CurWaivCurAmount", value); }
 		}
 
 		//CurPaidAfterAmount
@@ -209,7 +209,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("CurPaidAfterAmount", value.ToString()); }
+			set{ SetValue("CurPaidAfterAmount", value); }
 		}
 
 		//EndCurPaidAmount
@@ -223,7 +223,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("EndCurPaidAmount", value.ToString()); }
+			set{ SetValue("EndCurPaidAmount", value); }
 		}
 
 		//EndCurOffsetAmount
@@ -237,7 +237,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("EndCurOffsetAmount", value.ToString()); }
+			set{ SetValue("EndCurOffsetAmount", value); }
 		}
 
 		//EndCurWaivAmount
@@ -251,7 +251,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("EndCurWaivAmount", value.ToString()); }
+			set{ SetValue("EndCurWaivAmount", value); }
 		}
 
 		//EndCurDebtsAmount
@@ -265,7 +265,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("EndCurDebtsAmount", value.ToString()); }
+			set{ SetValue("EndCurDebtsAmount", value); }
 		}
 
 		//EndCurRefundAmount
@@ -279,7 +279,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("EndCurRefundAmount", value.ToString()); }
+			set{ SetValue("EndCurRefundAmount", value); }
 		}
 
 		//PreCAmount
@@ -293,7 +293,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("PreCAmount", value.ToString()); }
+			set{ SetValue("PreCAmount", value); }
 		}
 
 		//BefDebtsTotal
@@ -307,7 +307,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("BefDebtsTotal", value.ToString()); }
+			set{ SetValue("BefDebtsTotal", value); }
 		}
 
 		//DueAmountTotal
@@ -321,7 +321,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("DueAmountTotal", value.ToString()); }
+			set{ SetValue("DueAmountTotal", value); }
 		}
 
 		//PaidAmountTotal
@@ -335,7 +335,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("PaidAmountTotal", value.ToString()); }
+			set{ SetValue("PaidAmountTotal", value); }
 		}
 
 		//OffsetAmountTotal
@@ -349,7 +349,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("OffsetAmountTotal", value.ToString()); }
+			set{ SetValue("OffsetAmountTotal", value); }
 		}
 
 		//WaivAmountTotal
@@ -363,7 +363,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("WaivAmountTotal", value.ToString()); }
+			set{ SetValue("WaivAmountTotal", value); }
 		}
 
 		//DebtsAmountTotal
@@ -377,7 +377,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("DebtsAmountTotal", value.ToString()); }
+			set{ SetValue("DebtsAmountTotal", value); }
 		}
 
 		//DelAmount
@@ -391,7 +391,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("DelAmount", value.ToString()); }
+			set{ SetValue("DelAmount", value); }
 		}
 
 		//FeesRate
@@ -405,7 +405,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("FeesRate", value.ToString()); }
+			set{ SetValue("FeesRate", value); }
 		}
 
 		//FeesBackRate
@@ -419,7 +419,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("FeesBackRate", value.ToString()); }
+			set{ SetValue("FeesBackRate", value); }
 		}
 
 		//SQLEx

@@ -134,7 +134,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("FrzDate", value.ToString());
+                SetValue("FrzDate", value);
             }
 		}
 		/// <summary>
@@ -197,7 +197,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("UnFrzDate", value.ToString());
+                SetValue("UnFrzDate", value);
             }
 		}
 		public int IsDelete

@@ -140,7 +140,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("FeesDueDate", value.ToString());
+                SetValue("FeesDueDate", value);
             }
 		}
 		public string FeesStateDate
@@ -158,7 +158,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("FeesStateDate", value.ToString());
+                SetValue("FeesStateDate", value);
             }
 		}
 		public string FeesEndDate
@@ -176,7 +176,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("FeesEndDate", value.ToString());
+                SetValue("FeesEndDate", value);
             }
 		}
 		public string DueAmount
@@ -194,7 +194,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("DueAmount", value.ToString());
+                SetValue("DueAmount", value);
             }
 		}
 		public string DebtsAmount
@@ -212,7 +212,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("DebtsAmount", value.ToString());
+                SetValue("DebtsAmount", value);
             }
 		}
 		public string WaivAmount
@@ -230,7 +230,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("WaivAmount", value.ToString());
+                SetValue("WaivAmount", value);
             }
 		}
 		public string PrecAmount
@@ -248,7 +248,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("PrecAmount", value.ToString());
+                SetValue("PrecAmount", value);
             }
 		}
 		public string PaidAmount
@@ -266,7 +266,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("PaidAmount", value.ToString());
+                SetValue("PaidAmount", value);
             }
 		}
 		public string RefundAmount
@@ -284,7 +284,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("RefundAmount", value.ToString());
+                SetValue("RefundAmount", value);
             }
 		}
 		public int IsAudit
@@ -482,7 +482,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("AccountsDueDate", value.ToString());
+                SetValue("AccountsDueDate", value);
             }
 		}
 		public long HandID
@@ -536,7 +536,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("CalcAmount", value.ToString());
+                SetValue("CalcAmount", value);
             }
 		}
 		public string CalcAmount2
@@ -554,7 +554,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("CalcAmount2", value.ToString());
+                SetValue("CalcAmount2", value);
             }
 		}
 		public long IncidentID
@@ -644,7 +644,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("ChanegeTime", value.ToString());
+                SetValue("ChanegeTime", value);
             }
 		}
 		public string UserCode

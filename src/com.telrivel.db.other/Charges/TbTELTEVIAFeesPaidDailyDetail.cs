@@ -68,7 +68,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("LogUserCode", value.ToString());
+                SetValue("LogUserCode", value);
             }
 		}
 		public int BuildSNum
@@ -176,7 +176,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("FeesDueDate", value.ToString());
+                SetValue("FeesDueDate", value);
             }
 		}
 		public string ChargeDate
@@ -194,7 +194,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("ChargeDate", value.ToString());
+                SetValue("ChargeDate", value);
             }
 		}
 		public string ChargeAmount
@@ -212,7 +212,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("ChargeAmount", value.ToString());
+                SetValue("ChargeAmount", value);
             }
 		}
 		public string LateFeeAmount
@@ -230,7 +230,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("LateFeeAmount", value.ToString());
+                SetValue("LateFeeAmount", value);
             }
 		}
 		public string UserCode
@@ -266,7 +266,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("BillsSign", value.ToString());
+                SetValue("BillsSign", value);
             }
 		}
 		public string ChargeMode
@@ -284,7 +284,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("ChargeMode", value.ToString());
+                SetValue("ChargeMode", value);
             }
 		}
 		public string FeesMemo
@@ -302,7 +302,7 @@ namespace DBComTables.Charges
 			}
 			set
             {
-                SetValue("FeesMemo", value.ToString());
+                SetValue("FeesMemo", value);
             }
 		}
 		/// <summary>

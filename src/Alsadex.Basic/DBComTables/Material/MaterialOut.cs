@@ -111,7 +111,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("OutAmount", value.ToString());
+                this.SetValue("OutAmount", value);
             }
         }
         /// <summary>
@@ -129,7 +129,7 @@ namespace DBComTables.Material
             }
             set
             {
-                this.SetValue("OutUnitPrice", value.ToString());
+                this.SetValue("OutUnitPrice", value);
             }
         }
         /// <summary>

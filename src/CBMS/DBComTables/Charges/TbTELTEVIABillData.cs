@@ -259,7 +259,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("IssueDate", value.ToString());
+                SetValue("IssueDate", value);
             }
         }
         
@@ -347,7 +347,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("CheckDate", value.ToString());
+                SetValue("CheckDate", value);
             }
         }
         

@@ -194,7 +194,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("ExChangeDateTime", value.ToString());
+                SetValue("ExChangeDateTime", value);
             }
         }
         

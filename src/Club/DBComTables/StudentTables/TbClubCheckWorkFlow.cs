@@ -80,7 +80,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("AuditType", value.ToString());
+				SetValue("AuditType", value);
 			}
 		}
         /// <summary>
@@ -116,7 +116,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("OrganCode", value.ToString());
+				SetValue("OrganCode", value);
 			}
 		}
         /// <summary>

@@ -44,7 +44,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("InfoId", value.ToString());
+				SetValue("InfoId", value);
 			}
 		}
         /// <summary>
@@ -62,7 +62,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("AuditType", value.ToString());
+				SetValue("AuditType", value);
 			}
 		}
         /// <summary>
@@ -80,7 +80,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("KeyRpId", value.ToString());
+				SetValue("KeyRpId", value);
 			}
 		}
         /// <summary>
@@ -98,7 +98,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("Content", value.ToString());
+				SetValue("Content", value);
 			}
 		}
         /// <summary>
@@ -116,7 +116,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("UserCode", value.ToString());
+				SetValue("UserCode", value);
 			}
 		}
         /// <summary>
@@ -134,7 +134,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("CheckDate", value.ToString());
+				SetValue("CheckDate", value);
 			}
 		}
         /// <summary>
@@ -152,7 +152,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("RoleCode", value.ToString());
+				SetValue("RoleCode", value);
 			}
 		}
         /// <summary>
@@ -170,7 +170,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("OrderId", value.ToString());
+				SetValue("OrderId", value);
 			}
 		}
         /// <summary>

@@ -206,7 +206,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("ReserveDate", value.ToString());
+				SetValue("ReserveDate", value);
 			}
 		}
         /// <summary>
@@ -224,7 +224,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("KeepDate", value.ToString());
+				SetValue("KeepDate", value);
 			}
 		}
         /// <summary>
@@ -242,7 +242,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("OpenDate", value.ToString());
+				SetValue("OpenDate", value);
 			}
 		}
         /// <summary>
@@ -260,7 +260,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("LeaveDate", value.ToString());
+				SetValue("LeaveDate", value);
 			}
 		}
         /// <summary>
@@ -278,7 +278,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("RegDate", value.ToString());
+				SetValue("RegDate", value);
 			}
 		}
         /// <summary>
@@ -296,7 +296,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("PreStoredAmount", value.ToString());
+				SetValue("PreStoredAmount", value);
 			}
 		}
         /// <summary>
@@ -314,7 +314,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("ConsAmount", value.ToString());
+				SetValue("ConsAmount", value);
 			}
 		}
         /// <summary>
@@ -332,7 +332,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("DiscountAmount", value.ToString());
+				SetValue("DiscountAmount", value);
 			}
 		}
         /// <summary>
@@ -350,7 +350,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("RefundAmount", value.ToString());
+				SetValue("RefundAmount", value);
 			}
 		}
         /// <summary>
@@ -440,7 +440,7 @@ namespace DBComTables.Club
 
 			set
 			{
-				SetValue("DelDate", value.ToString());
+				SetValue("DelDate", value);
 			}
 		}
         /// <summary>

@@ -60,7 +60,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("RecknoStateDate", value.ToString());
+                SetValue("RecknoStateDate", value);
             }
         }
 
@@ -76,7 +76,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("RecknoEndDate", value.ToString());
+                SetValue("RecknoEndDate", value);
             }
         }
 
@@ -284,7 +284,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("RecknoDate", value.ToString());
+                SetValue("RecknoDate", value);
             }
         }
 
@@ -300,7 +300,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("RepealDate", value.ToString());
+                SetValue("RepealDate", value);
             }
         }
 

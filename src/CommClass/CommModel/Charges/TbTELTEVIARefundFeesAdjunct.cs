@@ -43,7 +43,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("RefundFeesID", value.ToString());
+                SetValue("RefundFeesID", value);
             }
         }
 

@@ -91,7 +91,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("RefundAmount", value.ToString());
+                SetValue("RefundAmount", value);
             }
         }
 
@@ -107,7 +107,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("WithholdAmount", value.ToString());
+                SetValue("WithholdAmount", value);
             }
         }
 
@@ -139,7 +139,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("RefundDate", value.ToString());
+                SetValue("RefundDate", value);
             }
         }
 

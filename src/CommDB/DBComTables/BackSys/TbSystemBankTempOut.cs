@@ -175,7 +175,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                this.SetValue("ActAllDueAmount", value.ToString());
+                this.SetValue("ActAllDueAmount", value);
             }
         }
 

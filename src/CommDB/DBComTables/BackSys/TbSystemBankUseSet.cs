@@ -118,7 +118,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                this.SetValue("OpenDate", value.ToString());
+                this.SetValue("OpenDate", value);
             }
         }
 

@@ -603,7 +603,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("MainStartDate", value.ToString());
+                base.SetValue("MainStartDate", value);
             }
         }
 
@@ -625,7 +625,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("MainEndDate", value.ToString());
+                base.SetValue("MainEndDate", value);
             }
         }
 
@@ -1440,7 +1440,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("ReceivingDate", value.ToString());
+                base.SetValue("ReceivingDate", value);
             }
         }
 
@@ -1462,7 +1462,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("ArriveData", value.ToString());
+                base.SetValue("ArriveData", value);
             }
         }
 
@@ -1550,7 +1550,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("KPToSMTime", value.ToString());
+                base.SetValue("KPToSMTime", value);
             }
         }
 

@@ -57,7 +57,7 @@ namespace DBComTables.TELTEVIA
         public string FeesDueDate
         {
             get { if (this.GetValue("FeesDueDate") != null && this.GetValue("FeesDueDate") != "") { return this.GetValue("FeesDueDate"); } else { return null; } }
-            set { this.SetValue("FeesDueDate", value.ToString()); }
+            set { this.SetValue("FeesDueDate", value); }
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace DBComTables.TELTEVIA
         public string FeesStateDate
         {
             get { if (this.GetValue("FeesStateDate") != null && this.GetValue("FeesStateDate") != "") { return this.GetValue("FeesStateDate"); } else { return null; } }
-            set { this.SetValue("FeesStateDate", value.ToString()); }
+            set { this.SetValue("FeesStateDate", value); }
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace DBComTables.TELTEVIA
         public string FeesEndDate
         {
             get { if (this.GetValue("FeesEndDate") != null && this.GetValue("FeesEndDate") != "") { return this.GetValue("FeesEndDate"); } else { return null; } }
-            set { this.SetValue("FeesEndDate", value.ToString()); }
+            set { this.SetValue("FeesEndDate", value); }
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace DBComTables.TELTEVIA
         public string DueAmount
         {
             get { if (this.GetValue("DueAmount") != null && this.GetValue("DueAmount") != "") { return this.GetValue("DueAmount"); } else { return null; } }
-            set { this.SetValue("DueAmount", value.ToString()); }
+            set { this.SetValue("DueAmount", value); }
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace DBComTables.TELTEVIA
         public string DebtsAmount
         {
             get { if (this.GetValue("DebtsAmount") != null && this.GetValue("DebtsAmount") != "") { return this.GetValue("DebtsAmount"); } else { return null; } }
-            set { this.SetValue("DebtsAmount", value.ToString()); }
+            set { this.SetValue("DebtsAmount", value); }
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace DBComTables.TELTEVIA
         public string AccountsDueDate
         {
             get { if (this.GetValue("AccountsDueDate") != null && this.GetValue("AccountsDueDate") != "") { return this.GetValue("AccountsDueDate"); } else { return null; } }
-            set { this.SetValue("AccountsDueDate", value.ToString()); }
+            set { this.SetValue("AccountsDueDate", value); }
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace DBComTables.TELTEVIA
         public string CalcAmount
         {
             get { if (this.GetValue("CalcAmount") != null && this.GetValue("CalcAmount") != "") { return this.GetValue("CalcAmount"); } else { return null; } }
-            set { this.SetValue("CalcAmount", value.ToString()); }
+            set { this.SetValue("CalcAmount", value); }
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace DBComTables.TELTEVIA
         public string CalcAmount2
         {
             get { if (this.GetValue("CalcAmount2") != null && this.GetValue("CalcAmount2") != "") { return this.GetValue("CalcAmount2"); } else { return null; } }
-            set { this.SetValue("CalcAmount2", value.ToString()); }
+            set { this.SetValue("CalcAmount2", value); }
         }
 
         /// <summary>

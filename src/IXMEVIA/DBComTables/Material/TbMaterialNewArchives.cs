@@ -195,7 +195,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("Memo", value.ToString());
+                SetValue("Memo", value);
 
             }
         }

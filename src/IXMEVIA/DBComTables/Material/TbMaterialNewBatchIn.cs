@@ -136,7 +136,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("InDate", value.ToString());
+                SetValue("InDate", value);
 
             }
         }
@@ -214,7 +214,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("AmountSum", value.ToString());
+                SetValue("AmountSum", value);
 
             }
         }
@@ -233,7 +233,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("InTotal", value.ToString());
+                SetValue("InTotal", value);
 
             }
         }

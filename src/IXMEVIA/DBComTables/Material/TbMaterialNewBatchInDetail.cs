@@ -116,7 +116,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("InAmount", value.ToString());
+                SetValue("InAmount", value);
 
             }
         }
@@ -136,7 +136,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("InUnitPrice", value.ToString());
+                SetValue("InUnitPrice", value);
 
             }
         }

@@ -135,7 +135,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("InAmount", value.ToString());
+                SetValue("InAmount", value);
 
             }
         }
@@ -155,7 +155,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("InUnitPrice", value.ToString());
+                SetValue("InUnitPrice", value);
 
             }
         }
@@ -194,7 +194,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("OutDate", value.ToString());
+                SetValue("OutDate", value);
 
             }
         }

@@ -156,7 +156,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("Price", value.ToString());
+                SetValue("Price", value);
 
             }
         }
@@ -175,7 +175,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("Volume", value.ToString());
+                SetValue("Volume", value);
 
             }
         }
@@ -195,7 +195,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("Amount", value.ToString());
+                SetValue("Amount", value);
 
             }
         }

@@ -137,7 +137,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("ApplyDate", value.ToString());
+                SetValue("ApplyDate", value);
 
             }
         }
@@ -236,7 +236,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("NetStartDate", value.ToString());
+                SetValue("NetStartDate", value);
 
             }
         }
@@ -256,7 +256,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("NetEndDate", value.ToString());
+                SetValue("NetEndDate", value);
 
             }
         }

@@ -175,7 +175,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("BillsDate", value.ToString());
+                SetValue("BillsDate", value);
             }
         }
 
@@ -701,7 +701,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("ReferDate", value.ToString());
+                SetValue("ReferDate", value);
             }
         }
 
@@ -747,7 +747,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("AuditDate", value.ToString());
+                SetValue("AuditDate", value);
             }
         }
 

@@ -123,7 +123,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("UserCode", value.ToString());
+                SetValue("UserCode", value);
             }
         }
 
@@ -146,7 +146,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("OperatorCode", value.ToString());
+                SetValue("OperatorCode", value);
             }
         }
 
@@ -169,7 +169,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("CostName", value.ToString());
+                SetValue("CostName", value);
             }
         }
         /// <summary>
@@ -190,7 +190,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("BefAmount", value.ToString());
+                SetValue("BefAmount", value);
             }
         }
 
@@ -213,7 +213,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("NowAmount", value.ToString());
+                SetValue("NowAmount", value);
             }
         }
 
@@ -236,7 +236,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("AffAmount", value.ToString());
+                SetValue("AffAmount", value);
             }
         }
 
@@ -259,7 +259,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("PrecAmount", value.ToString());
+                SetValue("PrecAmount", value);
             }
         }
 
@@ -282,7 +282,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("SumAmount", value.ToString());
+                SetValue("SumAmount", value);
             }
         }
 
@@ -305,7 +305,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("OffsetAmount", value.ToString());
+                SetValue("OffsetAmount", value);
             }
         }
         /// <summary>
@@ -326,7 +326,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("WaivAmount", value.ToString());
+                SetValue("WaivAmount", value);
             }
         }
 
@@ -349,7 +349,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("PaidAmount", value.ToString());
+                SetValue("PaidAmount", value);
             }
         }
 

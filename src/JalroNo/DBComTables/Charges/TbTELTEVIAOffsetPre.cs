@@ -125,7 +125,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("PreDate", value.ToString());
+                SetValue("PreDate", value);
             }
         }
 
@@ -263,7 +263,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("AuditDate", value.ToString());
+                SetValue("AuditDate", value);
             }
         }
 

@@ -169,7 +169,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                SetValue("FeesDueDate", value.ToString());
+                SetValue("FeesDueDate", value);
             }
         }
 

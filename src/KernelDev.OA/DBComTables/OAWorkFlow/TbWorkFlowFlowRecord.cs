@@ -125,7 +125,7 @@ namespace DBComTables.OAWorkFlow
             }
             set 
             {
-                SetValue("WorkDate",value.ToString());
+                SetValue("WorkDate",value);
             }            
         
         }

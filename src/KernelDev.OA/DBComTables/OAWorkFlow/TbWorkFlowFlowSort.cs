@@ -81,7 +81,7 @@ namespace DBComTables.OAWorkFlow
             }
             set 
             {
-                SetValue("FlowSortName",value.ToString());
+                SetValue("FlowSortName",value);
             }            
         
         }
@@ -147,7 +147,7 @@ namespace DBComTables.OAWorkFlow
             }
             set 
             {
-                SetValue("DocumentUrl",value.ToString());
+                SetValue("DocumentUrl",value);
             }            
         
         }
@@ -191,7 +191,7 @@ namespace DBComTables.OAWorkFlow
             }
             set 
             {
-                SetValue("UseStartDate",value.ToString());
+                SetValue("UseStartDate",value);
             }            
         
         }
@@ -213,7 +213,7 @@ namespace DBComTables.OAWorkFlow
             }
             set 
             {
-                SetValue("UseEndDate",value.ToString());
+                SetValue("UseEndDate",value);
             }            
         
         }
@@ -235,7 +235,7 @@ namespace DBComTables.OAWorkFlow
             }
             set 
             {
-                SetValue("UseUserList",value.ToString());
+                SetValue("UseUserList",value);
             }            
         
         }
@@ -257,7 +257,7 @@ namespace DBComTables.OAWorkFlow
             }
             set 
             {
-                SetValue("UseUserNameList",value.ToString());
+                SetValue("UseUserNameList",value);
             }            
         
         }
@@ -279,7 +279,7 @@ namespace DBComTables.OAWorkFlow
             }
             set 
             {
-                SetValue("Filter",value.ToString());
+                SetValue("Filter",value);
             }            
         
         }

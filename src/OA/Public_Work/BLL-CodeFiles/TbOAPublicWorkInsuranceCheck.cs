@@ -103,7 +103,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("Title", value.ToString());
+                base.SetValue("Title", value);
             }
         }
 
@@ -147,7 +147,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("HandleContent", value.ToString());
+                base.SetValue("HandleContent", value);
             }
         }
 
@@ -169,7 +169,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("HandleDate", value.ToString());
+                base.SetValue("HandleDate", value);
             }
         }
 
@@ -191,7 +191,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("WorkStartDate", value.ToString());
+                base.SetValue("WorkStartDate", value);
             }
         }
 
@@ -213,7 +213,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("DocumentUrl", value.ToString());
+                base.SetValue("DocumentUrl", value);
             }
         }
 
@@ -235,7 +235,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("BeforeClassRole", value.ToString());
+                base.SetValue("BeforeClassRole", value);
             }
         }
 
@@ -257,7 +257,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("AfterClassRole", value.ToString());
+                base.SetValue("AfterClassRole", value);
             }
         }
 
@@ -301,7 +301,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("NatureList", value.ToString());
+                base.SetValue("NatureList", value);
             }
         }
 
@@ -323,7 +323,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("LeaveDays", value.ToString());
+                base.SetValue("LeaveDays", value);
             }
         }
 
@@ -345,7 +345,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("StartDate", value.ToString());
+                base.SetValue("StartDate", value);
             }
         }
 
@@ -367,7 +367,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("EndDate", value.ToString());
+                base.SetValue("EndDate", value);
             }
         }
 
@@ -389,7 +389,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("HandleType", value.ToString());
+                base.SetValue("HandleType", value);
             }
         }
 
@@ -411,7 +411,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("BeforeDepart", value.ToString());
+                base.SetValue("BeforeDepart", value);
             }
         }
 
@@ -433,7 +433,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("AfterDepart", value.ToString());
+                base.SetValue("AfterDepart", value);
             }
         }
 
@@ -455,7 +455,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("BeforeSalary", value.ToString());
+                base.SetValue("BeforeSalary", value);
             }
         }
 
@@ -477,7 +477,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("AfterSalary", value.ToString());
+                base.SetValue("AfterSalary", value);
             }
         }
 
@@ -499,7 +499,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("Reward", value.ToString());
+                base.SetValue("Reward", value);
             }
         }
 
@@ -521,7 +521,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("Punishment", value.ToString());
+                base.SetValue("Punishment", value);
             }
         }
 
@@ -543,7 +543,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("WorkOvertime", value.ToString());
+                base.SetValue("WorkOvertime", value);
             }
         }
 
@@ -565,7 +565,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("UseDepart", value.ToString());
+                base.SetValue("UseDepart", value);
             }
         }
     }

@@ -103,7 +103,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("Title", value.ToString());
+                base.SetValue("Title", value);
             }
         }
 
@@ -125,7 +125,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("WorkStartDate", value.ToString());
+                base.SetValue("WorkStartDate", value);
             }
         }
 
@@ -147,7 +147,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("SendDepartment", value.ToString());
+                base.SetValue("SendDepartment", value);
             }
         }
 
@@ -169,7 +169,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("SendTime", value.ToString());
+                base.SetValue("SendTime", value);
             }
         }
 
@@ -191,7 +191,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("ReceiveDepartment", value.ToString());
+                base.SetValue("ReceiveDepartment", value);
             }
         }
 
@@ -213,7 +213,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("IsReplay", value.ToString());
+                base.SetValue("IsReplay", value);
             }
         }
 
@@ -235,7 +235,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("Nervous", value.ToString());
+                base.SetValue("Nervous", value);
             }
         }
 
@@ -257,7 +257,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("FileSource", value.ToString());
+                base.SetValue("FileSource", value);
             }
         }
 
@@ -279,7 +279,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("SendUser", value.ToString());
+                base.SetValue("SendUser", value);
             }
         }
 
@@ -301,7 +301,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("ReceiveUser", value.ToString());
+                base.SetValue("ReceiveUser", value);
             }
         }
 
@@ -324,7 +324,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("ContactItems", value.ToString());
+                base.SetValue("ContactItems", value);
             }
         }
 
@@ -346,7 +346,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("ItemContent", value.ToString());
+                base.SetValue("ItemContent", value);
             }
         }
 
@@ -368,7 +368,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("InfoContent", value.ToString());
+                base.SetValue("InfoContent", value);
             }
         }
 
@@ -390,7 +390,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("DocumentUrl", value.ToString());
+                base.SetValue("DocumentUrl", value);
             }
         }
 

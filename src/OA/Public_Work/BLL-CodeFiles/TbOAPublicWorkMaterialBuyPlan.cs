@@ -103,7 +103,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("Title", value.ToString());
+                base.SetValue("Title", value);
             }
         }
 
@@ -147,7 +147,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("BuyPlanDate", value.ToString());
+                base.SetValue("BuyPlanDate", value);
             }
         }
 
@@ -169,7 +169,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("BuyPlanMoney", value.ToString());
+                base.SetValue("BuyPlanMoney", value);
             }
         }
 
@@ -191,7 +191,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("NeedDate", value.ToString());
+                base.SetValue("NeedDate", value);
             }
         }
 
@@ -213,7 +213,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("BuyPlanReadMe", value.ToString());
+                base.SetValue("BuyPlanReadMe", value);
             }
         }
 
@@ -235,7 +235,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("DocumentUrl", value.ToString());
+                base.SetValue("DocumentUrl", value);
             }
         }
 
@@ -257,7 +257,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("WorkStartDate", value.ToString());
+                base.SetValue("WorkStartDate", value);
             }
         }
 
@@ -279,7 +279,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("UseUser", value.ToString());
+                base.SetValue("UseUser", value);
             }
         }
 

@@ -97,7 +97,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("WorkStartDate", value.ToString());
+                base.SetValue("WorkStartDate", value);
             }
         }
         /// <summary>
@@ -118,7 +118,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("MeetingName", value.ToString());
+                base.SetValue("MeetingName", value);
             }
         }
 
@@ -140,7 +140,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("MeetingType", value.ToString());
+                base.SetValue("MeetingType", value);
             }
         }
         /// <summary>
@@ -161,7 +161,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("ReservationTime", value.ToString());
+                base.SetValue("ReservationTime", value);
             }
         }
         /// <summary>
@@ -203,7 +203,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("DispatchUnits", value.ToString());
+                base.SetValue("DispatchUnits", value);
             }
         }
         /// <summary>
@@ -224,7 +224,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("Contacts", value.ToString());
+                base.SetValue("Contacts", value);
             }
         }
         /// <summary>
@@ -245,7 +245,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("Telephone", value.ToString());
+                base.SetValue("Telephone", value);
             }
         }
         /// <summary>
@@ -266,7 +266,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("StartTime", value.ToString());
+                base.SetValue("StartTime", value);
             }
         }
         /// <summary>
@@ -329,7 +329,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("Other", value.ToString());
+                base.SetValue("Other", value);
             }
         }
         /// <summary>
@@ -350,7 +350,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("EquipmentRequire", value.ToString());
+                base.SetValue("EquipmentRequire", value);
             }
         }
         /// <summary>
@@ -371,7 +371,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("ConferenceRequire", value.ToString());
+                base.SetValue("ConferenceRequire", value);
             }
         }
         /// <summary>
@@ -392,7 +392,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("OtherRequire", value.ToString());
+                base.SetValue("OtherRequire", value);
             }
         }
 
@@ -414,7 +414,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("ConferenceLeader", value.ToString());
+                base.SetValue("ConferenceLeader", value);
             }
         }
         /// <summary>
@@ -435,7 +435,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("ConferencePersonnel", value.ToString());
+                base.SetValue("ConferencePersonnel", value);
             }
         }
         /// <summary>
@@ -456,7 +456,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("ConferenceTheme", value.ToString());
+                base.SetValue("ConferenceTheme", value);
             }
         }
         /// <summary>
@@ -477,7 +477,7 @@ namespace DBComTables.OAPublicWork
             }
             set
             {
-                base.SetValue("DocumentUrl", value.ToString());
+                base.SetValue("DocumentUrl", value);
             }
         }
         /// <summary>

@@ -107,7 +107,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("EventTime", value.ToString());
+            SetValue("EventTime", value);
             }
         }
         /// <summary>
@@ -439,7 +439,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("EfficacyDate", value.ToString());
+            SetValue("EfficacyDate", value);
             }
         }
         public  String EfficacyContent
@@ -455,7 +455,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("EfficacyContent", value.ToString());
+            SetValue("EfficacyContent", value);
             }
         }
         public  String EfficacyUnit
@@ -503,7 +503,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("NextDate", value.ToString());
+            SetValue("NextDate", value);
             }
         }
          /// <summary>
@@ -602,7 +602,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("EvianDueDate", value.ToString());
+            SetValue("EvianDueDate", value);
             }
         }
         public  String GenreStartDate
@@ -618,7 +618,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("GenreStartDate", value.ToString());
+            SetValue("GenreStartDate", value);
             }
         }
         public  String GenreEndDate
@@ -634,7 +634,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("GenreEndDate", value.ToString());
+            SetValue("GenreEndDate", value);
             }
         }
         public  String GenreCalcBeginDate
@@ -650,7 +650,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("GenreCalcBeginDate", value.ToString());
+            SetValue("GenreCalcBeginDate", value);
             }
         }
         public int GenrePeriod
@@ -698,7 +698,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("FixGenreDate1", value.ToString());
+            SetValue("FixGenreDate1", value);
             }
         }
         public  String FixGenreDate2
@@ -714,7 +714,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("FixGenreDate2", value.ToString());
+            SetValue("FixGenreDate2", value);
             }
         }
         public  String FixGenreDate3
@@ -730,7 +730,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("FixGenreDate3", value.ToString());
+            SetValue("FixGenreDate3", value);
             }
         }
         public  String FixGenreDate4
@@ -746,7 +746,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("FixGenreDate4", value.ToString());
+            SetValue("FixGenreDate4", value);
             }
         }
         public  String GenreReason
@@ -778,7 +778,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("ActualStartDate", value.ToString());
+            SetValue("ActualStartDate", value);
             }
         }
         public  String ActualEndDate
@@ -794,7 +794,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("ActualEndDate", value.ToString());
+            SetValue("ActualEndDate", value);
             }
         }
         public int ActualGenreTimes
@@ -842,7 +842,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("ActualGenreDate1", value.ToString());
+            SetValue("ActualGenreDate1", value);
             }
         }
         public  String ActualGenreDate2
@@ -858,7 +858,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("ActualGenreDate2", value.ToString());
+            SetValue("ActualGenreDate2", value);
             }
         }
         public  String ActualGenreDate3
@@ -874,7 +874,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("ActualGenreDate3", value.ToString());
+            SetValue("ActualGenreDate3", value);
             }
         }
         public  String ActualGenreDate4
@@ -890,7 +890,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("ActualGenreDate4", value.ToString());
+            SetValue("ActualGenreDate4", value);
             }
         }
         public  String ActualGenreSituation
@@ -1059,7 +1059,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("ActualGenreDate", value.ToString());
+            SetValue("ActualGenreDate", value);
             }
         }
         public  String ActualGenreUser
@@ -1123,7 +1123,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("ActualGenreDate1", value.ToString());
+            SetValue("ActualGenreDate1", value);
             }
         }
         public  String ActualGenreUser1
@@ -1187,7 +1187,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("ActualGenreDate2", value.ToString());
+            SetValue("ActualGenreDate2", value);
             }
         }
         public  String ActualGenreUser2
@@ -1251,7 +1251,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("ActualGenreDate3", value.ToString());
+            SetValue("ActualGenreDate3", value);
             }
         }
         public  String ActualGenreUser3
@@ -1315,7 +1315,7 @@ namespace DBComTables.Equipment
                 }
             }
              set {
-            SetValue("ActualGenreDate4", value.ToString());
+            SetValue("ActualGenreDate4", value);
             }
         }
         public  String ActualGenreUser4

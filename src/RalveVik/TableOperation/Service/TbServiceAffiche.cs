@@ -53,7 +53,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("BeginDate", value.ToString());
+                SetValue("BeginDate", value);
             }
         }
 		
@@ -67,7 +67,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("EndDate", value.ToString());
+                SetValue("EndDate", value);
             }
         }
 		
@@ -95,7 +95,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("InfoContent", value.ToString());
+                SetValue("InfoContent", value);
             }
         }
 

@@ -81,7 +81,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("InfoContent", value.ToString());
+                SetValue("InfoContent", value);
             }
         }
 		
@@ -95,7 +95,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("IssueDate", value.ToString());
+                SetValue("IssueDate", value);
             }
         }
 

@@ -67,7 +67,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("IssueDate", value.ToString());
+                SetValue("IssueDate", value);
             }
         }
 		
@@ -361,7 +361,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("Rent", value.ToString());
+                SetValue("Rent", value);
             }
         }
 		
@@ -389,7 +389,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("HousePrice", value.ToString());
+                SetValue("HousePrice", value);
             }
         }
 		
@@ -473,7 +473,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("Remark", value.ToString());
+                SetValue("Remark", value);
             }
         }
 		
@@ -501,7 +501,7 @@ namespace DBComTables.Service
             }
             set
             {
-                SetValue("IsAuditing", value.ToString());
+                SetValue("IsAuditing", value);
             }
         }
 

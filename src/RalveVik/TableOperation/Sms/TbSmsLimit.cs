@@ -81,7 +81,7 @@ namespace DBComTables.Sms
             }
             set
             {
-                SetValue("StartDate", value.ToString());
+                SetValue("StartDate", value);
             }
         }
 		
@@ -95,7 +95,7 @@ namespace DBComTables.Sms
             }
             set
             {
-                SetValue("EndDate", value.ToString());
+                SetValue("EndDate", value);
             }
         }
 		

@@ -33,7 +33,7 @@ namespace DBComTables.TELTEVIA
         public string BipNum
         {
             get { if (GetValue("BipNum") != null && GetValue("BipNum") != "")return GetValue("BipNum").ToString(); else return ""; }
-            set { SetValue("BipNum", value.ToString()); }
+            set { SetValue("BipNum", value); }
         }
         /// <summary>
         /// 数据系统规则:公开属性
@@ -41,7 +41,7 @@ namespace DBComTables.TELTEVIA
         public string IsFuDong
         {
             get { if (GetValue("IsFuDong") != null && GetValue("IsFuDong") != "")return GetValue("IsFuDong").ToString(); else return ""; }
-            set { SetValue("IsFuDong", value.ToString()); }
+            set { SetValue("IsFuDong", value); }
         }
         /// <summary>
         /// 小区id
@@ -140,7 +140,7 @@ namespace DBComTables.TELTEVIA
         public string SignDate
         {
             get { if (GetValue("SignDate") != null && GetValue("SignDate") != "")return GetValue("SignDate"); else return null; }
-            set { SetValue("SignDate", value.ToString()); }
+            set { SetValue("SignDate", value); }
         }
         /// <summary>
         /// 合同开始日期
@@ -149,7 +149,7 @@ namespace DBComTables.TELTEVIA
         public string ContStartDate
         {
             get { if (GetValue("ContStartDate") != null && GetValue("ContStartDate") != "")return GetValue("ContStartDate"); else return null; }
-            set { SetValue("ContStartDate", value.ToString()); }
+            set { SetValue("ContStartDate", value); }
         }
         /// <summary>
         /// 实际履约开始日期
@@ -158,7 +158,7 @@ namespace DBComTables.TELTEVIA
         public string ExecuteDate
         {
             get { if (GetValue("ExecuteDate") != null && GetValue("ExecuteDate") != "")return GetValue("ExecuteDate"); else return null; }
-            set { SetValue("ExecuteDate", value.ToString()); }
+            set { SetValue("ExecuteDate", value); }
         }
         /// <summary>
         /// 合同截止日期
@@ -167,7 +167,7 @@ namespace DBComTables.TELTEVIA
         public string ContEndDate
         {
             get { if (GetValue("ContEndDate") != null && GetValue("ContEndDate") != "")return GetValue("ContEndDate"); else return null; }
-            set { SetValue("ContEndDate", value.ToString()); }
+            set { SetValue("ContEndDate", value); }
         }
         /// <summary>
         /// 本合同约定
@@ -374,7 +374,7 @@ namespace DBComTables.TELTEVIA
         public string IsAuditing
         {
             get { if (GetValue("IsAuditing") != null && GetValue("IsAuditing") != "")return GetValue("IsAuditing").ToString(); else return null; }
-            set { SetValue("IsAuditing", value.ToString()); }
+            set { SetValue("IsAuditing", value); }
         }
         /// <summary>
         /// 审核人 对应用户主表的UserCode
@@ -392,7 +392,7 @@ namespace DBComTables.TELTEVIA
         public string AuditData
         {
             get { if (GetValue("AuditData") != null && GetValue("AuditData") != "")return GetValue("AuditData"); else return null; }
-            set { SetValue("AuditData", value.ToString()); }
+            set { SetValue("AuditData", value); }
         }
         /// <summary>
         /// 合同性质
@@ -401,7 +401,7 @@ namespace DBComTables.TELTEVIA
         public string ContSort
         {
             get { if (GetValue("ContSort") != null && GetValue("ContSort") != "")return GetValue("ContSort"); else return null; }
-            set { SetValue("ContSort", value.ToString()); }
+            set { SetValue("ContSort", value); }
         }
         /// <summary>
         /// 登记日期
@@ -410,7 +410,7 @@ namespace DBComTables.TELTEVIA
         public string RegDate
         {
             get { if (GetValue("RegDate") != null && GetValue("RegDate") != "")return GetValue("RegDate"); else return null; }
-            set { SetValue("RegDate", value.ToString()); }
+            set { SetValue("RegDate", value); }
         }
         /// <summary>
         /// 登记人
@@ -419,7 +419,7 @@ namespace DBComTables.TELTEVIA
         public string RegUserName
         {
             get { if (GetValue("RegUserName") != null && GetValue("RegUserName") != "")return GetValue("RegUserName"); else return null; }
-            set { SetValue("RegUserName", value.ToString()); }
+            set { SetValue("RegUserName", value); }
         }
         /// <summary>
         /// 单位名称
@@ -428,7 +428,7 @@ namespace DBComTables.TELTEVIA
         public string UnitName
         {
             get { if (GetValue("UnitName") != null && GetValue("UnitName") != "")return GetValue("UnitName"); else return null; }
-            set { SetValue("UnitName", value.ToString()); }
+            set { SetValue("UnitName", value); }
         }
         /// <summary>
         /// 相关部门代码
@@ -437,7 +437,7 @@ namespace DBComTables.TELTEVIA
         public string DutyDepCode
         {
             get { if (GetValue("DutyDepCode") != null && GetValue("DutyDepCode") != "")return GetValue("DutyDepCode"); else return null; }
-            set { SetValue("DutyDepCode", value.ToString()); }
+            set { SetValue("DutyDepCode", value); }
         }
         /// <summary>
         /// 相关人代码
@@ -446,7 +446,7 @@ namespace DBComTables.TELTEVIA
         public string DutyUserCode
         {
             get { if (GetValue("DutyUserCode") != null && GetValue("DutyUserCode") != "")return GetValue("DutyUserCode"); else return null; }
-            set { SetValue("DutyUserCode", value.ToString()); }
+            set { SetValue("DutyUserCode", value); }
         }
         /// <summary>
         /// 使用OA进行合同审批时的信息编号
@@ -517,7 +517,7 @@ namespace DBComTables.TELTEVIA
         public string LastContractAmount
         {
             get { if (GetValue("LastContractAmount") != null && GetValue("LastContractAmount") != "")return GetValue("LastContractAmount"); else return null; }
-            set { SetValue("LastContractAmount", value.ToString()); }
+            set { SetValue("LastContractAmount", value); }
         }
         /// <summary>
         /// 违约金
@@ -526,7 +526,7 @@ namespace DBComTables.TELTEVIA
         public string PenaltyMoney
         {
             get { if (GetValue("PenaltyMoney") != null && GetValue("PenaltyMoney") != "")return GetValue("PenaltyMoney"); else return null; }
-            set { SetValue("PenaltyMoney", value.ToString()); }
+            set { SetValue("PenaltyMoney", value); }
         }
         /// <summary>
         /// 费用收缴方式
@@ -580,7 +580,7 @@ namespace DBComTables.TELTEVIA
         public string CloseDate
         {
             get { if (GetValue("CloseDate") != null && GetValue("CloseDate") != "")return GetValue("CloseDate"); else return null; }
-            set { SetValue("CloseDate", value.ToString()); }
+            set { SetValue("CloseDate", value); }
         }
         /// <summary>
         /// 关闭合同备忘录
@@ -672,7 +672,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("ResType", value.ToString()); }
+            set { SetValue("ResType", value); }
         }
 
         /// <summary>
@@ -688,7 +688,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("ResName", value.ToString()); }
+            set { SetValue("ResName", value); }
         }
         /// <summary>
         /// 出让方房地产面积
@@ -703,7 +703,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("ResArea", value.ToString()); }
+            set { SetValue("ResArea", value); }
         }
         /// <summary>
         /// 签约申明公司
@@ -718,7 +718,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("SignCompany", value.ToString()); }
+            set { SetValue("SignCompany", value); }
         }
        
        	
@@ -736,7 +736,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("EarlyWarningDate", value.ToString()); }
+            set { SetValue("EarlyWarningDate", value); }
         }
       
 		/// <summary>
@@ -752,7 +752,7 @@ namespace DBComTables.TELTEVIA
                 else
                     return null;
             }
-            set { SetValue("CM_ContractCharge_Id", value.ToString()); }
+            set { SetValue("CM_ContractCharge_Id", value); }
         }
         #endregion
 	}

@@ -68,7 +68,7 @@ namespace DBComTables.TELTEVIA
         public string AuditDate
         {
             get { if (GetValue("AuditDate") != null && GetValue("AuditDate") != "")return GetValue("AuditDate"); else return null; }
-            set { SetValue("AuditDate", value.ToString()); }
+            set { SetValue("AuditDate", value); }
         }
 		/// <summary>
         /// 审核意见

@@ -83,7 +83,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("IssueDate", value.ToString()); }
+			set{ SetValue("IssueDate", value); }
 		}
 
 		//SurveyItem1

@@ -125,7 +125,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("FeesStartDate", value.ToString()); }
+			set{ SetValue("FeesStartDate", value); }
 		}
 
 		//FeesEndDate
@@ -139,7 +139,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("FeesEndDate", value.ToString()); }
+			set{ SetValue("FeesEndDate", value); }
 		}
 
 		//DueAmount
@@ -153,7 +153,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("DueAmount", value.ToString()); }
+			set{ SetValue("DueAmount", value); }
 		}
 
 		//WaivAmount
@@ -167,7 +167,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("WaivAmount", value.ToString()); }
+			set{ SetValue("WaivAmount", value); }
 		}
 
 		//PaidAmount
@@ -181,7 +181,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("PaidAmount", value.ToString()); }
+			set{ SetValue("PaidAmount", value); }
 		}
 
 		//DebtsAmount
@@ -195,7 +195,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("DebtsAmount", value.ToString()); }
+			set{ SetValue("DebtsAmount", value); }
 		}
 
 		//PrecAmount
@@ -209,7 +209,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("PrecAmount", value.ToString()); }
+			set{ SetValue("PrecAmount", value); }
 		}
 
 		//HouseNum
@@ -223,7 +223,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("HouseNum", value.ToString()); }
+			set{ SetValue("HouseNum", value); }
 		}
 
 		//HousePaid
@@ -237,7 +237,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("HousePaid", value.ToString()); }
+			set{ SetValue("HousePaid", value); }
 		}
 
 		//HouseRate
@@ -251,7 +251,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("HouseRate", value.ToString()); }
+			set{ SetValue("HouseRate", value); }
 		}
 
 		//FeesRate
@@ -265,7 +265,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("FeesRate", value.ToString()); }
+			set{ SetValue("FeesRate", value); }
 		}
 
 		//SQLEx

@@ -97,7 +97,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("StatStartDate", value.ToString()); }
+			set{ SetValue("StatStartDate", value); }
 		}
 
 		//StatEndDate
@@ -111,7 +111,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("StatEndDate", value.ToString()); }
+			set{ SetValue("StatEndDate", value); }
 		}
 
 		//StatType

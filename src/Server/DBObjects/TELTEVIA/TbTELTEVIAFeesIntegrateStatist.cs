@@ -111,7 +111,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("FeesDueDate", value.ToString()); }
+			set{ SetValue("FeesDueDate", value); }
 		}
 
 		//DueAmount
@@ -125,7 +125,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("DueAmount", value.ToString()); }
+			set{ SetValue("DueAmount", value); }
 		}
 
 		//DebtsAmount
@@ -139,7 +139,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("DebtsAmount", value.ToString()); }
+			set{ SetValue("DebtsAmount", value); }
 		}
 
 		//WaivAmount
@@ -153,7 +153,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("WaivAmount", value.ToString()); }
+			set{ SetValue("WaivAmount", value); }
 		}
 
 		//PrecAmount
@@ -167,7 +167,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("PrecAmount", value.ToString()); }
+			set{ SetValue("PrecAmount", value); }
 		}
 
 		//PaidAmount
@@ -181,7 +181,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("PaidAmount", value.ToString()); }
+			set{ SetValue("PaidAmount", value); }
 		}
 
 		//RefundAmount
@@ -195,7 +195,7 @@ namespace DBComTables.TELTEVIA
 					return null; 
 			}
 			
-			set{ SetValue("RefundAmount", value.ToString()); }
+			set{ SetValue("RefundAmount", value); }
 		}
 
 		//SQLEx

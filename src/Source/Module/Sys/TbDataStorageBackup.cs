@@ -32,7 +32,7 @@ namespace DBComTables.Sys
 		public string BackupDate
 		{			
 			get {if ((GetValue("BackupDate") != null && GetValue("BackupDate")!="")) return GetValue("BackupDate");else return null; }
-			set{SetValue("BackupDate", value.ToString());}
+			set{SetValue("BackupDate", value);}
 		}
 		public string BackupFileName
 		{			

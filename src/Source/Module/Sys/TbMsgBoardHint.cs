@@ -42,7 +42,7 @@ namespace DBComTables.Sys
 		public string PostDate
 		{			
 			get {if ((GetValue("PostDate") != null && GetValue("PostDate")!="")) return GetValue("PostDate");else return null; }
-			set{SetValue("PostDate", value.ToString());}
+			set{SetValue("PostDate", value);}
 		}
 		public int HintYear
 		{			
@@ -77,7 +77,7 @@ namespace DBComTables.Sys
 		public string RunDate
 		{			
 			get {if ((GetValue("RunDate") != null && GetValue("RunDate")!="")) return GetValue("RunDate");else return null; }
-			set{SetValue("RunDate", value.ToString());}
+			set{SetValue("RunDate", value);}
 		}
 		public string SQLEx
 		{			

@@ -72,7 +72,7 @@ namespace DBComTables.TL
 		public string Amount
 		{			
 			get {if ((GetValue("Amount") != null && GetValue("Amount")!="")) return GetValue("Amount");else return null; }
-			set{SetValue("Amount", value.ToString());}
+			set{SetValue("Amount", value);}
 		}
 		public string Currency
 		{			

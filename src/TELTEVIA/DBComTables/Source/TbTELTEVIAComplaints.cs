@@ -115,7 +115,7 @@ namespace DBComTables.TELTEVIA
          }
          set
          {
-            this.SetValue("CompDate", value.ToString());
+            this.SetValue("CompDate", value);
          }
       }
       ///<summary> 
@@ -235,7 +235,7 @@ namespace DBComTables.TELTEVIA
          }
          set
          {
-            this.SetValue("AdmiDate", value.ToString());
+            this.SetValue("AdmiDate", value);
          }
       }
       ///<summary> 
@@ -355,7 +355,7 @@ namespace DBComTables.TELTEVIA
          }
          set
          {
-            this.SetValue("ResumesDate", value.ToString());
+            this.SetValue("ResumesDate", value);
          }
       }
       ///<summary> 

@@ -135,7 +135,7 @@ namespace DBComTables.TELTEVIA
          }
          set
          {
-            this.SetValue("HandDate", value.ToString());
+            this.SetValue("HandDate", value);
          }
       }
       ///<summary> 

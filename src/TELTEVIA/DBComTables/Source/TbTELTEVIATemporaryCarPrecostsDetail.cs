@@ -136,7 +136,7 @@ namespace DBComTables.TELTEVIA
          }
          set
          {
-            this.SetValue("OverTime", value.ToString());
+            this.SetValue("OverTime", value);
          }
       }
       ///<summary> 
@@ -156,7 +156,7 @@ namespace DBComTables.TELTEVIA
          }
          set
          {
-            this.SetValue("OutTime", value.ToString());
+            this.SetValue("OutTime", value);
          }
       }
       ///<summary> 
@@ -196,7 +196,7 @@ namespace DBComTables.TELTEVIA
          }
          set
          {
-            this.SetValue("IssueDate", value.ToString());
+            this.SetValue("IssueDate", value);
          }
       }
       ///<summary> 
@@ -216,7 +216,7 @@ namespace DBComTables.TELTEVIA
          }
          set
          {
-            this.SetValue("Money", value.ToString());
+            this.SetValue("Money", value);
          }
       }
       ///<summary> 

@@ -97,7 +97,7 @@ namespace DBComTables.Hostel
             }
             set
             {
-                this.SetValue("ChangeDate", value.ToString());
+                this.SetValue("ChangeDate", value);
             }
         }
         public string SQLEx

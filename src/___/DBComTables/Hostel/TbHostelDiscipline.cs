@@ -111,7 +111,7 @@ namespace DBComTables.Hostel
             }
             set
             {
-                this.SetValue("DisDate", value.ToString());
+                this.SetValue("DisDate", value);
             }
         }
         public string DisUserCode

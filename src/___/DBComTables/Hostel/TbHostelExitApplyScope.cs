@@ -97,7 +97,7 @@ namespace DBComTables.Hostel
             }
             set
             {
-                this.SetValue("PreExitDate", value.ToString());
+                this.SetValue("PreExitDate", value);
             }
         }
         public string ReasonCode
@@ -181,7 +181,7 @@ namespace DBComTables.Hostel
             }
             set
             {
-                this.SetValue("ConfirmDate", value.ToString());
+                this.SetValue("ConfirmDate", value);
             }
         }
         public string AuditDate
@@ -195,7 +195,7 @@ namespace DBComTables.Hostel
             }
             set
             {
-                this.SetValue("AuditDate", value.ToString());
+                this.SetValue("AuditDate", value);
             }
         }
         public string AuditUserCode

@@ -83,7 +83,7 @@ namespace DBComTables.Hostel
             }
             set
             {
-                this.SetValue("ApplyDate", value.ToString());
+                this.SetValue("ApplyDate", value);
             }
         }
         public int IsDelete

@@ -97,7 +97,7 @@ namespace DBComTables.Hostel
             }
             set
             {
-                this.SetValue("PreLiveDate", value.ToString());
+                this.SetValue("PreLiveDate", value);
             }
         }
         public string ReasonCode
@@ -167,7 +167,7 @@ namespace DBComTables.Hostel
             }
             set
             {
-                this.SetValue("AuditDate", value.ToString());
+                this.SetValue("AuditDate", value);
             }
         }
         public string AuditUserCode

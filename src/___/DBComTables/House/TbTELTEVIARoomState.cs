@@ -69,7 +69,7 @@ namespace DBComTables.House
             }
             set
             {
-                this.SetValue("FeesRate", value.ToString());
+                this.SetValue("FeesRate", value);
             }
         }
         public string StateMemo

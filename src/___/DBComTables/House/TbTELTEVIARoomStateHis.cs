@@ -125,7 +125,7 @@ namespace DBComTables.House
             }
             set
             {
-                this.SetValue("ChangeDate", value.ToString());
+                this.SetValue("ChangeDate", value);
             }
         }
         public string ChangeMemo

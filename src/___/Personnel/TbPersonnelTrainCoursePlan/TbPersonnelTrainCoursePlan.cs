@@ -77,7 +77,7 @@ namespace DBComTables.Personnel
         public string TrainStartTime
         {
             get { if (GetValue("TrainStartTime") != null && GetValue("TrainStartTime") != "") { return GetValue("TrainStartTime"); } else { return null; } }
-            set {SetValue("TrainStartTime",value.ToString());}
+            set {SetValue("TrainStartTime",value);}
         }
 		/// <summary>
 		/// 培训结束时间
@@ -85,7 +85,7 @@ namespace DBComTables.Personnel
         public string TrainEndTime
         {
             get { if (GetValue("TrainEndTime") != null && GetValue("TrainEndTime") != "") { return GetValue("TrainEndTime"); } else { return null; } }
-            set {SetValue("TrainEndTime",value.ToString());}
+            set {SetValue("TrainEndTime",value);}
         }
 		/// <summary>
 		/// 培训次数
@@ -101,7 +101,7 @@ namespace DBComTables.Personnel
         public string TrainHour
         {
             get { if (GetValue("TrainHour") != null && GetValue("TrainHour") != "") { return GetValue("TrainHour"); } else { return null; } }
-            set {SetValue("TrainHour",value.ToString());}
+            set {SetValue("TrainHour",value);}
         }
 		/// <summary>
 		/// 培训地点
@@ -133,7 +133,7 @@ namespace DBComTables.Personnel
         public string TrainCost
         {
             get { if (GetValue("TrainCost") != null && GetValue("TrainCost") != "") { return GetValue("TrainCost"); } else { return null; } }
-            set {SetValue("TrainCost",value.ToString());}
+            set {SetValue("TrainCost",value);}
         }
 		/// <summary>
 		/// 培训内容
@@ -141,7 +141,7 @@ namespace DBComTables.Personnel
         public string TrainContent
         {
             get { if (GetValue("TrainContent") != null && GetValue("TrainContent") != "") { return GetValue("TrainContent"); } else { return null; } }
-            set {SetValue("TrainContent",value.ToString());}
+            set {SetValue("TrainContent",value);}
         }
 		/// <summary>
 		/// 培训方式
@@ -149,7 +149,7 @@ namespace DBComTables.Personnel
         public string TrainMode
         {
             get { if (GetValue("TrainMode") != null && GetValue("TrainMode") != "") { return GetValue("TrainMode"); } else { return null; } }
-            set {SetValue("TrainMode",value.ToString());}
+            set {SetValue("TrainMode",value);}
         }
 		/// <summary>
 		/// 授课师资
@@ -157,7 +157,7 @@ namespace DBComTables.Personnel
         public string TrainTeacher
         {
             get { if (GetValue("TrainTeacher") != null && GetValue("TrainTeacher") != "") { return GetValue("TrainTeacher"); } else { return null; } }
-            set {SetValue("TrainTeacher",value.ToString());}
+            set {SetValue("TrainTeacher",value);}
         }
 		/// <summary>
 		/// 考核方式
@@ -165,7 +165,7 @@ namespace DBComTables.Personnel
         public string CheckMode
         {
             get { if (GetValue("CheckMode") != null && GetValue("CheckMode") != "") { return GetValue("CheckMode"); } else { return null; } }
-            set {SetValue("CheckMode",value.ToString());}
+            set {SetValue("CheckMode",value);}
         }
 		/// <summary>
 		/// 课件类型
@@ -173,7 +173,7 @@ namespace DBComTables.Personnel
         public string CoursewareType
         {
             get { if (GetValue("CoursewareType") != null && GetValue("CoursewareType") != "") { return GetValue("CoursewareType"); } else { return null; } }
-            set {SetValue("CoursewareType",value.ToString());}
+            set {SetValue("CoursewareType",value);}
         }
 		/// <summary>
 		/// 动态SQL条件

@@ -110,7 +110,7 @@ namespace DBComTables.House
                 else
                     return null;
             }
-            set { SetValue("IsPerson", value.ToString()); }
+            set { SetValue("IsPerson", value); }
         }
 
         public string IssueDate
@@ -122,7 +122,7 @@ namespace DBComTables.House
                 else
                     return null;
             }
-            set { SetValue("IssueDate", value.ToString()); }
+            set { SetValue("IssueDate", value); }
         }
 
         public string UserCode

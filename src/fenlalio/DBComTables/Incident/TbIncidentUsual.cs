@@ -26,7 +26,7 @@ namespace DBComTables.Incident
                 else
                     return null;
             }
-            set { SetValue("UsualCode", value.ToString()); }
+            set { SetValue("UsualCode", value); }
         }
 
         public string InfoType
@@ -38,7 +38,7 @@ namespace DBComTables.Incident
                 else
                     return null;
             }
-            set { SetValue("InfoType", value.ToString()); }
+            set { SetValue("InfoType", value); }
         }
 
         public int InfoSort
@@ -62,7 +62,7 @@ namespace DBComTables.Incident
                 else
                     return null;
             }
-            set { SetValue("InfoContent", value.ToString()); }
+            set { SetValue("InfoContent", value); }
         }
 
 		#region >>>扩展字段

@@ -112,7 +112,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("ConfDate",value.ToString());
+                SetValue("ConfDate",value);
             }
         }
         /// <summary>
@@ -175,7 +175,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("ConfContent",value.ToString());
+                SetValue("ConfContent",value);
             }
         }
         /// <summary>

@@ -154,7 +154,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("FileSize",value.ToString());
+                SetValue("FileSize",value);
             }
         }
         /// <summary>

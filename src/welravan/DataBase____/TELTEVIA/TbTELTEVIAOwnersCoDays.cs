@@ -91,7 +91,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("BeginDate", value.ToString());
+                SetValue("BeginDate", value);
             }
         }
         /// <summary>
@@ -112,7 +112,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("EndDate", value.ToString());
+                SetValue("EndDate", value);
             }
         }
         /// <summary>

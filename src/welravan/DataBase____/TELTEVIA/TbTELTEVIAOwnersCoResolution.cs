@@ -133,7 +133,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("MakeDate",value.ToString());
+                SetValue("MakeDate",value);
             }
         }
         /// <summary>
@@ -154,7 +154,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("ResoContent",value.ToString());
+                SetValue("ResoContent",value);
             }
         }
         /// <summary>

@@ -133,7 +133,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("IssueDate",value.ToString());
+                SetValue("IssueDate",value);
             }
         }
         /// <summary>
@@ -175,7 +175,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                SetValue("InfoContent",value.ToString());
+                SetValue("InfoContent",value);
             }
         }
         /// <summary>

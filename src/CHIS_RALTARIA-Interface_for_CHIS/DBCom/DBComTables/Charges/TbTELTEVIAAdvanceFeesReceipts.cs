@@ -82,7 +82,7 @@ namespace DBComTables.Charges
         public string BillsDate
         {
             get { return ((GetValue("BillsDate") != null) && (GetValue("BillsDate") != "")) ? GetValue("BillsDate") : null; }
-            set { SetValue("BillsDate", value.ToString()); }
+            set { SetValue("BillsDate", value); }
         }
 
         /// <summary>
@@ -307,7 +307,7 @@ namespace DBComTables.Charges
         public string AuditDate
         {
             get { return ((GetValue("AuditDate") != null) && (GetValue("AuditDate") != "")) ? GetValue("AuditDate") : null; }
-            set { SetValue("AuditDate", value.ToString()); }
+            set { SetValue("AuditDate", value); }
         }
 
         /// <summary>

@@ -64,7 +64,7 @@ namespace DBComTables.Charges
         public string BCreDate
         {
             get { return ((GetValue("BCreDate") != null) && (GetValue("BCreDate") != "")) ? GetValue("BCreDate") : null; }
-            set { SetValue("BCreDate", value.ToString()); }
+            set { SetValue("BCreDate", value); }
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace DBComTables.Charges
         public string AuditDate
         {
             get { return ((GetValue("AuditDate") != null) && (GetValue("AuditDate") != "")) ? GetValue("AuditDate") : null; }
-            set { SetValue("AuditDate", value.ToString()); }
+            set { SetValue("AuditDate", value); }
         }
 
         /// <summary>

@@ -89,7 +89,7 @@ namespace DBComTables.Charges
             get { 
                 return (this.GetValue("ChargeMode")!=null && this.GetValue("ChargeMode") != "")? (this.GetValue("ChargeMode")):"";
             }
-            set { this.SetValue("ChargeMode",value.ToString()); }
+            set { this.SetValue("ChargeMode",value); }
         }
 		///<summary>
 		///1直接抵扣,2转到余额
@@ -129,7 +129,7 @@ namespace DBComTables.Charges
             get { 
                 return (this.GetValue("ChargeDate")!=null && this.GetValue("ChargeDate") != "")? (this.GetValue("ChargeDate")):null;
             }
-            set { this.SetValue("ChargeDate",value.ToString()); }
+            set { this.SetValue("ChargeDate",value); }
         }
 		///<summary>
 		///缴费备注

@@ -99,7 +99,7 @@ namespace DBComTables.Club
             get { 
                 return (this.GetValue("DelDate")!=null && this.GetValue("DelDate") != "")? (this.GetValue("DelDate")):null;
             }
-            set { this.SetValue("DelDate",value.ToString()); }
+            set { this.SetValue("DelDate",value); }
         }
 		///<summary>
 		///申请人

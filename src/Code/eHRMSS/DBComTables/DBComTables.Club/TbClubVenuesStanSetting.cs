@@ -69,7 +69,7 @@ namespace DBComTables.Club
             get { 
                 return (this.GetValue("ChangeDate")!=null && this.GetValue("ChangeDate") != "")? (this.GetValue("ChangeDate")):null;
             }
-            set { this.SetValue("ChangeDate",value.ToString()); }
+            set { this.SetValue("ChangeDate",value); }
         }
 		///<summary>
 		///是否删除

@@ -79,7 +79,7 @@ namespace DBComTables.BackSys
 		{
 			set
 			{ 
-                SetValue("LogTime",value.ToString());
+                SetValue("LogTime",value);
 			}
 			get
 			{
@@ -133,7 +133,7 @@ namespace DBComTables.BackSys
 		{
 			set
 			{ 
-                SetValue("OperateURL",value.ToString());
+                SetValue("OperateURL",value);
 			}
 			get
 			{
@@ -151,7 +151,7 @@ namespace DBComTables.BackSys
 		{
 			set
 			{ 
-                SetValue("Memo",value.ToString());
+                SetValue("Memo",value);
 			}
 			get
 			{
@@ -176,7 +176,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                SetValue("begin", value.ToString());
+                SetValue("begin", value);
             }
         }
 
@@ -194,7 +194,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                SetValue("end", value.ToString());
+                SetValue("end", value);
             }
         }
         /// <summary>

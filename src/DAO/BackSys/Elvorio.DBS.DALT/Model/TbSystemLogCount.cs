@@ -43,7 +43,7 @@ namespace DBComTables.BackSys
 		{
 			set
 			{ 
-                SetValue("LogTime",value.ToString());
+                SetValue("LogTime",value);
 			}
 			get
 			{

@@ -133,7 +133,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("ActivitiesStartDate", value.ToString());
+                this.SetValue("ActivitiesStartDate", value);
             }
         }
         //"结束时间,ActivitiesEndDate,String"
@@ -152,7 +152,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("ActivitiesEndDate", value.ToString());
+                this.SetValue("ActivitiesEndDate", value);
             }
         }
         //"人数,ActivitiesPlan,String"
@@ -304,7 +304,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("IssueDate", value.ToString());
+                this.SetValue("IssueDate", value);
             }
         }
         //"是否删除,IsDelete,int32"

@@ -134,7 +134,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("PlanEndDate", value.ToString());
+                base.SetValue("PlanEndDate", value);
             }
         }
 
@@ -151,7 +151,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("FactEndDate", value.ToString());
+                base.SetValue("FactEndDate", value);
             }
         }
 
@@ -236,7 +236,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("CheckDate", value.ToString());
+                base.SetValue("CheckDate", value);
             }
         }
 
@@ -287,7 +287,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("AssessDate", value.ToString());
+                base.SetValue("AssessDate", value);
             }
         }
 
@@ -338,7 +338,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("PlanNextDate", value.ToString());
+                base.SetValue("PlanNextDate", value);
             }
         }
 

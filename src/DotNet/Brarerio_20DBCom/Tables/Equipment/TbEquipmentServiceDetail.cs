@@ -151,7 +151,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("DealHour", value.ToString());
+                base.SetValue("DealHour", value);
             }
         }
 
@@ -168,7 +168,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("DealPrice", value.ToString());
+                base.SetValue("DealPrice", value);
             }
         }
 
@@ -185,7 +185,7 @@ namespace DBComTables.Equipment
             }
             set
             {
-                base.SetValue("DealFee", value.ToString());
+                base.SetValue("DealFee", value);
             }
         }
 

@@ -124,7 +124,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("ReferDate", value.ToString());
+                base.SetValue("ReferDate", value);
             }
         }
         /// <summary>
@@ -196,7 +196,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("IsReply", value.ToString());
+                base.SetValue("IsReply", value);
             }
         }
         /// <summary>
@@ -217,7 +217,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("IsHandling", value.ToString());
+                base.SetValue("IsHandling", value);
             }
         }
         /// <summary>

@@ -129,7 +129,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("StartDate", value.ToString());
+                base.SetValue("StartDate", value);
             }
         }
         /// <summary>
@@ -146,7 +146,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("EndDate", value.ToString());
+                base.SetValue("EndDate", value);
             }
         }
         /// <summary>

@@ -98,7 +98,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("IssueDate", value.ToString());
+                base.SetValue("IssueDate", value);
             }
         }
         /// <summary>
@@ -115,7 +115,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("ShowEndDate", value.ToString());
+                base.SetValue("ShowEndDate", value);
             }
         }
         /// <summary>
@@ -336,7 +336,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("InfoContent", value.ToString());
+                base.SetValue("InfoContent", value);
             }
         }
         /// <summary>

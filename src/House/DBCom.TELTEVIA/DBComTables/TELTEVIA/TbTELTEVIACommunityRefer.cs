@@ -146,7 +146,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("ReferDate", value.ToString());
+                base.SetValue("ReferDate", value);
             }
         }
         /// <summary>
@@ -214,7 +214,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                base.SetValue("ReplyDate", value.ToString());
+                base.SetValue("ReplyDate", value);
             }
         }
         /// <summary>

@@ -130,7 +130,7 @@ namespace DBComTables.Personnel
             }
             set 
             {
-                SetValue("EntryDate",value.ToString());
+                SetValue("EntryDate",value);
             }            
         
         }
@@ -174,7 +174,7 @@ namespace DBComTables.Personnel
             }
             set 
             {
-                SetValue("FormalDate",value.ToString());
+                SetValue("FormalDate",value);
             }            
         
         }
@@ -196,7 +196,7 @@ namespace DBComTables.Personnel
             }
             set 
             {
-                SetValue("DimissionDate",value.ToString());
+                SetValue("DimissionDate",value);
             }            
         
         }

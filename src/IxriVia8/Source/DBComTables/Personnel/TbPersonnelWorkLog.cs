@@ -150,7 +150,7 @@ namespace DBComTables.Personnel
             }
             set 
             {
-                SetValue("LogContent",value.ToString());
+                SetValue("LogContent",value);
             }            
         
         }

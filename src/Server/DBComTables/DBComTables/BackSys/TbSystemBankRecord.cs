@@ -98,7 +98,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                string researchcode = value.ToString();
+                string researchcode = value;
                 SetValue("BeginDate", researchcode);
             }
         }
@@ -120,7 +120,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                string researchcode = value.ToString();
+                string researchcode = value;
                 SetValue("ChargeDate", researchcode);
             }
         }
@@ -206,7 +206,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                string researchcode = value.ToString();
+                string researchcode = value;
                 SetValue("AllAmount1", researchcode);
             }
         }
@@ -248,7 +248,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                string researchcode = value.ToString();
+                string researchcode = value;
                 SetValue("AllAmount2", researchcode);
             }
         }

@@ -184,7 +184,7 @@ namespace DBComTables.BackSys
             }
             set
             {
-                string researchcode = value.ToString();
+                string researchcode = value;
                 SetValue("ActAllDueAmount", researchcode);
             }
         }

@@ -36,7 +36,7 @@ namespace DBComTables.CostBudget
         public string Code
         {
             get { return ((GetValue("Code") != null) && (GetValue("Code") != "")) ? GetValue("Code") : null; }
-            set { SetValue("Code", value.ToString()); }
+            set { SetValue("Code", value); }
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace DBComTables.CostBudget
         public string SortCode
         {
             get { return ((GetValue("SortCode") != null) && (GetValue("SortCode") != "")) ? GetValue("SortCode") : null; }
-            set { SetValue("SortCode", value.ToString()); }
+            set { SetValue("SortCode", value); }
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace DBComTables.CostBudget
         public string TypeName
         {
             get { return ((GetValue("TypeName") != null) && (GetValue("TypeName") != "")) ? GetValue("TypeName") : null; }
-            set { SetValue("TypeName", value.ToString()); }
+            set { SetValue("TypeName", value); }
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace DBComTables.CostBudget
         public string TypeCode
         {
             get { return ((GetValue("TypeCode") != null) && (GetValue("TypeCode") != "")) ? GetValue("TypeCode") : null; }
-            set { SetValue("TypeCode", value.ToString()); }
+            set { SetValue("TypeCode", value); }
         }
 
         /// <summary>

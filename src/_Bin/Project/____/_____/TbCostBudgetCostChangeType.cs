@@ -36,7 +36,7 @@ namespace DBComTables.CostBudget
         public string Code
         {
             get { return ((GetValue("Code") != null) && (GetValue("Code") != "")) ? GetValue("Code") : null; }
-            set { SetValue("Code", value.ToString()); }
+            set { SetValue("Code", value); }
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace DBComTables.CostBudget
         public string CostChangeTypeName
         {
             get { return ((GetValue("CostChangeTypeName") != null) && (GetValue("CostChangeTypeName") != "")) ? GetValue("CostChangeTypeName") : null; }
-            set { SetValue("CostChangeTypeName", value.ToString()); }
+            set { SetValue("CostChangeTypeName", value); }
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace DBComTables.CostBudget
         public string CostChangeTypeCode
         {
             get { return ((GetValue("CostChangeTypeCode") != null) && (GetValue("CostChangeTypeCode") != "")) ? GetValue("CostChangeTypeCode") : null; }
-            set { SetValue("CostChangeTypeCode", value.ToString()); }
+            set { SetValue("CostChangeTypeCode", value); }
         }
 
         /// <summary>

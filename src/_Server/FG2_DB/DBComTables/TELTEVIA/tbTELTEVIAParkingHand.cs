@@ -115,7 +115,7 @@ namespace DBComTables.TELTEVIA
 					return null;
 			}
 			set {
-				SetValue("ApplyDate", value.ToString());
+				SetValue("ApplyDate", value);
 			}
 		}
 
@@ -145,7 +145,7 @@ namespace DBComTables.TELTEVIA
 					return null;
 			}
 			set {
-				SetValue("UseProperty", value.ToString());
+				SetValue("UseProperty", value);
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace DBComTables.TELTEVIA
 					return null;
 			}
 			set {
-				SetValue("ProtocolStartDate", value.ToString());
+				SetValue("ProtocolStartDate", value);
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace DBComTables.TELTEVIA
 					return null;
 			}
 			set {
-				SetValue("ProtocolEndDate", value.ToString());
+				SetValue("ProtocolEndDate", value);
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace DBComTables.TELTEVIA
 					return null;
 			}
 			set {
-				SetValue("ParkStartDate", value.ToString());
+				SetValue("ParkStartDate", value);
 			}
 		}
 
@@ -205,7 +205,7 @@ namespace DBComTables.TELTEVIA
 					return null;
 			}
 			set {
-				SetValue("ParkEndDate", value.ToString());
+				SetValue("ParkEndDate", value);
 			}
 		}
 
@@ -235,7 +235,7 @@ namespace DBComTables.TELTEVIA
 					return null;
 			}
 			set {
-				SetValue("NextPayDate", value.ToString());
+				SetValue("NextPayDate", value);
 			}
 		}
 
@@ -265,7 +265,7 @@ namespace DBComTables.TELTEVIA
 					return null;
 			}
 			set {
-				SetValue("Contact", value.ToString());
+				SetValue("Contact", value);
 			}
 		}
 
@@ -295,7 +295,7 @@ namespace DBComTables.TELTEVIA
 					return null;
 			}
 			set {
-				SetValue("HandDate", value.ToString());
+				SetValue("HandDate", value);
 			}
 		}
 
@@ -505,7 +505,7 @@ namespace DBComTables.TELTEVIA
 					return null;
 			}
 			set {
-				SetValue("ListingData", value.ToString());
+				SetValue("ListingData", value);
 			}
 		}
 

@@ -145,7 +145,7 @@ namespace DBComTables.TELTEVIA
 					return null;
 			}
 			set {
-				SetValue("CancelDate", value.ToString());
+				SetValue("CancelDate", value);
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace DBComTables.TELTEVIA
 					return null;
 			}
 			set {
-				SetValue("HandDate", value.ToString());
+				SetValue("HandDate", value);
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace DBComTables.TELTEVIA
 					return null;
 			}
 			set {
-				SetValue("UserCode", value.ToString());
+				SetValue("UserCode", value);
 			}
 		}
 

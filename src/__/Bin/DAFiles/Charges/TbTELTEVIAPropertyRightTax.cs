@@ -91,7 +91,7 @@ namespace DBComTables.Charges
 			}
 			set
 			{
-				this.SetValue("TaxDate",value.ToString());
+				this.SetValue("TaxDate",value);
 			}
 		}
 		/// <summary>
@@ -307,7 +307,7 @@ namespace DBComTables.Charges
 			}
 			set
 			{
-				this.SetValue("SignedDate",value.ToString());
+				this.SetValue("SignedDate",value);
 			}
 		}
 		/// <summary>
@@ -325,7 +325,7 @@ namespace DBComTables.Charges
 			}
 			set
 			{
-				this.SetValue("CondDate",value.ToString());
+				this.SetValue("CondDate",value);
 			}
 		}
 		/// <summary>
@@ -703,7 +703,7 @@ namespace DBComTables.Charges
 			}
 			set
 			{
-				this.SetValue("DelDate",value.ToString());
+				this.SetValue("DelDate",value);
 			}
 		}
 		public int IsDelete

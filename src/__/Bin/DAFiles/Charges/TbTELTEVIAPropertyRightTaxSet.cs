@@ -553,7 +553,7 @@ namespace DBComTables.Charges
 			}
 			set
 			{
-				this.SetValue("CondDate1",value.ToString());
+				this.SetValue("CondDate1",value);
 			}
 		}
 		/// <summary>
@@ -571,7 +571,7 @@ namespace DBComTables.Charges
 			}
 			set
 			{
-				this.SetValue("CondDate2",value.ToString());
+				this.SetValue("CondDate2",value);
 			}
 		}
 		/// <summary>
@@ -589,7 +589,7 @@ namespace DBComTables.Charges
 			}
 			set
 			{
-				this.SetValue("CondDate3",value.ToString());
+				this.SetValue("CondDate3",value);
 			}
 		}
 		/// <summary>
@@ -607,7 +607,7 @@ namespace DBComTables.Charges
 			}
 			set
 			{
-				this.SetValue("CondDate4",value.ToString());
+				this.SetValue("CondDate4",value);
 			}
 		}
 		public long CorpCostID1

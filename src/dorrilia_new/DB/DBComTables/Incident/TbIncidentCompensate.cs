@@ -26,7 +26,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("CompensateCode",  value.ToString());
+				SetValue("CompensateCode",  value);
 			}
 		}
 
@@ -41,7 +41,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("Num",  value.ToString());
+				SetValue("Num",  value);
 			}
 		}
 
@@ -71,7 +71,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("CompensateReason",  value.ToString());
+				SetValue("CompensateReason",  value);
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("ExpertsView",  value.ToString());
+				SetValue("ExpertsView",  value);
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("ReasonAnalysis",  value.ToString());
+				SetValue("ReasonAnalysis",  value);
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("Result",  value.ToString());
+				SetValue("Result",  value);
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("Calculate",  value.ToString());
+				SetValue("Calculate",  value);
 			}
 		}
 
@@ -146,7 +146,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("BigReasonCode",  value.ToString());
+				SetValue("BigReasonCode",  value);
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("Money",  value.ToString());
+				SetValue("Money",  value);
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("IsDesign",  value.ToString());
+				SetValue("IsDesign",  value);
 			}
 		}
 
@@ -191,7 +191,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("Operator",  value.ToString());
+				SetValue("Operator",  value);
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("SubmitDate",  value.ToString());
+				SetValue("SubmitDate",  value);
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("Docs",  value.ToString());
+				SetValue("Docs",  value);
 			}
 		}
 
@@ -236,7 +236,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("CostNum",  value.ToString());
+				SetValue("CostNum",  value);
 			}
 		}
 
@@ -251,7 +251,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("CostState",  value.ToString());
+				SetValue("CostState",  value);
 			}
 		}
 
@@ -266,7 +266,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("CostOverDate",  value.ToString());
+				SetValue("CostOverDate",  value);
 			}
 		}
 
@@ -281,7 +281,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("CostPayDate",  value.ToString());
+				SetValue("CostPayDate",  value);
 			}
 		}
 

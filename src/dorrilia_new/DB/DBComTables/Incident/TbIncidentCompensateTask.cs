@@ -26,7 +26,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("RdCode",  value.ToString());
+				SetValue("RdCode",  value);
 			}
 		}
 
@@ -41,7 +41,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("CompensateCode",  value.ToString());
+				SetValue("CompensateCode",  value);
 			}
 		}
 
@@ -56,7 +56,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("TaskCode",  value.ToString());
+				SetValue("TaskCode",  value);
 			}
 		}
 

@@ -25,7 +25,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("ContractCode",  value.ToString());
+				SetValue("ContractCode",  value);
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("TypeCode",  value.ToString());
+				SetValue("TypeCode",  value);
 			}
 		}
 
@@ -55,7 +55,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("OrganCode",  value.ToString());
+				SetValue("OrganCode",  value);
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("ContractType",  value.ToString());
+				SetValue("ContractType",  value);
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("ContractNum",  value.ToString());
+				SetValue("ContractNum",  value);
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("Subcontractor",  value.ToString());
+				SetValue("Subcontractor",  value);
 			}
 		}
 
@@ -145,7 +145,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("OprUser",  value.ToString());
+				SetValue("OprUser",  value);
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("OprDate",  value.ToString());
+				SetValue("OprDate",  value);
 			}
 		}
 

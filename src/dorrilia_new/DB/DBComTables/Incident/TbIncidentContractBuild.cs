@@ -26,7 +26,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("CBCode",  value.ToString());
+				SetValue("CBCode",  value);
 			}
 		}
 
@@ -41,7 +41,7 @@ namespace DBComTables.Incident
 			}
 			set
 			{
-				SetValue("ContractCode",  value.ToString());
+				SetValue("ContractCode",  value);
 			}
 		}
 

@@ -86,7 +86,7 @@ namespace DBComTables.Sys
                     return null;
                 }
             }
-            set { SetValue("IssueDate", value.ToString()); }
+            set { SetValue("IssueDate", value); }
         }
 
         public string InfoSource
@@ -150,7 +150,7 @@ namespace DBComTables.Sys
                     return null;
                 }
             }
-            set { SetValue("InfoContent", value.ToString()); }
+            set { SetValue("InfoContent", value); }
         }
 
         /// <summary>

@@ -149,7 +149,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("FeesStateDate",value.ToString());
+                 base.SetValue("FeesStateDate",value);
             }
         }
         /// <summary>
@@ -167,7 +167,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("FeesEndDate",value.ToString());
+                 base.SetValue("FeesEndDate",value);
             }
         }
         public string Rowdata

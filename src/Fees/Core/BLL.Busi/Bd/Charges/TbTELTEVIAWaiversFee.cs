@@ -203,7 +203,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("WaivStateDuring",value.ToString());
+                 base.SetValue("WaivStateDuring",value);
             }
         }
         /// <summary>
@@ -221,7 +221,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("WaivEndDuring",value.ToString());
+                 base.SetValue("WaivEndDuring",value);
             }
         }
         /// <summary>
@@ -247,7 +247,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("WaivDate",value.ToString());
+                 base.SetValue("WaivDate",value);
             }
         }
         /// <summary>
@@ -482,7 +482,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("MeterSign",value.ToString());
+                 base.SetValue("MeterSign",value);
             }
         }
         /// <summary>
@@ -500,7 +500,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("WaivCostIDs",value.ToString());
+                 base.SetValue("WaivCostIDs",value);
             }
         }
         /// <summary>
@@ -518,7 +518,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("WaivCostNames",value.ToString());
+                 base.SetValue("WaivCostNames",value);
             }
         }
         /// <summary>
@@ -646,7 +646,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("WaivAgreementDate",value.ToString());
+                 base.SetValue("WaivAgreementDate",value);
             }
         }
         /// <summary>
@@ -682,7 +682,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("FeesStateDate1",value.ToString());
+                 base.SetValue("FeesStateDate1",value);
             }
         }
         /// <summary>
@@ -700,7 +700,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("FeesEndDate1",value.ToString());
+                 base.SetValue("FeesEndDate1",value);
             }
         }
         /// <summary>
@@ -718,7 +718,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("FeesStateDate2",value.ToString());
+                 base.SetValue("FeesStateDate2",value);
             }
         }
         /// <summary>
@@ -736,7 +736,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("FeesEndDate2",value.ToString());
+                 base.SetValue("FeesEndDate2",value);
             }
         }
         /// <summary>

@@ -131,7 +131,7 @@ namespace DBComTables.Charges
             }
             set
             {
-                 base.SetValue("IsPolicy",value.ToString());
+                 base.SetValue("IsPolicy",value);
             }
         }
         /// <summary>

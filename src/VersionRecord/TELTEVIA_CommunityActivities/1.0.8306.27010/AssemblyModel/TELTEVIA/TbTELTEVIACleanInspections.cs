@@ -95,7 +95,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("InspDate", value.ToString());
+                this.SetValue("InspDate", value);
             }
         }
         //"检测时间,ExamineDate,String"
@@ -114,7 +114,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("ExamineDate", value.ToString());
+                this.SetValue("ExamineDate", value);
             }
         }
         //"验收人员,InspMan,String"

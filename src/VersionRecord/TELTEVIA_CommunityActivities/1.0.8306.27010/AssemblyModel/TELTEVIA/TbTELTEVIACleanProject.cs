@@ -95,7 +95,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("CleanStatTime", value.ToString());
+                this.SetValue("CleanStatTime", value);
             }
         }
         //"结束时间,CleanEndTime,String"
@@ -114,7 +114,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("CleanEndTime", value.ToString());
+                this.SetValue("CleanEndTime", value);
             }
         }
         //"总计时间,CleanHours,String"
@@ -133,7 +133,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("CleanHours", value.ToString());
+                this.SetValue("CleanHours", value);
             }
         }
         //"施工面积,CleanArea,String"
@@ -152,7 +152,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("CleanArea", value.ToString());
+                this.SetValue("CleanArea", value);
             }
         }
         //"施工人,CleanMan,String"

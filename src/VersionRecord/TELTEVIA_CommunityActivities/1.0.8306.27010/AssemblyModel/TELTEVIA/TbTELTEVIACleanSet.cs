@@ -76,7 +76,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("CleanRegional", value.ToString());
+                this.SetValue("CleanRegional", value);
             }
         }
         //"清掏事项,CleanProject,String"
@@ -95,7 +95,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("CleanProject", value.ToString());
+                this.SetValue("CleanProject", value);
             }
         }
         //"清掏任务,CleanContent,String"
@@ -114,7 +114,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("CleanContent", value.ToString());
+                this.SetValue("CleanContent", value);
             }
         }
         //"备注,CleanRemarks,String"
@@ -133,7 +133,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("CleanRemarks", value.ToString());
+                this.SetValue("CleanRemarks", value);
             }
         }
         //"扩展操作代码,SQLEx,String"

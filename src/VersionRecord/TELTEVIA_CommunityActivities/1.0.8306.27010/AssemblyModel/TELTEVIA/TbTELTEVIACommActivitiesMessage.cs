@@ -95,7 +95,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("MsgTitle", value.ToString());
+                this.SetValue("MsgTitle", value);
             }
         }
         //"消息内容,MsgContent,String"
@@ -114,7 +114,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("MsgContent", value.ToString());
+                this.SetValue("MsgContent", value);
             }
         }
         //"发生用户,UserName,String"

@@ -190,7 +190,7 @@ namespace DBComTables.TELTEVIA
             }
             set
             {
-                this.SetValue("ActContent", value.ToString());
+                this.SetValue("ActContent", value);
             }
         }
         //"扩展操作代码,SQLEx,String"

@@ -36,7 +36,7 @@ namespace DBComTables.DC
         public string Card_No
         {
             get {return ((GetValue("Card_No")!=null)&&(GetValue("Card_No")!=""))?GetValue("Card_No"):null;}
-            set {SetValue("Card_No",value.ToString());}
+            set {SetValue("Card_No",value);}
         }
         
         /// <summary>
@@ -45,7 +45,7 @@ namespace DBComTables.DC
         public string Empl_No
         {
             get {return ((GetValue("Empl_No")!=null)&&(GetValue("Empl_No")!=""))?GetValue("Empl_No"):null;}
-            set {SetValue("Empl_No",value.ToString());}
+            set {SetValue("Empl_No",value);}
         }
         
         /// <summary>
@@ -54,7 +54,7 @@ namespace DBComTables.DC
         public string Oper_Date
         {
             get {return ((GetValue("Oper_Date")!=null)&&(GetValue("Oper_Date")!=""))?GetValue("Oper_Date"):null;}
-            set {SetValue("Oper_Date",value.ToString());}
+            set {SetValue("Oper_Date",value);}
         }
         
         /// <summary>
@@ -81,7 +81,7 @@ namespace DBComTables.DC
         public string O_EndDate
         {
             get {return ((GetValue("O_EndDate")!=null)&&(GetValue("O_EndDate")!=""))?GetValue("O_EndDate"):null;}
-            set {SetValue("O_EndDate",value.ToString());}
+            set {SetValue("O_EndDate",value);}
         }
         
         /// <summary>
@@ -90,7 +90,7 @@ namespace DBComTables.DC
         public string A_EngNo
         {
             get {return ((GetValue("A_EngNo")!=null)&&(GetValue("A_EngNo")!=""))?GetValue("A_EngNo"):null;}
-            set {SetValue("A_EngNo",value.ToString());}
+            set {SetValue("A_EngNo",value);}
         }
         
         /// <summary>
@@ -99,7 +99,7 @@ namespace DBComTables.DC
         public string A_boroNO
         {
             get {return ((GetValue("A_boroNO")!=null)&&(GetValue("A_boroNO")!=""))?GetValue("A_boroNO"):null;}
-            set {SetValue("A_boroNO",value.ToString());}
+            set {SetValue("A_boroNO",value);}
         }
         
         /// <summary>
@@ -108,7 +108,7 @@ namespace DBComTables.DC
         public string N_FirDate
         {
             get {return ((GetValue("N_FirDate")!=null)&&(GetValue("N_FirDate")!=""))?GetValue("N_FirDate"):null;}
-            set {SetValue("N_FirDate",value.ToString());}
+            set {SetValue("N_FirDate",value);}
         }
         
         /// <summary>
@@ -117,7 +117,7 @@ namespace DBComTables.DC
         public string N_EndDate
         {
             get {return ((GetValue("N_EndDate")!=null)&&(GetValue("N_EndDate")!=""))?GetValue("N_EndDate"):null;}
-            set {SetValue("N_EndDate",value.ToString());}
+            set {SetValue("N_EndDate",value);}
         }
         
         /// <summary>
@@ -126,7 +126,7 @@ namespace DBComTables.DC
         public string O_PMoney
         {
             get {return ((GetValue("O_PMoney")!=null)&&(GetValue("O_PMoney")!=""))?GetValue("O_PMoney"):null;}
-            set {SetValue("O_PMoney",value.ToString());}
+            set {SetValue("O_PMoney",value);}
         }
         
         /// <summary>
@@ -135,7 +135,7 @@ namespace DBComTables.DC
         public string O_CMoney
         {
             get {return ((GetValue("O_CMoney")!=null)&&(GetValue("O_CMoney")!=""))?GetValue("O_CMoney"):null;}
-            set {SetValue("O_CMoney",value.ToString());}
+            set {SetValue("O_CMoney",value);}
         }
         
         /// <summary>
@@ -144,7 +144,7 @@ namespace DBComTables.DC
         public string N_Pmoney
         {
             get {return ((GetValue("N_Pmoney")!=null)&&(GetValue("N_Pmoney")!=""))?GetValue("N_Pmoney"):null;}
-            set {SetValue("N_Pmoney",value.ToString());}
+            set {SetValue("N_Pmoney",value);}
         }
         
         /// <summary>
@@ -153,7 +153,7 @@ namespace DBComTables.DC
         public string N_CMoney
         {
             get {return ((GetValue("N_CMoney")!=null)&&(GetValue("N_CMoney")!=""))?GetValue("N_CMoney"):null;}
-            set {SetValue("N_CMoney",value.ToString());}
+            set {SetValue("N_CMoney",value);}
         }
         
         /// <summary>
@@ -162,7 +162,7 @@ namespace DBComTables.DC
         public string Oper_Money
         {
             get {return ((GetValue("Oper_Money")!=null)&&(GetValue("Oper_Money")!=""))?GetValue("Oper_Money"):null;}
-            set {SetValue("Oper_Money",value.ToString());}
+            set {SetValue("Oper_Money",value);}
         }
         
         /// <summary>
@@ -171,7 +171,7 @@ namespace DBComTables.DC
         public string Oper_No
         {
             get {return ((GetValue("Oper_No")!=null)&&(GetValue("Oper_No")!=""))?GetValue("Oper_No"):null;}
-            set {SetValue("Oper_No",value.ToString());}
+            set {SetValue("Oper_No",value);}
         }
         
         /// <summary>
@@ -180,7 +180,7 @@ namespace DBComTables.DC
         public string Money_Fash
         {
             get {return ((GetValue("Money_Fash")!=null)&&(GetValue("Money_Fash")!=""))?GetValue("Money_Fash"):null;}
-            set {SetValue("Money_Fash",value.ToString());}
+            set {SetValue("Money_Fash",value);}
         }
         
         /// <summary>
@@ -189,7 +189,7 @@ namespace DBComTables.DC
         public string Money_No
         {
             get {return ((GetValue("Money_No")!=null)&&(GetValue("Money_No")!=""))?GetValue("Money_No"):null;}
-            set {SetValue("Money_No",value.ToString());}
+            set {SetValue("Money_No",value);}
         }
         
         /// <summary>
@@ -198,7 +198,7 @@ namespace DBComTables.DC
         public string Bill_FirNo
         {
             get {return ((GetValue("Bill_FirNo")!=null)&&(GetValue("Bill_FirNo")!=""))?GetValue("Bill_FirNo"):null;}
-            set {SetValue("Bill_FirNo",value.ToString());}
+            set {SetValue("Bill_FirNo",value);}
         }
         
         /// <summary>
@@ -207,7 +207,7 @@ namespace DBComTables.DC
         public string Bill_EndNo
         {
             get {return ((GetValue("Bill_EndNo")!=null)&&(GetValue("Bill_EndNo")!=""))?GetValue("Bill_EndNo"):null;}
-            set {SetValue("Bill_EndNo",value.ToString());}
+            set {SetValue("Bill_EndNo",value);}
         }
         
         /// <summary>
@@ -216,7 +216,7 @@ namespace DBComTables.DC
         public string Oper_sys
         {
             get {return ((GetValue("Oper_sys")!=null)&&(GetValue("Oper_sys")!=""))?GetValue("Oper_sys"):null;}
-            set {SetValue("Oper_sys",value.ToString());}
+            set {SetValue("Oper_sys",value);}
         }
         
         /// <summary>
@@ -261,7 +261,7 @@ namespace DBComTables.DC
         public string card_type
         {
             get { return ((GetValue("card_type") != null) && (GetValue("card_type") != "")) ? GetValue("card_type") : null; }
-            set { SetValue("card_type", value.ToString()); }
+            set { SetValue("card_type", value); }
         }
         #endregion
 		

@@ -162,7 +162,7 @@ namespace DBComTables.Document
         public string Motif
         {
             get { return ((GetValue("Motif") != null) && (GetValue("Motif") != "")) ? GetValue("Motif") : null; }
-            set { SetValue("Motif", value.ToString()); }
+            set { SetValue("Motif", value); }
         }
 
         /// <summary>
@@ -297,7 +297,7 @@ namespace DBComTables.Document
         public string BurdenMan
         {
             get { return ((GetValue("BurdenMan") != null) && (GetValue("BurdenMan") != "")) ? GetValue("BurdenMan") : null; }
-            set { SetValue("BurdenMan", value.ToString()); }
+            set { SetValue("BurdenMan", value); }
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace DBComTables.Document
         public string Memo
         {
             get { return ((GetValue("Memo") != null) && (GetValue("Memo") != "")) ? GetValue("Memo") : null; }
-            set { SetValue("Memo", value.ToString()); }
+            set { SetValue("Memo", value); }
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace DBComTables.Document
         public string Content
         {
             get { return ((GetValue("Content") != null) && (GetValue("Content") != "")) ? GetValue("Content") : null; }
-            set { SetValue("Content", value.ToString()); }
+            set { SetValue("Content", value); }
         }
 
         /// <summary>

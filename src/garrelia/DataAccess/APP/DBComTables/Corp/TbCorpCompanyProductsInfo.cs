@@ -107,7 +107,7 @@ namespace DBComTables.Corp
         public string OpeningTime
         {
             get { return (GetValue("OpeningTime")!=null && GetValue("OpeningTime")!="")? GetValue("OpeningTime"): null; }
-            set{ SetValue("OpeningTime", value.ToString());}
+            set{ SetValue("OpeningTime", value);}
         }
 
 	    /// <summary>
@@ -116,7 +116,7 @@ namespace DBComTables.Corp
         public string DeliveryTime
         {
             get { return (GetValue("DeliveryTime")!=null && GetValue("DeliveryTime")!="")? GetValue("DeliveryTime"): null; }
-            set{ SetValue("DeliveryTime", value.ToString());}
+            set{ SetValue("DeliveryTime", value);}
         }
 
 	    /// <summary>
@@ -278,7 +278,7 @@ namespace DBComTables.Corp
         public string Longitude
         {
             get { return (GetValue("Longitude")!=null && GetValue("Longitude")!="")? GetValue("Longitude"): null; }
-            set{ SetValue("Longitude", value.ToString());}
+            set{ SetValue("Longitude", value);}
         }
 
 	    /// <summary>
@@ -287,7 +287,7 @@ namespace DBComTables.Corp
         public string Latitude
         {
             get { return (GetValue("Latitude")!=null && GetValue("Latitude")!="")? GetValue("Latitude"): null; }
-            set{ SetValue("Latitude", value.ToString());}
+            set{ SetValue("Latitude", value);}
         }
 
 	    /// <summary>

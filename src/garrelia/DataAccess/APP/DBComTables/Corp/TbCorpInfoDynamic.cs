@@ -53,7 +53,7 @@ namespace DBComTables.Corp
         public string IssueDate
         {
             get { return (GetValue("IssueDate")!=null && GetValue("IssueDate")!="")? GetValue("IssueDate"): null; }
-            set{ SetValue("IssueDate", value.ToString());}
+            set{ SetValue("IssueDate", value);}
         }
 
 	    /// <summary>
@@ -71,7 +71,7 @@ namespace DBComTables.Corp
         public string InfoContent
         {
             get { return (GetValue("InfoContent")!=null && GetValue("InfoContent")!="")? GetValue("InfoContent"): null; }
-            set{ SetValue("InfoContent", value.ToString());}
+            set{ SetValue("InfoContent", value);}
         }
 
 	    /// <summary>
