@@ -33,13 +33,15 @@ namespace DBComTables.Tests
         }
 
         /// <summary>
-        /// A field never set, set empty, set to null or SQLEx set to blanks reads as the default.
+        /// A field never set, set empty, set to null (an empty date copied from another record
+        /// included) or SQLEx set to blanks reads as the default.
         /// </summary>
         [Fact]
         public void UnsetOrEmptyFieldsReadAsDefault()
         {
             TbUFDepartment department = new TbUFDepartment();
             TbPersonnelCheckOnCalStat stat = new TbPersonnelCheckOnCalStat();
+            TbReportReceipt receipt = new TbReportReceipt();
 
             Assert.Null(department.DepName);
             Assert.Equal(0, department.CommID);
@@ -51,11 +53,13 @@ namespace DBComTables.Tests
             department.DepName = null;
             department.SQLEx = "   ";
             stat.SQLEx = " ";
+            receipt.PrintDate = new TbReportReceipt().PrintDate;
 
             Assert.Null(department.DepCode);
             Assert.Null(department.DepName);
             Assert.Null(department.SQLEx);
             Assert.Null(stat.SQLEx);
+            Assert.Null(receipt.PrintDate);
         }
     }
 }
