@@ -241,14 +241,14 @@ namespace DBComTables.TELTEVIA
         {
             get
             {
-                if (this.GetValue("@OtherIntroName") != null && this.GetValue("@OtherIntroName") != "")
-                    return this.GetValue("@OtherIntroName");
+                if (this.GetValue("OtherIntroName") != null && this.GetValue("OtherIntroName") != "")
+                    return this.GetValue("OtherIntroName");
                 else
                     return null;
             }
             set
             {
-                base.SetValue("@OtherIntroName", value );
+                base.SetValue("OtherIntroName", value );
             }
         }
         /// <summary>
