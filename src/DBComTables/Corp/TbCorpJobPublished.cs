@@ -86,15 +86,15 @@ namespace DBComTables.Corp
         {
             get
             {
-                if (base.GetValue("Nature ") != null && base.GetValue("Nature ") != "")
+                if (base.GetValue("Nature") != null && base.GetValue("Nature") != "")
                 {
-                    return (base.GetValue("Nature "));
+                    return (base.GetValue("Nature"));
                 }
                 return null;
             }
             set
             {
-                base.SetValue("Nature ", value);
+                base.SetValue("Nature", value);
             }
         }
         /// <summary>
