@@ -50,16 +50,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BankName") != null && GetValue("BankName") != "")
                 {
-                string researchcode = GetValue("BankName");
-                return researchcode;
+                return GetValue("BankName");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BankName", researchcode);
+                SetValue("BankName", value);
             }
         }
         /// <summary>
@@ -72,16 +70,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("ReadDir") != null && GetValue("ReadDir") != "")
                 {
-                string researchcode = GetValue("ReadDir");
-                return researchcode;
+                return GetValue("ReadDir");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("ReadDir", researchcode);
+                SetValue("ReadDir", value);
             }
         }
         /// <summary>
@@ -94,16 +90,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("WriteDir") != null && GetValue("WriteDir") != "")
                 {
-                string researchcode = GetValue("WriteDir");
-                return researchcode;
+                return GetValue("WriteDir");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("WriteDir", researchcode);
+                SetValue("WriteDir", value);
             }
         }
         /// <summary>
@@ -116,16 +110,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("RunBeginTime") != null && GetValue("RunBeginTime") != "")
                 {
-                string researchcode = GetValue("RunBeginTime");
-                return researchcode;
+                return GetValue("RunBeginTime");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("RunBeginTime", researchcode);
+                SetValue("RunBeginTime", value);
             }
         }
         /// <summary>
@@ -138,16 +130,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("RunEndTime") != null && GetValue("RunEndTime") != "")
                 {
-                string researchcode = GetValue("RunEndTime");
-                return researchcode;
+                return GetValue("RunEndTime");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("RunEndTime", researchcode);
+                SetValue("RunEndTime", value);
             }
         }
         /// <summary>
@@ -180,16 +170,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BankInDir") != null && GetValue("BankInDir") != "")
                 {
-                string researchcode = GetValue("BankInDir");
-                return researchcode;
+                return GetValue("BankInDir");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BankInDir", researchcode);
+                SetValue("BankInDir", value);
             }
         }
         /// <summary>
@@ -202,16 +190,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BankOutDir") != null && GetValue("BankOutDir") != "")
                 {
-                string researchcode = GetValue("BankOutDir");
-                return researchcode;
+                return GetValue("BankOutDir");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BankOutDir", researchcode);
+                SetValue("BankOutDir", value);
             }
         }
         /// <summary>
@@ -224,16 +210,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BankInFile") != null && GetValue("BankInFile") != "")
                 {
-                string researchcode = GetValue("BankInFile");
-                return researchcode;
+                return GetValue("BankInFile");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BankInFile", researchcode);
+                SetValue("BankInFile", value);
             }
         }
         /// <summary>
@@ -246,16 +230,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BankOutFile") != null && GetValue("BankOutFile") != "")
                 {
-                string researchcode = GetValue("BankOutFile");
-                return researchcode;
+                return GetValue("BankOutFile");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BankOutFile", researchcode);
+                SetValue("BankOutFile", value);
             }
         }
         /// <summary>
@@ -268,16 +250,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("SendFileFormat") != null && GetValue("SendFileFormat") != "")
                 {
-                string researchcode = GetValue("SendFileFormat");
-                return researchcode;
+                return GetValue("SendFileFormat");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SendFileFormat", researchcode);
+                SetValue("SendFileFormat", value);
             }
         }
         /// <summary>
@@ -290,16 +270,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BankFileFormat") != null && GetValue("BankFileFormat") != "")
                 {
-                string researchcode = GetValue("BankFileFormat");
-                return researchcode;
+                return GetValue("BankFileFormat");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BankFileFormat", researchcode);
+                SetValue("BankFileFormat", value);
             }
         }
         /// <summary>
@@ -312,16 +290,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("FirstHeadFormat") != null && GetValue("FirstHeadFormat") != "")
                 {
-                string researchcode = GetValue("FirstHeadFormat");
-                return researchcode;
+                return GetValue("FirstHeadFormat");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("FirstHeadFormat", researchcode);
+                SetValue("FirstHeadFormat", value);
             }
         }
         /// <summary>
@@ -334,16 +310,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("SecondHeadFormat") != null && GetValue("SecondHeadFormat") != "")
                 {
-                string researchcode = GetValue("SecondHeadFormat");
-                return researchcode;
+                return GetValue("SecondHeadFormat");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SecondHeadFormat", researchcode);
+                SetValue("SecondHeadFormat", value);
             }
         }
         /// <summary>
@@ -356,16 +330,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("SendPerRowFormat") != null && GetValue("SendPerRowFormat") != "")
                 {
-                string researchcode = GetValue("SendPerRowFormat");
-                return researchcode;
+                return GetValue("SendPerRowFormat");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SendPerRowFormat", researchcode);
+                SetValue("SendPerRowFormat", value);
             }
         }
         /// <summary>
@@ -378,16 +350,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BackPerRowFormat") != null && GetValue("BackPerRowFormat") != "")
                 {
-                string researchcode = GetValue("BackPerRowFormat");
-                return researchcode;
+                return GetValue("BackPerRowFormat");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BackPerRowFormat", researchcode);
+                SetValue("BackPerRowFormat", value);
             }
         }
         /// <summary>
@@ -480,16 +450,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("HeadPerRowFormat") != null && GetValue("HeadPerRowFormat") != "")
                 {
-                string researchcode = GetValue("HeadPerRowFormat");
-                return researchcode;
+                return GetValue("HeadPerRowFormat");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("HeadPerRowFormat", researchcode);
+                SetValue("HeadPerRowFormat", value);
             }
         }
         /// <summary>
@@ -502,16 +470,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("SendHeadFileFormat") != null && GetValue("SendHeadFileFormat") != "")
                 {
-                string researchcode = GetValue("SendHeadFileFormat");
-                return researchcode;
+                return GetValue("SendHeadFileFormat");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SendHeadFileFormat", researchcode);
+                SetValue("SendHeadFileFormat", value);
             }
         }
         /// <summary>
@@ -524,16 +490,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BankHeadFileFormat") != null && GetValue("BankHeadFileFormat") != "")
                 {
-                string researchcode = GetValue("BankHeadFileFormat");
-                return researchcode;
+                return GetValue("BankHeadFileFormat");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BankHeadFileFormat", researchcode);
+                SetValue("BankHeadFileFormat", value);
             }
         }
         /// <summary>
@@ -566,16 +530,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
                 {
-                string researchcode = GetValue("SQLEx");
-                return researchcode;
+                return GetValue("SQLEx");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SQLEx", researchcode);
+                SetValue("SQLEx", value);
             }
         }
 		 #endregion

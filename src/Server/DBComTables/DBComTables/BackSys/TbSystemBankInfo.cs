@@ -50,16 +50,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BankCode") != null && GetValue("BankCode") != "")
                 {
-                string researchcode = GetValue("BankCode");
-                return researchcode;
+                return GetValue("BankCode");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BankCode", researchcode);
+                SetValue("BankCode", value);
             }
         }
         /// <summary>
@@ -72,16 +70,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BankName") != null && GetValue("BankName") != "")
                 {
-                string researchcode = GetValue("BankName");
-                return researchcode;
+                return GetValue("BankName");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BankName", researchcode);
+                SetValue("BankName", value);
             }
         }
         /// <summary>
@@ -94,16 +90,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
                 {
-                string researchcode = GetValue("SQLEx");
-                return researchcode;
+                return GetValue("SQLEx");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SQLEx", researchcode);
+                SetValue("SQLEx", value);
             }
         }
 		 #endregion

@@ -90,16 +90,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BeginDate") != null && GetValue("BeginDate") != "")
                 {
-                string researchcode = GetValue("BeginDate");
-                return researchcode;
+                return GetValue("BeginDate");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BeginDate", researchcode);
+                SetValue("BeginDate", value);
             }
         }
         /// <summary>
@@ -112,16 +110,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("ChargeDate") != null && GetValue("ChargeDate") != "")
                 {
-                string researchcode = GetValue("ChargeDate");
-                return researchcode;
+                return GetValue("ChargeDate");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("ChargeDate", researchcode);
+                SetValue("ChargeDate", value);
             }
         }
         /// <summary>
@@ -134,16 +130,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("SendFileName") != null && GetValue("SendFileName") != "")
                 {
-                string researchcode = GetValue("SendFileName");
-                return researchcode;
+                return GetValue("SendFileName");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SendFileName", researchcode);
+                SetValue("SendFileName", value);
             }
         }
         /// <summary>
@@ -156,16 +150,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BackFileName") != null && GetValue("BackFileName") != "")
                 {
-                string researchcode = GetValue("BackFileName");
-                return researchcode;
+                return GetValue("BackFileName");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BackFileName", researchcode);
+                SetValue("BackFileName", value);
             }
         }
         /// <summary>
@@ -198,16 +190,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("AllAmount1") != null && GetValue("AllAmount1") != "")
                 {
-                string researchcode = GetValue("AllAmount1");
-                return researchcode;
+                return GetValue("AllAmount1");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("AllAmount1", researchcode);
+                SetValue("AllAmount1", value);
             }
         }
         /// <summary>
@@ -240,16 +230,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("AllAmount2") != null && GetValue("AllAmount2") != "")
                 {
-                string researchcode = GetValue("AllAmount2");
-                return researchcode;
+                return GetValue("AllAmount2");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("AllAmount2", researchcode);
+                SetValue("AllAmount2", value);
             }
         }
         /// <summary>
@@ -302,16 +290,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
                 {
-                string researchcode = GetValue("SQLEx");
-                return researchcode;
+                return GetValue("SQLEx");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SQLEx", researchcode);
+                SetValue("SQLEx", value);
             }
         }
 		 #endregion

@@ -110,16 +110,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BankName") != null && GetValue("BankName") != "")
                 {
-                string researchcode = GetValue("BankName");
-                return researchcode;
+                return GetValue("BankName");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BankName", researchcode);
+                SetValue("BankName", value);
             }
         }
         /// <summary>
@@ -132,16 +130,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("UnitSign") != null && GetValue("UnitSign") != "")
                 {
-                string researchcode = GetValue("UnitSign");
-                return researchcode;
+                return GetValue("UnitSign");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("UnitSign", researchcode);
+                SetValue("UnitSign", value);
             }
         }
         /// <summary>
@@ -154,16 +150,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BankAccount") != null && GetValue("BankAccount") != "")
                 {
-                string researchcode = GetValue("BankAccount");
-                return researchcode;
+                return GetValue("BankAccount");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BankAccount", researchcode);
+                SetValue("BankAccount", value);
             }
         }
         /// <summary>
@@ -176,16 +170,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("ActAllDueAmount") != null && GetValue("ActAllDueAmount") != "")
                 {
-                string researchcode = GetValue("ActAllDueAmount");
-                return researchcode;
+                return GetValue("ActAllDueAmount");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("ActAllDueAmount", researchcode);
+                SetValue("ActAllDueAmount", value);
             }
         }
         /// <summary>
@@ -198,16 +190,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("BankIDs") != null && GetValue("BankIDs") != "")
                 {
-                string researchcode = GetValue("BankIDs");
-                return researchcode;
+                return GetValue("BankIDs");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("BankIDs", researchcode);
+                SetValue("BankIDs", value);
             }
         }
         /// <summary>
@@ -220,16 +210,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("PaperCode") != null && GetValue("PaperCode") != "")
                 {
-                string researchcode = GetValue("PaperCode");
-                return researchcode;
+                return GetValue("PaperCode");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("PaperCode", researchcode);
+                SetValue("PaperCode", value);
             }
         }
         /// <summary>
@@ -262,16 +250,14 @@ namespace DBComTables.BackSys
             {
                 if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
                 {
-                string researchcode = GetValue("SQLEx");
-                return researchcode;
+                return GetValue("SQLEx");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SQLEx", researchcode);
+                SetValue("SQLEx", value);
             }
         }
 		 #endregion

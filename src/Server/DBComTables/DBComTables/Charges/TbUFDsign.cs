@@ -70,16 +70,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("DsignSeq") != null && GetValue("DsignSeq") != "")
                 {
-                string researchcode = GetValue("DsignSeq");
-                return researchcode;
+                return GetValue("DsignSeq");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("DsignSeq", researchcode);
+                SetValue("DsignSeq", value);
             }
         }
         /// <summary>
@@ -92,16 +90,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("DsignName") != null && GetValue("DsignName") != "")
                 {
-                string researchcode = GetValue("DsignName");
-                return researchcode;
+                return GetValue("DsignName");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("DsignName", researchcode);
+                SetValue("DsignName", value);
             }
         }
         /// <summary>
@@ -114,16 +110,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
                 {
-                string researchcode = GetValue("SQLEx");
-                return researchcode;
+                return GetValue("SQLEx");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SQLEx", researchcode);
+                SetValue("SQLEx", value);
             }
         }
 		 #endregion

@@ -70,16 +70,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("FitemCode") != null && GetValue("FitemCode") != "")
                 {
-                string researchcode = GetValue("FitemCode");
-                return researchcode;
+                return GetValue("FitemCode");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("FitemCode", researchcode);
+                SetValue("FitemCode", value);
             }
         }
         /// <summary>
@@ -92,16 +90,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("FitemName") != null && GetValue("FitemName") != "")
                 {
-                string researchcode = GetValue("FitemName");
-                return researchcode;
+                return GetValue("FitemName");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("FitemName", researchcode);
+                SetValue("FitemName", value);
             }
         }
         /// <summary>
@@ -114,16 +110,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
                 {
-                string researchcode = GetValue("SQLEx");
-                return researchcode;
+                return GetValue("SQLEx");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SQLEx", researchcode);
+                SetValue("SQLEx", value);
             }
         }
 		 #endregion

@@ -70,16 +70,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("FitemCode") != null && GetValue("FitemCode") != "")
                 {
-                string researchcode = GetValue("FitemCode");
-                return researchcode;
+                return GetValue("FitemCode");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("FitemCode", researchcode);
+                SetValue("FitemCode", value);
             }
         }
         /// <summary>
@@ -92,16 +90,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("FitemssCode") != null && GetValue("FitemssCode") != "")
                 {
-                string researchcode = GetValue("FitemssCode");
-                return researchcode;
+                return GetValue("FitemssCode");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("FitemssCode", researchcode);
+                SetValue("FitemssCode", value);
             }
         }
         /// <summary>
@@ -114,16 +110,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("FitemssName") != null && GetValue("FitemssName") != "")
                 {
-                string researchcode = GetValue("FitemssName");
-                return researchcode;
+                return GetValue("FitemssName");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("FitemssName", researchcode);
+                SetValue("FitemssName", value);
             }
         }
         /// <summary>
@@ -136,16 +130,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
                 {
-                string researchcode = GetValue("SQLEx");
-                return researchcode;
+                return GetValue("SQLEx");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SQLEx", researchcode);
+                SetValue("SQLEx", value);
             }
         }
 		 #endregion

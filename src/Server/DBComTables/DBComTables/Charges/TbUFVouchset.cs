@@ -70,16 +70,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("VouchType") != null && GetValue("VouchType") != "")
                 {
-                string researchcode = GetValue("VouchType");
-                return researchcode;
+                return GetValue("VouchType");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("VouchType", researchcode);
+                SetValue("VouchType", value);
             }
         }
         /// <summary>
@@ -132,16 +130,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("ChargeMode") != null && GetValue("ChargeMode") != "")
                 {
-                string researchcode = GetValue("ChargeMode");
-                return researchcode;
+                return GetValue("ChargeMode");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("ChargeMode", researchcode);
+                SetValue("ChargeMode", value);
             }
         }
         /// <summary>
@@ -154,16 +150,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("SubjectCode") != null && GetValue("SubjectCode") != "")
                 {
-                string researchcode = GetValue("SubjectCode");
-                return researchcode;
+                return GetValue("SubjectCode");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SubjectCode", researchcode);
+                SetValue("SubjectCode", value);
             }
         }
         /// <summary>
@@ -176,16 +170,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("FitemssCode") != null && GetValue("FitemssCode") != "")
                 {
-                string researchcode = GetValue("FitemssCode");
-                return researchcode;
+                return GetValue("FitemssCode");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("FitemssCode", researchcode);
+                SetValue("FitemssCode", value);
             }
         }
         /// <summary>
@@ -198,16 +190,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("DepCode") != null && GetValue("DepCode") != "")
                 {
-                string researchcode = GetValue("DepCode");
-                return researchcode;
+                return GetValue("DepCode");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("DepCode", researchcode);
+                SetValue("DepCode", value);
             }
         }
         /// <summary>
@@ -220,16 +210,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("SubjectCode2") != null && GetValue("SubjectCode2") != "")
                 {
-                string researchcode = GetValue("SubjectCode2");
-                return researchcode;
+                return GetValue("SubjectCode2");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SubjectCode2", researchcode);
+                SetValue("SubjectCode2", value);
             }
         }
         /// <summary>
@@ -242,16 +230,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("FitemssCode2") != null && GetValue("FitemssCode2") != "")
                 {
-                string researchcode = GetValue("FitemssCode2");
-                return researchcode;
+                return GetValue("FitemssCode2");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("FitemssCode2", researchcode);
+                SetValue("FitemssCode2", value);
             }
         }
         /// <summary>
@@ -264,16 +250,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("DepCode2") != null && GetValue("DepCode2") != "")
                 {
-                string researchcode = GetValue("DepCode2");
-                return researchcode;
+                return GetValue("DepCode2");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("DepCode2", researchcode);
+                SetValue("DepCode2", value);
             }
         }
         /// <summary>
@@ -306,16 +290,14 @@ namespace DBComTables.Charges
             {
                 if (GetValue("SQLEx") != null && GetValue("SQLEx").Trim() != "")
                 {
-                string researchcode = GetValue("SQLEx");
-                return researchcode;
+                return GetValue("SQLEx");
                 }
                 else
                     return null;
             }
             set
             {
-                string researchcode = value;
-                SetValue("SQLEx", researchcode);
+                SetValue("SQLEx", value);
             }
         }
 		 #endregion
