@@ -47,12 +47,12 @@ namespace DBComTables.Sys
         /// </summary>
         public String Heading
         {
-            get { return base.GetValue("Heading") == null || base.GetValue("Heading") == "" ? null : (String)base.GetValue("Heading"); }
+            get { return base.GetValue("Heading") == null || base.GetValue("Heading") == "" ? null : base.GetValue("Heading"); }
             set { base.SetValue("Heading", value); }
         }
         public String IssueDate
         {
-            get { return base.GetValue("IssueDate") == null || base.GetValue("IssueDate") == "" ? null : (String)base.GetValue("IssueDate"); }
+            get { return base.GetValue("IssueDate") == null || base.GetValue("IssueDate") == "" ? null : base.GetValue("IssueDate"); }
             set { base.SetValue("IssueDate", value); }
         }
         /// <summary>
@@ -60,7 +60,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String InfoSource
         {
-            get { return base.GetValue("InfoSource") == null || base.GetValue("InfoSource") == "" ? null : (String)base.GetValue("InfoSource"); }
+            get { return base.GetValue("InfoSource") == null || base.GetValue("InfoSource") == "" ? null : base.GetValue("InfoSource"); }
             set { base.SetValue("InfoSource", value); }
         }
         /// <summary>
@@ -68,7 +68,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String InfoType
         {
-            get { return base.GetValue("InfoType") == null || base.GetValue("InfoType") == "" ? null : (String)base.GetValue("InfoType"); }
+            get { return base.GetValue("InfoType") == null || base.GetValue("InfoType") == "" ? null : base.GetValue("InfoType"); }
             set { base.SetValue("InfoType", value); }
         }
         /// <summary>
@@ -84,7 +84,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String InfoContent
         {
-            get { return base.GetValue("InfoContent") == null || base.GetValue("InfoContent") == "" ? null : (String)base.GetValue("InfoContent"); }
+            get { return base.GetValue("InfoContent") == null || base.GetValue("InfoContent") == "" ? null : base.GetValue("InfoContent"); }
             set { base.SetValue("InfoContent", value); }
         }
         /// <summary>
@@ -92,7 +92,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String SQLEx
         {
-            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : (String)base.GetValue("SQLEx"); }
+            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : base.GetValue("SQLEx"); }
             set { base.SetValue("SQLEx", value); }
         }
     }

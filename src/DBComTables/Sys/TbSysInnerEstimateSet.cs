@@ -26,7 +26,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String DepCode
         {
-            get { return base.GetValue("DepCode") == null || base.GetValue("DepCode") == "" ? null : (String)base.GetValue("DepCode"); }
+            get { return base.GetValue("DepCode") == null || base.GetValue("DepCode") == "" ? null : base.GetValue("DepCode"); }
             set { base.SetValue("DepCode", value); }
         }
         /// <summary>
@@ -34,7 +34,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String RoleCode
         {
-            get { return base.GetValue("RoleCode") == null || base.GetValue("RoleCode") == "" ? null : (String)base.GetValue("RoleCode"); }
+            get { return base.GetValue("RoleCode") == null || base.GetValue("RoleCode") == "" ? null : base.GetValue("RoleCode"); }
             set { base.SetValue("RoleCode", value); }
         }
         /// <summary>
@@ -42,7 +42,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String Content
         {
-            get { return base.GetValue("Content") == null || base.GetValue("Content") == "" ? null : (String)base.GetValue("Content"); }
+            get { return base.GetValue("Content") == null || base.GetValue("Content") == "" ? null : base.GetValue("Content"); }
             set { base.SetValue("Content", value); }
         }
         /// <summary>
@@ -50,12 +50,12 @@ namespace DBComTables.Sys
         /// </summary>
         public String StanName
         {
-            get { return base.GetValue("StanName") == null || base.GetValue("StanName") == "" ? null : (String)base.GetValue("StanName"); }
+            get { return base.GetValue("StanName") == null || base.GetValue("StanName") == "" ? null : base.GetValue("StanName"); }
             set { base.SetValue("StanName", value); }
         }
         public String Estimate
         {
-            get { return base.GetValue("Estimate") == null || base.GetValue("Estimate") == "" ? null : (String)base.GetValue("Estimate"); }
+            get { return base.GetValue("Estimate") == null || base.GetValue("Estimate") == "" ? null : base.GetValue("Estimate"); }
             set { base.SetValue("Estimate", value); }
         }
         /// <summary>
@@ -63,7 +63,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String Memo
         {
-            get { return base.GetValue("Memo") == null || base.GetValue("Memo") == "" ? null : (String)base.GetValue("Memo"); }
+            get { return base.GetValue("Memo") == null || base.GetValue("Memo") == "" ? null : base.GetValue("Memo"); }
             set { base.SetValue("Memo", value); }
         }
         /// <summary>
@@ -71,7 +71,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String SQLEx
         {
-            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : (String)base.GetValue("SQLEx"); }
+            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : base.GetValue("SQLEx"); }
             set { base.SetValue("SQLEx", value); }
         }
     }

@@ -23,7 +23,7 @@ namespace DBComTables.Sys
         }
         public String KnowTypeCode
         {
-            get { return base.GetValue("KnowTypeCode") == null || base.GetValue("KnowTypeCode") == "" ? null : (String)base.GetValue("KnowTypeCode"); }
+            get { return base.GetValue("KnowTypeCode") == null || base.GetValue("KnowTypeCode") == "" ? null : base.GetValue("KnowTypeCode"); }
             set { base.SetValue("KnowTypeCode", value); }
         }
         /// <summary>
@@ -31,7 +31,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String OrganCode
         {
-            get { return base.GetValue("OrganCode") == null || base.GetValue("OrganCode") == "" ? null : (String)base.GetValue("OrganCode"); }
+            get { return base.GetValue("OrganCode") == null || base.GetValue("OrganCode") == "" ? null : base.GetValue("OrganCode"); }
             set { base.SetValue("OrganCode", value); }
         }
         /// <summary>
@@ -49,7 +49,7 @@ namespace DBComTables.Sys
         }
         public String KnowName
         {
-            get { return base.GetValue("KnowName") == null || base.GetValue("KnowName") == "" ? null : (String)base.GetValue("KnowName"); }
+            get { return base.GetValue("KnowName") == null || base.GetValue("KnowName") == "" ? null : base.GetValue("KnowName"); }
             set { base.SetValue("KnowName", value); }
         }
         public Int32 IsDelete
@@ -59,17 +59,17 @@ namespace DBComTables.Sys
         }
         public String UserCode
         {
-            get { return base.GetValue("UserCode") == null || base.GetValue("UserCode") == "" ? null : (String)base.GetValue("UserCode"); }
+            get { return base.GetValue("UserCode") == null || base.GetValue("UserCode") == "" ? null : base.GetValue("UserCode"); }
             set { base.SetValue("UserCode", value); }
         }
         public String KnowDate
         {
-            get { return base.GetValue("KnowDate") == null || base.GetValue("KnowDate") == "" ? null : (String)base.GetValue("KnowDate"); }
+            get { return base.GetValue("KnowDate") == null || base.GetValue("KnowDate") == "" ? null : base.GetValue("KnowDate"); }
             set { base.SetValue("KnowDate", value); }
         }
         public String KnowContent
         {
-            get { return base.GetValue("KnowContent") == null || base.GetValue("KnowContent") == "" ? null : (String)base.GetValue("KnowContent"); }
+            get { return base.GetValue("KnowContent") == null || base.GetValue("KnowContent") == "" ? null : base.GetValue("KnowContent"); }
             set { base.SetValue("KnowContent", value); }
         }
         /// <summary>
@@ -77,7 +77,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String SQLEx
         {
-            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : (String)base.GetValue("SQLEx"); }
+            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : base.GetValue("SQLEx"); }
             set { base.SetValue("SQLEx", value); }
         }
     }

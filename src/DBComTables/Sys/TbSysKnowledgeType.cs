@@ -18,7 +18,7 @@ namespace DBComTables.Sys
 
         public String KnowTypeCode
         {
-            get { return base.GetValue("KnowTypeCode") == null || base.GetValue("KnowTypeCode") == "" ? null : (String)base.GetValue("KnowTypeCode"); }
+            get { return base.GetValue("KnowTypeCode") == null || base.GetValue("KnowTypeCode") == "" ? null : base.GetValue("KnowTypeCode"); }
             set { base.SetValue("KnowTypeCode", value); }
         }
         /// <summary>
@@ -26,7 +26,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String OrganCode
         {
-            get { return base.GetValue("OrganCode") == null || base.GetValue("OrganCode") == "" ? null : (String)base.GetValue("OrganCode"); }
+            get { return base.GetValue("OrganCode") == null || base.GetValue("OrganCode") == "" ? null : base.GetValue("OrganCode"); }
             set { base.SetValue("OrganCode", value); }
         }
         /// <summary>
@@ -39,12 +39,12 @@ namespace DBComTables.Sys
         }
         public String KnowTypeName
         {
-            get { return base.GetValue("KnowTypeName") == null || base.GetValue("KnowTypeName") == "" ? null : (String)base.GetValue("KnowTypeName"); }
+            get { return base.GetValue("KnowTypeName") == null || base.GetValue("KnowTypeName") == "" ? null : base.GetValue("KnowTypeName"); }
             set { base.SetValue("KnowTypeName", value); }
         }
         public String TypeCode
         {
-            get { return base.GetValue("TypeCode") == null || base.GetValue("TypeCode") == "" ? null : (String)base.GetValue("TypeCode"); }
+            get { return base.GetValue("TypeCode") == null || base.GetValue("TypeCode") == "" ? null : base.GetValue("TypeCode"); }
             set { base.SetValue("TypeCode", value); }
         }
         /// <summary>
@@ -52,7 +52,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String SQLEx
         {
-            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : (String)base.GetValue("SQLEx"); }
+            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : base.GetValue("SQLEx"); }
             set { base.SetValue("SQLEx", value); }
         }
     }

@@ -50,7 +50,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String ManagerCode
         {
-            get { return base.GetValue("ManagerCode") == null || base.GetValue("ManagerCode") == "" ? null : (String)base.GetValue("ManagerCode"); }
+            get { return base.GetValue("ManagerCode") == null || base.GetValue("ManagerCode") == "" ? null : base.GetValue("ManagerCode"); }
             set { base.SetValue("ManagerCode", value); }
         }
         /// <summary>
@@ -58,7 +58,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String LocationIP
         {
-            get { return base.GetValue("LocationIP") == null || base.GetValue("LocationIP") == "" ? null : (String)base.GetValue("LocationIP"); }
+            get { return base.GetValue("LocationIP") == null || base.GetValue("LocationIP") == "" ? null : base.GetValue("LocationIP"); }
             set { base.SetValue("LocationIP", value); }
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String LogTime
         {
-            get { return base.GetValue("LogTime") == null || base.GetValue("LogTime") == "" ? null : (String)base.GetValue("LogTime"); }
+            get { return base.GetValue("LogTime") == null || base.GetValue("LogTime") == "" ? null : base.GetValue("LogTime"); }
             set { base.SetValue("LogTime", value); }
         }
         /// <summary>
@@ -74,7 +74,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String PNodeName
         {
-            get { return base.GetValue("PNodeName") == null || base.GetValue("PNodeName") == "" ? null : (String)base.GetValue("PNodeName"); }
+            get { return base.GetValue("PNodeName") == null || base.GetValue("PNodeName") == "" ? null : base.GetValue("PNodeName"); }
             set { base.SetValue("PNodeName", value); }
         }
         /// <summary>
@@ -82,7 +82,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String OperateName
         {
-            get { return base.GetValue("OperateName") == null || base.GetValue("OperateName") == "" ? null : (String)base.GetValue("OperateName"); }
+            get { return base.GetValue("OperateName") == null || base.GetValue("OperateName") == "" ? null : base.GetValue("OperateName"); }
             set { base.SetValue("OperateName", value); }
         }
         /// <summary>
@@ -90,7 +90,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String OperateURL
         {
-            get { return base.GetValue("OperateURL") == null || base.GetValue("OperateURL") == "" ? null : (String)base.GetValue("OperateURL"); }
+            get { return base.GetValue("OperateURL") == null || base.GetValue("OperateURL") == "" ? null : base.GetValue("OperateURL"); }
             set { base.SetValue("OperateURL", value); }
         }
         /// <summary>
@@ -98,17 +98,17 @@ namespace DBComTables.Sys
         /// </summary>
         public String Memo
         {
-            get { return base.GetValue("Memo") == null || base.GetValue("Memo") == "" ? null : (String)base.GetValue("Memo"); }
+            get { return base.GetValue("Memo") == null || base.GetValue("Memo") == "" ? null : base.GetValue("Memo"); }
             set { base.SetValue("Memo", value); }
         }
         public String begin
         {
-            get { return base.GetValue("begin") == null || base.GetValue("begin") == "" ? null : (String)base.GetValue("begin"); }
+            get { return base.GetValue("begin") == null || base.GetValue("begin") == "" ? null : base.GetValue("begin"); }
             set { base.SetValue("begin", value); }
         }
         public String end
         {
-            get { return base.GetValue("end") == null || base.GetValue("end") == "" ? null : (String)base.GetValue("end"); }
+            get { return base.GetValue("end") == null || base.GetValue("end") == "" ? null : base.GetValue("end"); }
             set { base.SetValue("end", value); }
         }
         /// <summary>
@@ -116,7 +116,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String SQLEx
         {
-            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : (String)base.GetValue("SQLEx"); }
+            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : base.GetValue("SQLEx"); }
             set { base.SetValue("SQLEx", value); }
         }
     }

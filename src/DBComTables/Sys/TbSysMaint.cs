@@ -26,17 +26,17 @@ namespace DBComTables.Sys
         /// </summary>
         public String MaintContent
         {
-            get { return base.GetValue("MaintContent") == null || base.GetValue("MaintContent") == "" ? null : (String)base.GetValue("MaintContent"); }
+            get { return base.GetValue("MaintContent") == null || base.GetValue("MaintContent") == "" ? null : base.GetValue("MaintContent"); }
             set { base.SetValue("MaintContent", value); }
         }
         public String UserCode
         {
-            get { return base.GetValue("UserCode") == null || base.GetValue("UserCode") == "" ? null : (String)base.GetValue("UserCode"); }
+            get { return base.GetValue("UserCode") == null || base.GetValue("UserCode") == "" ? null : base.GetValue("UserCode"); }
             set { base.SetValue("UserCode", value); }
         }
         public String MaintDate
         {
-            get { return base.GetValue("MaintDate") == null || base.GetValue("MaintDate") == "" ? null : (String)base.GetValue("MaintDate"); }
+            get { return base.GetValue("MaintDate") == null || base.GetValue("MaintDate") == "" ? null : base.GetValue("MaintDate"); }
             set { base.SetValue("MaintDate", value); }
         }
         public Int32 Flag
@@ -49,7 +49,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String SQLEx
         {
-            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : (String)base.GetValue("SQLEx"); }
+            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : base.GetValue("SQLEx"); }
             set { base.SetValue("SQLEx", value); }
         }
     }

@@ -21,7 +21,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String MessageCode
         {
-            get { return base.GetValue("MessageCode") == null || base.GetValue("MessageCode") == "" ? null : (String)base.GetValue("MessageCode"); }
+            get { return base.GetValue("MessageCode") == null || base.GetValue("MessageCode") == "" ? null : base.GetValue("MessageCode"); }
             set { base.SetValue("MessageCode", value); }
         }
         /// <summary>
@@ -29,7 +29,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String UserCode
         {
-            get { return base.GetValue("UserCode") == null || base.GetValue("UserCode") == "" ? null : (String)base.GetValue("UserCode"); }
+            get { return base.GetValue("UserCode") == null || base.GetValue("UserCode") == "" ? null : base.GetValue("UserCode"); }
             set { base.SetValue("UserCode", value); }
         }
         /// <summary>
@@ -37,7 +37,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String MsgTitle
         {
-            get { return base.GetValue("MsgTitle") == null || base.GetValue("MsgTitle") == "" ? null : (String)base.GetValue("MsgTitle"); }
+            get { return base.GetValue("MsgTitle") == null || base.GetValue("MsgTitle") == "" ? null : base.GetValue("MsgTitle"); }
             set { base.SetValue("MsgTitle", value); }
         }
         /// <summary>
@@ -45,7 +45,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String Content
         {
-            get { return base.GetValue("Content") == null || base.GetValue("Content") == "" ? null : (String)base.GetValue("Content"); }
+            get { return base.GetValue("Content") == null || base.GetValue("Content") == "" ? null : base.GetValue("Content"); }
             set { base.SetValue("Content", value); }
         }
         /// <summary>
@@ -53,7 +53,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String SendTime
         {
-            get { return base.GetValue("SendTime") == null || base.GetValue("SendTime") == "" ? null : (String)base.GetValue("SendTime"); }
+            get { return base.GetValue("SendTime") == null || base.GetValue("SendTime") == "" ? null : base.GetValue("SendTime"); }
             set { base.SetValue("SendTime", value); }
         }
         /// <summary>
@@ -69,7 +69,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String SendMan
         {
-            get { return base.GetValue("SendMan") == null || base.GetValue("SendMan") == "" ? null : (String)base.GetValue("SendMan"); }
+            get { return base.GetValue("SendMan") == null || base.GetValue("SendMan") == "" ? null : base.GetValue("SendMan"); }
             set { base.SetValue("SendMan", value); }
         }
         /// <summary>
@@ -82,12 +82,12 @@ namespace DBComTables.Sys
         }
         public String URL
         {
-            get { return base.GetValue("URL") == null || base.GetValue("URL") == "" ? null : (String)base.GetValue("URL"); }
+            get { return base.GetValue("URL") == null || base.GetValue("URL") == "" ? null : base.GetValue("URL"); }
             set { base.SetValue("URL", value); }
         }
         public String HaveSendUsers
         {
-            get { return base.GetValue("HaveSendUsers") == null || base.GetValue("HaveSendUsers") == "" ? null : (String)base.GetValue("HaveSendUsers"); }
+            get { return base.GetValue("HaveSendUsers") == null || base.GetValue("HaveSendUsers") == "" ? null : base.GetValue("HaveSendUsers"); }
             set { base.SetValue("HaveSendUsers", value); }
         }
         /// <summary>
@@ -95,7 +95,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String SQLEx
         {
-            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : (String)base.GetValue("SQLEx"); }
+            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : base.GetValue("SQLEx"); }
             set { base.SetValue("SQLEx", value); }
         }
     }

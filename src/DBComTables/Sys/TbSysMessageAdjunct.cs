@@ -18,32 +18,32 @@ namespace DBComTables.Sys
 
         public String AdjunctCode
         {
-            get { return base.GetValue("AdjunctCode") == null || base.GetValue("AdjunctCode") == "" ? null : (String)base.GetValue("AdjunctCode"); }
+            get { return base.GetValue("AdjunctCode") == null || base.GetValue("AdjunctCode") == "" ? null : base.GetValue("AdjunctCode"); }
             set { base.SetValue("AdjunctCode", value); }
         }
         public String MessageCode
         {
-            get { return base.GetValue("MessageCode") == null || base.GetValue("MessageCode") == "" ? null : (String)base.GetValue("MessageCode"); }
+            get { return base.GetValue("MessageCode") == null || base.GetValue("MessageCode") == "" ? null : base.GetValue("MessageCode"); }
             set { base.SetValue("MessageCode", value); }
         }
         public String AdjunctName
         {
-            get { return base.GetValue("AdjunctName") == null || base.GetValue("AdjunctName") == "" ? null : (String)base.GetValue("AdjunctName"); }
+            get { return base.GetValue("AdjunctName") == null || base.GetValue("AdjunctName") == "" ? null : base.GetValue("AdjunctName"); }
             set { base.SetValue("AdjunctName", value); }
         }
         public String FilPath
         {
-            get { return base.GetValue("FilPath") == null || base.GetValue("FilPath") == "" ? null : (String)base.GetValue("FilPath"); }
+            get { return base.GetValue("FilPath") == null || base.GetValue("FilPath") == "" ? null : base.GetValue("FilPath"); }
             set { base.SetValue("FilPath", value); }
         }
         public String FileName
         {
-            get { return base.GetValue("FileName") == null || base.GetValue("FileName") == "" ? null : (String)base.GetValue("FileName"); }
+            get { return base.GetValue("FileName") == null || base.GetValue("FileName") == "" ? null : base.GetValue("FileName"); }
             set { base.SetValue("FileName", value); }
         }
         public String FileExName
         {
-            get { return base.GetValue("FileExName") == null || base.GetValue("FileExName") == "" ? null : (String)base.GetValue("FileExName"); }
+            get { return base.GetValue("FileExName") == null || base.GetValue("FileExName") == "" ? null : base.GetValue("FileExName"); }
             set { base.SetValue("FileExName", value); }
         }
         public Double FileSize
@@ -56,7 +56,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String SQLEx
         {
-            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : (String)base.GetValue("SQLEx"); }
+            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : base.GetValue("SQLEx"); }
             set { base.SetValue("SQLEx", value); }
         }
     }

@@ -18,7 +18,7 @@ namespace DBComTables.Sys
 
         public String OnlineCode
         {
-            get { return base.GetValue("OnlineCode") == null || base.GetValue("OnlineCode") == "" ? null : (String)base.GetValue("OnlineCode"); }
+            get { return base.GetValue("OnlineCode") == null || base.GetValue("OnlineCode") == "" ? null : base.GetValue("OnlineCode"); }
             set { base.SetValue("OnlineCode", value); }
         }
         /// <summary>
@@ -26,7 +26,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String UserCode
         {
-            get { return base.GetValue("UserCode") == null || base.GetValue("UserCode") == "" ? null : (String)base.GetValue("UserCode"); }
+            get { return base.GetValue("UserCode") == null || base.GetValue("UserCode") == "" ? null : base.GetValue("UserCode"); }
             set { base.SetValue("UserCode", value); }
         }
         /// <summary>
@@ -34,7 +34,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String UserName
         {
-            get { return base.GetValue("UserName") == null || base.GetValue("UserName") == "" ? null : (String)base.GetValue("UserName"); }
+            get { return base.GetValue("UserName") == null || base.GetValue("UserName") == "" ? null : base.GetValue("UserName"); }
             set { base.SetValue("UserName", value); }
         }
         /// <summary>
@@ -42,7 +42,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String DepCode
         {
-            get { return base.GetValue("DepCode") == null || base.GetValue("DepCode") == "" ? null : (String)base.GetValue("DepCode"); }
+            get { return base.GetValue("DepCode") == null || base.GetValue("DepCode") == "" ? null : base.GetValue("DepCode"); }
             set { base.SetValue("DepCode", value); }
         }
         /// <summary>
@@ -50,7 +50,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String DepName
         {
-            get { return base.GetValue("DepName") == null || base.GetValue("DepName") == "" ? null : (String)base.GetValue("DepName"); }
+            get { return base.GetValue("DepName") == null || base.GetValue("DepName") == "" ? null : base.GetValue("DepName"); }
             set { base.SetValue("DepName", value); }
         }
         /// <summary>
@@ -58,7 +58,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String RefreshTime
         {
-            get { return base.GetValue("RefreshTime") == null || base.GetValue("RefreshTime") == "" ? null : (String)base.GetValue("RefreshTime"); }
+            get { return base.GetValue("RefreshTime") == null || base.GetValue("RefreshTime") == "" ? null : base.GetValue("RefreshTime"); }
             set { base.SetValue("RefreshTime", value); }
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String ActiveTime
         {
-            get { return base.GetValue("ActiveTime") == null || base.GetValue("ActiveTime") == "" ? null : (String)base.GetValue("ActiveTime"); }
+            get { return base.GetValue("ActiveTime") == null || base.GetValue("ActiveTime") == "" ? null : base.GetValue("ActiveTime"); }
             set { base.SetValue("ActiveTime", value); }
         }
         /// <summary>
@@ -74,7 +74,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String ClientIP
         {
-            get { return base.GetValue("ClientIP") == null || base.GetValue("ClientIP") == "" ? null : (String)base.GetValue("ClientIP"); }
+            get { return base.GetValue("ClientIP") == null || base.GetValue("ClientIP") == "" ? null : base.GetValue("ClientIP"); }
             set { base.SetValue("ClientIP", value); }
         }
         /// <summary>
@@ -82,7 +82,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String ActForIP
         {
-            get { return base.GetValue("ActForIP") == null || base.GetValue("ActForIP") == "" ? null : (String)base.GetValue("ActForIP"); }
+            get { return base.GetValue("ActForIP") == null || base.GetValue("ActForIP") == "" ? null : base.GetValue("ActForIP"); }
             set { base.SetValue("ActForIP", value); }
         }
         /// <summary>
@@ -98,7 +98,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String SQLEx
         {
-            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : (String)base.GetValue("SQLEx"); }
+            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : base.GetValue("SQLEx"); }
             set { base.SetValue("SQLEx", value); }
         }
     }

@@ -34,7 +34,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String Title
         {
-            get { return base.GetValue("Title") == null || base.GetValue("Title") == "" ? null : (String)base.GetValue("Title"); }
+            get { return base.GetValue("Title") == null || base.GetValue("Title") == "" ? null : base.GetValue("Title"); }
             set { base.SetValue("Title", value); }
         }
         /// <summary>
@@ -42,7 +42,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String Content
         {
-            get { return base.GetValue("Content") == null || base.GetValue("Content") == "" ? null : (String)base.GetValue("Content"); }
+            get { return base.GetValue("Content") == null || base.GetValue("Content") == "" ? null : base.GetValue("Content"); }
             set { base.SetValue("Content", value); }
         }
         /// <summary>
@@ -50,7 +50,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String OperTime
         {
-            get { return base.GetValue("OperTime") == null || base.GetValue("OperTime") == "" ? null : (String)base.GetValue("OperTime"); }
+            get { return base.GetValue("OperTime") == null || base.GetValue("OperTime") == "" ? null : base.GetValue("OperTime"); }
             set { base.SetValue("OperTime", value); }
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String SQLEx
         {
-            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : (String)base.GetValue("SQLEx"); }
+            get { return base.GetValue("SQLEx") == null || base.GetValue("SQLEx").Trim() == "" ? null : base.GetValue("SQLEx"); }
             set { base.SetValue("SQLEx", value); }
         }
         /// <summary>
@@ -82,7 +82,7 @@ namespace DBComTables.Sys
         /// </summary>
         public String SType
         {
-            get { return base.GetValue("SType") == null || base.GetValue("SType") == "" ? null : (String)base.GetValue("SType"); }
+            get { return base.GetValue("SType") == null || base.GetValue("SType") == "" ? null : base.GetValue("SType"); }
             set { base.SetValue("SType", value); }
         }
     }
